@@ -1,9 +1,9 @@
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 namespace EntityFreamwork {
     
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PartniorPOS")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PartniorPOS")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.Serializable()]
     public class v_PartniorPOS : EntityObject {
@@ -440,7 +440,7 @@ namespace EntityFreamwork {
     }
 
     
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PartniorTek")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PartniorTek")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.Serializable()]
     public class v_PartniorTek : EntityObject {
@@ -660,7 +660,7 @@ namespace EntityFreamwork {
 
     }
     
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PayTypeCreditors")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PayTypeCreditors")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.Serializable()]
     public class v_PayTypeCreditors : EntityObject {

@@ -6,10 +6,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LngKey")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LngKey")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class LngKey : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class LngKey : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -35,7 +35,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Context
         {
@@ -49,7 +49,7 @@ namespace EntityFreamwork
                 {
                     OnContextChanging(value);
         	        ReportPropertyChanging("Context");
-                    _Context = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Context = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Context");
                     OnContextChanged();
                 }
@@ -62,7 +62,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 KeyNo
         {
@@ -76,7 +76,7 @@ namespace EntityFreamwork
                 {
                     OnKeyNoChanging(value);
         	        ReportPropertyChanging("KeyNo");
-                    _KeyNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KeyNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KeyNo");
                     OnKeyNoChanged();
                 }
@@ -89,7 +89,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KeyName
         {
@@ -101,7 +101,7 @@ namespace EntityFreamwork
             {
                 OnKeyNameChanging(value);
                 ReportPropertyChanging("KeyName");
-                _KeyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _KeyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("KeyName");
                 OnKeyNameChanged();
             }
@@ -119,18 +119,18 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngKeys_2_LngContexts", "LngContexts")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngKeys_2_LngContexts", "LngContexts")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public LngContext LngContext
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts").Value = value;
             }
         }
         /// <summary>
@@ -138,17 +138,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<LngContext> LngContextReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LngContext> LngContextReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LngContext>("SaModel.FK_LngKeys_2_LngContexts", "LngContexts", value);
                 }
             }
         }
@@ -157,20 +157,20 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_3_LngKeys", "LngValues")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_3_LngKeys", "LngValues")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LngValue> LngValues
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LngValue> LngValues
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LngValue>("SaModel.FK_LngValues_3_LngKeys", "LngValues");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LngValue>("SaModel.FK_LngValues_3_LngKeys", "LngValues");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LngValue>("SaModel.FK_LngValues_3_LngKeys", "LngValues", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LngValue>("SaModel.FK_LngValues_3_LngKeys", "LngValues", value);
                 }
             }
         }
@@ -182,10 +182,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LngLocale")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LngLocale")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class LngLocale : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class LngLocale : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -209,7 +209,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Locale
         {
@@ -223,7 +223,7 @@ namespace EntityFreamwork
                 {
                     OnLocaleChanging(value);
         	        ReportPropertyChanging("Locale");
-                    _Locale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Locale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Locale");
                     OnLocaleChanged();
                 }
@@ -236,7 +236,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LocName
         {
@@ -248,7 +248,7 @@ namespace EntityFreamwork
             {
                 OnLocNameChanging(value);
                 ReportPropertyChanging("LocName");
-                _LocName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LocName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LocName");
                 OnLocNameChanged();
             }
@@ -266,20 +266,20 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_2_LngLocales", "LngValues")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_2_LngLocales", "LngValues")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LngValue> LngValues
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LngValue> LngValues
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LngValue>("SaModel.FK_LngValues_2_LngLocales", "LngValues");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LngValue>("SaModel.FK_LngValues_2_LngLocales", "LngValues");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LngValue>("SaModel.FK_LngValues_2_LngLocales", "LngValues", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LngValue>("SaModel.FK_LngValues_2_LngLocales", "LngValues", value);
                 }
             }
         }
@@ -291,10 +291,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LngValue")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LngValue")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class LngValue : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class LngValue : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -324,7 +324,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Locale
         {
@@ -338,7 +338,7 @@ namespace EntityFreamwork
                 {
                     OnLocaleChanging(value);
         	        ReportPropertyChanging("Locale");
-                    _Locale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Locale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Locale");
                     OnLocaleChanged();
                 }
@@ -351,7 +351,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Context
         {
@@ -365,7 +365,7 @@ namespace EntityFreamwork
                 {
                     OnContextChanging(value);
         	        ReportPropertyChanging("Context");
-                    _Context = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Context = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Context");
                     OnContextChanged();
                 }
@@ -378,7 +378,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 KeyNo
         {
@@ -392,7 +392,7 @@ namespace EntityFreamwork
                 {
                     OnKeyNoChanging(value);
         	        ReportPropertyChanging("KeyNo");
-                    _KeyNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KeyNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KeyNo");
                     OnKeyNoChanged();
                 }
@@ -405,7 +405,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Item
         {
@@ -417,7 +417,7 @@ namespace EntityFreamwork
             {
                 OnItemChanging(value);
                 ReportPropertyChanging("Item");
-                _Item = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Item = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Item");
                 OnItemChanged();
             }
@@ -429,7 +429,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RecDate
         {
@@ -441,7 +441,7 @@ namespace EntityFreamwork
             {
                 OnRecDateChanging(value);
                 ReportPropertyChanging("RecDate");
-                _RecDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RecDate");
                 OnRecDateChanged();
             }
@@ -459,18 +459,18 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_3_LngKeys", "LngKeys")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_3_LngKeys", "LngKeys")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public LngKey LngKey
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys").Value = value;
             }
         }
         /// <summary>
@@ -478,17 +478,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<LngKey> LngKeyReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LngKey> LngKeyReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LngKey>("SaModel.FK_LngValues_3_LngKeys", "LngKeys", value);
                 }
             }
         }
@@ -497,18 +497,18 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_2_LngLocales", "LngLocales")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LngValues_2_LngLocales", "LngLocales")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public LngLocale LngLocale
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales").Value = value;
             }
         }
         /// <summary>
@@ -516,17 +516,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<LngLocale> LngLocaleReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<LngLocale> LngLocaleReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<LngLocale>("SaModel.FK_LngValues_2_LngLocales", "LngLocales", value);
                 }
             }
         }
@@ -538,10 +538,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Log_")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Log_")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Log_ : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Log_ : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -573,7 +573,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserN
         {
@@ -587,7 +587,7 @@ namespace EntityFreamwork
                 {
                     OnUserNChanging(value);
         	        ReportPropertyChanging("UserN");
-                    _UserN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserN");
                     OnUserNChanged();
                 }
@@ -600,7 +600,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserIme
         {
@@ -614,7 +614,7 @@ namespace EntityFreamwork
                 {
                     OnUserImeChanging(value);
         	        ReportPropertyChanging("UserIme");
-                    _UserIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _UserIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("UserIme");
                     OnUserImeChanged();
                 }
@@ -627,7 +627,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LogData
         {
@@ -641,7 +641,7 @@ namespace EntityFreamwork
                 {
                     OnLogDataChanging(value);
         	        ReportPropertyChanging("LogData");
-                    _LogData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _LogData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("LogData");
                     OnLogDataChanged();
                 }
@@ -654,7 +654,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Vreme_
         {
@@ -668,7 +668,7 @@ namespace EntityFreamwork
                 {
                     OnVreme_Changing(value);
         	        ReportPropertyChanging("Vreme_");
-                    _Vreme_ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Vreme_ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Vreme_");
                     OnVreme_Changed();
                 }
@@ -681,7 +681,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Tip
         {
@@ -695,7 +695,7 @@ namespace EntityFreamwork
                 {
                     OnTipChanging(value);
         	        ReportPropertyChanging("Tip");
-                    _Tip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Tip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Tip");
                     OnTipChanged();
                 }
@@ -708,7 +708,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LogTip
         {
@@ -722,7 +722,7 @@ namespace EntityFreamwork
                 {
                     OnLogTipChanging(value);
         	        ReportPropertyChanging("LogTip");
-                    _LogTip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _LogTip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("LogTip");
                     OnLogTipChanged();
                 }
@@ -735,7 +735,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LogText
         {
@@ -747,7 +747,7 @@ namespace EntityFreamwork
             {
                 OnLogTextChanging(value);
                 ReportPropertyChanging("LogText");
-                _LogText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LogText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LogText");
                 OnLogTextChanged();
             }
@@ -764,10 +764,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Log_SystemMemory")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Log_SystemMemory")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Log_SystemMemory : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Log_SystemMemory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -791,7 +791,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -805,7 +805,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
         	        ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -818,7 +818,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SmetkaN
         {
@@ -830,7 +830,7 @@ namespace EntityFreamwork
             {
                 OnSmetkaNChanging(value);
                 ReportPropertyChanging("SmetkaN");
-                _SmetkaN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SmetkaN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SmetkaN");
                 OnSmetkaNChanged();
             }
@@ -842,7 +842,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> InsertTime
         {
@@ -854,7 +854,7 @@ namespace EntityFreamwork
             {
                 OnInsertTimeChanging(value);
                 ReportPropertyChanging("InsertTime");
-                _InsertTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InsertTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsertTime");
                 OnInsertTimeChanged();
             }
@@ -866,7 +866,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AviableMemory
         {
@@ -878,7 +878,7 @@ namespace EntityFreamwork
             {
                 OnAviableMemoryChanging(value);
                 ReportPropertyChanging("AviableMemory");
-                _AviableMemory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AviableMemory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AviableMemory");
                 OnAviableMemoryChanged();
             }
@@ -890,7 +890,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ProcessMemory
         {
@@ -902,7 +902,7 @@ namespace EntityFreamwork
             {
                 OnProcessMemoryChanging(value);
                 ReportPropertyChanging("ProcessMemory");
-                _ProcessMemory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProcessMemory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProcessMemory");
                 OnProcessMemoryChanged();
             }
@@ -914,7 +914,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TotalMemory
         {
@@ -926,7 +926,7 @@ namespace EntityFreamwork
             {
                 OnTotalMemoryChanging(value);
                 ReportPropertyChanging("TotalMemory");
-                _TotalMemory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalMemory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalMemory");
                 OnTotalMemoryChanged();
             }
@@ -938,7 +938,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AviableVirtualM
         {
@@ -950,7 +950,7 @@ namespace EntityFreamwork
             {
                 OnAviableVirtualMChanging(value);
                 ReportPropertyChanging("AviableVirtualM");
-                _AviableVirtualM = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AviableVirtualM = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AviableVirtualM");
                 OnAviableVirtualMChanged();
             }
@@ -962,7 +962,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Coment
         {
@@ -974,7 +974,7 @@ namespace EntityFreamwork
             {
                 OnComentChanging(value);
                 ReportPropertyChanging("Coment");
-                _Coment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Coment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Coment");
                 OnComentChanged();
             }
@@ -991,10 +991,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LogFile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LogFile")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class LogFile : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class LogFile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -1020,7 +1020,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserN
         {
@@ -1034,7 +1034,7 @@ namespace EntityFreamwork
                 {
                     OnUserNChanging(value);
         	        ReportPropertyChanging("UserN");
-                    _UserN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserN");
                     OnUserNChanged();
                 }
@@ -1047,7 +1047,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Vreme
         {
@@ -1061,7 +1061,7 @@ namespace EntityFreamwork
                 {
                     OnVremeChanging(value);
         	        ReportPropertyChanging("Vreme");
-                    _Vreme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Vreme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Vreme");
                     OnVremeChanged();
                 }
@@ -1074,7 +1074,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Tip
         {
@@ -1088,7 +1088,7 @@ namespace EntityFreamwork
                 {
                     OnTipChanging(value);
         	        ReportPropertyChanging("Tip");
-                    _Tip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Tip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Tip");
                     OnTipChanged();
                 }
@@ -1101,7 +1101,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LogText
         {
@@ -1113,7 +1113,7 @@ namespace EntityFreamwork
             {
                 OnLogTextChanging(value);
                 ReportPropertyChanging("LogText");
-                _LogText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LogText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LogText");
                 OnLogTextChanged();
             }
@@ -1125,7 +1125,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> N
         {
@@ -1137,7 +1137,7 @@ namespace EntityFreamwork
             {
                 OnNChanging(value);
                 ReportPropertyChanging("N");
-                _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("N");
                 OnNChanged();
             }
@@ -1149,7 +1149,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Sklad
         {
@@ -1161,7 +1161,7 @@ namespace EntityFreamwork
             {
                 OnSkladChanging(value);
                 ReportPropertyChanging("Sklad");
-                _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Sklad");
                 OnSkladChanged();
             }
@@ -1173,7 +1173,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PoslData
         {
@@ -1185,7 +1185,7 @@ namespace EntityFreamwork
             {
                 OnPoslDataChanging(value);
                 ReportPropertyChanging("PoslData");
-                _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslData");
                 OnPoslDataChanged();
             }
@@ -1203,18 +1203,18 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LogFile_26_GSklad", "GSklad")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_LogFile_26_GSklad", "GSklad")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public GSklad GSklad
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad").Value = value;
             }
         }
         /// <summary>
@@ -1222,17 +1222,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<GSklad> GSkladReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GSklad> GSkladReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GSklad>("SaModel.FK_LogFile_26_GSklad", "GSklad", value);
                 }
             }
         }
@@ -1244,10 +1244,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LogTipove")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="LogTipove")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class LogTipove : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class LogTipove : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -1271,7 +1271,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Tip
         {
@@ -1285,7 +1285,7 @@ namespace EntityFreamwork
                 {
                     OnTipChanging(value);
         	        ReportPropertyChanging("Tip");
-                    _Tip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Tip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Tip");
                     OnTipChanged();
                 }
@@ -1298,7 +1298,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -1310,7 +1310,7 @@ namespace EntityFreamwork
             {
                 OnImeChanging(value);
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
                 OnImeChanged();
             }
@@ -1322,7 +1322,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Opisanie
         {
@@ -1334,7 +1334,7 @@ namespace EntityFreamwork
             {
                 OnOpisanieChanging(value);
                 ReportPropertyChanging("Opisanie");
-                _Opisanie = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Opisanie = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Opisanie");
                 OnOpisanieChanged();
             }

@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoDokumenti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoDokumenti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class SvoDokumenti : global::System.Data.Objects.DataClasses.EntityObject
+    public class SvoDokumenti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -47,7 +47,7 @@ namespace EntityFreamwork
                 if (_N != value)
                 {
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                 }
             }
@@ -57,7 +57,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -68,7 +68,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
             }
         }
@@ -77,7 +77,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Opisanie
         {
@@ -88,7 +88,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Opisanie");
-                _Opisanie = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Opisanie = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Opisanie");
             }
         }
@@ -97,7 +97,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DanTip
         {
@@ -108,7 +108,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("DanTip");
-                _DanTip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DanTip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DanTip");
             }
         }
@@ -117,7 +117,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nachalo
         {
@@ -128,7 +128,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Nachalo");
-                _Nachalo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nachalo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nachalo");
             }
         }
@@ -137,7 +137,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Syzdatel
         {
@@ -148,7 +148,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Syzdatel");
-                _Syzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Syzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Syzdatel");
             }
         }
@@ -157,7 +157,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> Zadyljitelno
         {
@@ -168,7 +168,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Zadyljitelno");
-                _Zadyljitelno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Zadyljitelno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Zadyljitelno");
             }
         }
@@ -177,7 +177,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PickList
         {
@@ -188,7 +188,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("PickList");
-                _PickList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PickList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PickList");
             }
         }
@@ -197,7 +197,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpTable
         {
@@ -208,7 +208,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("LookUpTable");
-                _LookUpTable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpTable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpTable");
             }
         }
@@ -217,7 +217,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpKeyField
         {
@@ -228,7 +228,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("LookUpKeyField");
-                _LookUpKeyField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpKeyField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpKeyField");
             }
         }
@@ -237,7 +237,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpResultField
         {
@@ -248,7 +248,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("LookUpResultField");
-                _LookUpResultField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpResultField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpResultField");
             }
         }
@@ -257,7 +257,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Active
         {
@@ -268,7 +268,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
             }
         }
@@ -277,7 +277,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GetValue
         {
@@ -288,7 +288,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("GetValue");
-                _GetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GetValue");
             }
         }
@@ -297,7 +297,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetValue
         {
@@ -308,7 +308,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("SetValue");
-                _SetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetValue");
             }
         }
@@ -320,7 +320,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumenti_32_SvoTipove", "SvoTipove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumenti_32_SvoTipove", "SvoTipove")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -328,11 +328,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove").Value = value;
             }
         }
         /// <summary>
@@ -340,17 +340,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoTipove> SvoTipoveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoTipove> SvoTipoveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoDokumenti_32_SvoTipove", "SvoTipove", value);
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumenti_33_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumenti_33_Users", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -366,11 +366,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -378,17 +378,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoDokumenti_33_Users", "Users", value);
                 }
             }
         }
@@ -396,21 +396,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.SvoDokumentiStn> SvoDokumentiStns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.SvoDokumentiStn> SvoDokumentiStns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.SvoDokumentiStn>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.SvoDokumentiStn>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.SvoDokumentiStn>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.SvoDokumentiStn>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn", value);
                 }
             }
         }
@@ -421,10 +421,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoDokumentiStn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoDokumentiStn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class SvoDokumentiStn : global::System.Data.Objects.DataClasses.EntityObject
+    public class SvoDokumentiStn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -446,7 +446,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Glava
         {
@@ -459,7 +459,7 @@ namespace EntityFreamwork
                 if (_Glava != value)
                 {
                     ReportPropertyChanging("Glava");
-                    _Glava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Glava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Glava");
                 }
             }
@@ -469,7 +469,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Svoistvo
         {
@@ -482,7 +482,7 @@ namespace EntityFreamwork
                 if (_Svoistvo != value)
                 {
                     ReportPropertyChanging("Svoistvo");
-                    _Svoistvo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Svoistvo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Svoistvo");
                 }
             }
@@ -492,7 +492,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoinost
         {
@@ -503,7 +503,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Stoinost");
-                _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Stoinost");
             }
         }
@@ -515,7 +515,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumentiStn_14_DocHead", "DocHead")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumentiStn_14_DocHead", "DocHead")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -523,11 +523,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead").Value = value;
             }
         }
         /// <summary>
@@ -535,17 +535,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.DocHead> DocHeadReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.DocHead> DocHeadReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.DocHead>("SaModel.FK_SvoDokumentiStn_14_DocHead", "DocHead", value);
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -561,11 +561,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti").Value = value;
             }
         }
         /// <summary>
@@ -573,17 +573,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoDokumenti> SvoDokumentiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoDokumenti> SvoDokumentiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoDokumenti>("SaModel.FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumenti", value);
                 }
             }
         }
@@ -594,10 +594,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFDokumenti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFDokumenti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class SvoFDokumenti : global::System.Data.Objects.DataClasses.EntityObject
+    public class SvoFDokumenti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -621,7 +621,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -634,7 +634,7 @@ namespace EntityFreamwork
                 if (_N != value)
                 {
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                 }
             }
@@ -644,7 +644,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -655,7 +655,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
             }
         }
@@ -664,7 +664,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Opisanie
         {
@@ -675,7 +675,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Opisanie");
-                _Opisanie = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Opisanie = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Opisanie");
             }
         }
@@ -684,7 +684,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DanTip
         {
@@ -695,7 +695,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("DanTip");
-                _DanTip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DanTip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DanTip");
             }
         }
@@ -704,7 +704,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nachalo
         {
@@ -715,7 +715,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Nachalo");
-                _Nachalo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nachalo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nachalo");
             }
         }
@@ -724,7 +724,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Syzdatel
         {
@@ -735,7 +735,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Syzdatel");
-                _Syzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Syzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Syzdatel");
             }
         }
@@ -744,7 +744,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> Zadyljitelno
         {
@@ -755,7 +755,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Zadyljitelno");
-                _Zadyljitelno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Zadyljitelno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Zadyljitelno");
             }
         }
@@ -764,7 +764,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PickList
         {
@@ -775,7 +775,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("PickList");
-                _PickList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PickList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PickList");
             }
         }
@@ -784,7 +784,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpTable
         {
@@ -795,7 +795,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("LookUpTable");
-                _LookUpTable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpTable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpTable");
             }
         }
@@ -804,7 +804,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpKeyField
         {
@@ -815,7 +815,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("LookUpKeyField");
-                _LookUpKeyField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpKeyField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpKeyField");
             }
         }
@@ -824,7 +824,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpResultField
         {
@@ -835,7 +835,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("LookUpResultField");
-                _LookUpResultField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpResultField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpResultField");
             }
         }
@@ -844,7 +844,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Active
         {
@@ -855,7 +855,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
             }
         }
@@ -864,7 +864,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GetValue
         {
@@ -875,7 +875,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("GetValue");
-                _GetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GetValue");
             }
         }
@@ -884,7 +884,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetValue
         {
@@ -895,7 +895,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("SetValue");
-                _SetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetValue");
             }
         }
@@ -907,7 +907,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumenti_34_SvoTipove", "SvoTipove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumenti_34_SvoTipove", "SvoTipove")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -915,11 +915,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove").Value = value;
             }
         }
         /// <summary>
@@ -927,17 +927,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoTipove> SvoTipoveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoTipove> SvoTipoveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFDokumenti_34_SvoTipove", "SvoTipove", value);
                 }
             }
         }
@@ -945,7 +945,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumenti_35_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumenti_35_Users", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -953,11 +953,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -965,17 +965,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFDokumenti_35_Users", "Users", value);
                 }
             }
         }
@@ -983,21 +983,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.SvoFDokumentiStn> SvoFDokumentiStns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.SvoFDokumentiStn> SvoFDokumentiStns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn", value);
                 }
             }
         }

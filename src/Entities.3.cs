@@ -1,5 +1,5 @@
 using System.ComponentModel.Design.Serialization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace EntityFreamwork
 {

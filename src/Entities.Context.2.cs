@@ -1,6 +1,6 @@
 namespace EntityFreamwork {
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public partial class Entities : ObjectContext {
         /// <summary>
@@ -26,7 +26,6 @@ namespace EntityFreamwork {
         /// <summary>
         /// Backing field for the lazy set. It stays null until the property getter runs.
         /// </summary>
-        private ObjectSet<SvoFRedove> _SvoFRedoves;
         /// <summary>
         /// The naming in this class pairs each type with a set name made by adding "s" to the type
         /// name, as SvoFRedoveStn becomes "SvoFRedoveStns". Sets that break this pattern are noted
@@ -40,7 +39,6 @@ namespace EntityFreamwork {
                 return _SvoFRedoveStns;
             }
         }
-        private ObjectSet<SvoFRedoveStn> _SvoFRedoveStns;
         public ObjectSet<SvoPartniori> SvoPartnioris {
             get {
                 if ((_SvoPartnioris == null)) {
@@ -49,7 +47,6 @@ namespace EntityFreamwork {
                 return _SvoPartnioris;
             }
         }
-        private ObjectSet<SvoPartniori> _SvoPartnioris;
         public ObjectSet<SvoPartnioriStn> SvoPartnioriStns {
             get {
                 if ((_SvoPartnioriStns == null)) {
@@ -58,7 +55,6 @@ namespace EntityFreamwork {
                 return _SvoPartnioriStns;
             }
         }
-        private ObjectSet<SvoPartnioriStn> _SvoPartnioriStns;
         /// <summary>
         /// The Svo types come in pairs, such as SvoRedove and SvoRedoveStn. Each member of a pair
         /// has its own set, so a query over one never returns rows of the other.
@@ -71,7 +67,6 @@ namespace EntityFreamwork {
                 return _SvoRedoves;
             }
         }
-        private ObjectSet<SvoRedove> _SvoRedoves;
         public ObjectSet<SvoRedoveStn> SvoRedoveStns {
             get {
                 if ((_SvoRedoveStns == null)) {
@@ -80,7 +75,6 @@ namespace EntityFreamwork {
                 return _SvoRedoveStns;
             }
         }
-        private ObjectSet<SvoRedoveStn> _SvoRedoveStns;
         public ObjectSet<SvoStoki> SvoStokis {
             get {
                 if ((_SvoStokis == null)) {
@@ -89,7 +83,6 @@ namespace EntityFreamwork {
                 return _SvoStokis;
             }
         }
-        private ObjectSet<SvoStoki> _SvoStokis;
         public ObjectSet<SvoStokiStn> SvoStokiStns {
             get {
                 if ((_SvoStokiStns == null)) {
@@ -98,7 +91,6 @@ namespace EntityFreamwork {
                 return _SvoStokiStns;
             }
         }
-        private ObjectSet<SvoStokiStn> _SvoStokiStns;
         public ObjectSet<SvoTable> SvoTables {
             get {
                 if ((_SvoTables == null)) {
@@ -107,7 +99,6 @@ namespace EntityFreamwork {
                 return _SvoTables;
             }
         }
-        private ObjectSet<SvoTable> _SvoTables;
         public ObjectSet<SvoTablesStn> SvoTablesStns {
             get {
                 if ((_SvoTablesStns == null)) {
@@ -116,7 +107,6 @@ namespace EntityFreamwork {
                 return _SvoTablesStns;
             }
         }
-        private ObjectSet<SvoTablesStn> _SvoTablesStns;
         /// <summary>
         /// Every getter follows the same steps: test the field for null, create the set with its
         /// model name, store it, and return the field. If you change one getter, change the rest to
@@ -130,7 +120,6 @@ namespace EntityFreamwork {
                 return _SvoTipoves;
             }
         }
-        private ObjectSet<SvoTipove> _SvoTipoves;
         /// <summary>
         /// This property has the same name as its entity type, and its set name has no added "s".
         /// Inside this class, the bare name refers to the property, so the type is named only as
@@ -147,7 +136,6 @@ namespace EntityFreamwork {
                 return _Tmp_ONLineTerm_Doc;
             }
         }
-        private ObjectSet<Tmp_ONLineTerm_Doc> _Tmp_ONLineTerm_Doc;
         public ObjectSet<User> Users {
             get {
                 if ((_Users == null)) {
@@ -156,7 +144,6 @@ namespace EntityFreamwork {
                 return _Users;
             }
         }
-        private ObjectSet<User> _Users;
         /// <summary>
         /// Valutis and ValutniKursoves are separate sets. Reading one does not load or create the
         /// other.
@@ -169,7 +156,6 @@ namespace EntityFreamwork {
                 return _Valutis;
             }
         }
-        private ObjectSet<Valuti> _Valutis;
         public ObjectSet<ValutniKursove> ValutniKursoves {
             get {
                 if ((_ValutniKursoves == null)) {
@@ -178,7 +164,6 @@ namespace EntityFreamwork {
                 return _ValutniKursoves;
             }
         }
-        private ObjectSet<ValutniKursove> _ValutniKursoves;
         /// <summary>
         /// VATRates follows the regular naming, with the type name plus "s".
         /// </summary>
@@ -190,7 +175,6 @@ namespace EntityFreamwork {
                 return _VATRates;
             }
         }
-        private ObjectSet<VATRate> _VATRates;
         public ObjectSet<VeederRoot> VeederRoots {
             get {
                 if ((_VeederRoots == null)) {
@@ -199,7 +183,6 @@ namespace EntityFreamwork {
                 return _VeederRoots;
             }
         }
-        private ObjectSet<VeederRoot> _VeederRoots;
         public ObjectSet<DadenaKonsignaciaBin> DadenaKonsignaciaBins {
             get {
                 if ((_DadenaKonsignaciaBins == null)) {
@@ -208,7 +191,6 @@ namespace EntityFreamwork {
                 return _DadenaKonsignaciaBins;
             }
         }
-        private ObjectSet<DadenaKonsignaciaBin> _DadenaKonsignaciaBins;
         public ObjectSet<DaNeOtgovor> DaNeOtgovors {
             get {
                 if ((_DaNeOtgovors == null)) {
@@ -217,7 +199,6 @@ namespace EntityFreamwork {
                 return _DaNeOtgovors;
             }
         }
-        private ObjectSet<DaNeOtgovor> _DaNeOtgovors;
         /// <summary>
         /// The DDS_ sets use their type name unchanged as the set name, without an added "s". Each
         /// of these properties shares its name with its type, as Tmp_ONLineTerm_Doc does.
@@ -230,7 +211,6 @@ namespace EntityFreamwork {
                 return _DDS_Pokupki;
             }
         }
-        private ObjectSet<DDS_Pokupki> _DDS_Pokupki;
         public ObjectSet<DDS_Prodagbi> DDS_Prodagbi {
             get {
                 if ((_DDS_Prodagbi == null)) {
@@ -239,7 +219,6 @@ namespace EntityFreamwork {
                 return _DDS_Prodagbi;
             }
         }
-        private ObjectSet<DDS_Prodagbi> _DDS_Prodagbi;
         /// <summary>
         /// DDS_Prodagbi_Grupi is a separate set from DDS_Prodagbi. A change to the model name of
         /// either one needs only its own string updated.
@@ -252,7 +231,6 @@ namespace EntityFreamwork {
                 return _DDS_Prodagbi_Grupi;
             }
         }
-        private ObjectSet<DDS_Prodagbi_Grupi> _DDS_Prodagbi_Grupi;
         public ObjectSet<DocIn> DocIns {
             get {
                 if ((_DocIns == null)) {
@@ -261,7 +239,6 @@ namespace EntityFreamwork {
                 return _DocIns;
             }
         }
-        private ObjectSet<DocIn> _DocIns;
         public ObjectSet<DocOut> DocOuts {
             get {
                 if ((_DocOuts == null)) {
@@ -270,7 +247,6 @@ namespace EntityFreamwork {
                 return _DocOuts;
             }
         }
-        private ObjectSet<DocOut> _DocOuts;
         /// <summary>
         /// The Dvijenie sets, namely Dvijenies, DvijenieStokiBins, DvijenieStokiSerNums and
         /// DvijenieStokiSklads, are independent sets in this context. Creating one does not create
@@ -284,7 +260,6 @@ namespace EntityFreamwork {
                 return _Dvijenies;
             }
         }
-        private ObjectSet<Dvijenie> _Dvijenies;
         public ObjectSet<DvijenieStokiBin> DvijenieStokiBins {
             get {
                 if ((_DvijenieStokiBins == null)) {
@@ -293,7 +268,6 @@ namespace EntityFreamwork {
                 return _DvijenieStokiBins;
             }
         }
-        private ObjectSet<DvijenieStokiBin> _DvijenieStokiBins;
         public ObjectSet<DvijenieStokiSerNum> DvijenieStokiSerNums {
             get {
                 if ((_DvijenieStokiSerNums == null)) {
@@ -302,7 +276,6 @@ namespace EntityFreamwork {
                 return _DvijenieStokiSerNums;
             }
         }
-        private ObjectSet<DvijenieStokiSerNum> _DvijenieStokiSerNums;
         public ObjectSet<DvijenieStokiSklad> DvijenieStokiSklads {
             get {
                 if ((_DvijenieStokiSklads == null)) {
@@ -311,7 +284,6 @@ namespace EntityFreamwork {
                 return _DvijenieStokiSklads;
             }
         }
-        private ObjectSet<DvijenieStokiSklad> _DvijenieStokiSklads;
         /// <summary>
         /// The Export sets are exposed the same way as every other set. This class gives no reason
         /// to treat them as read-only.
@@ -324,7 +296,6 @@ namespace EntityFreamwork {
                 return _ExportAjourPartniors;
             }
         }
-        private ObjectSet<ExportAjourPartnior> _ExportAjourPartniors;
         public ObjectSet<ExportPartnioriPALM> ExportPartnioriPALMs {
             get {
                 if ((_ExportPartnioriPALMs == null)) {
@@ -333,7 +304,6 @@ namespace EntityFreamwork {
                 return _ExportPartnioriPALMs;
             }
         }
-        private ObjectSet<ExportPartnioriPALM> _ExportPartnioriPALMs;
         public ObjectSet<ExportPokupkiAjour> ExportPokupkiAjours {
             get {
                 if ((_ExportPokupkiAjours == null)) {
@@ -342,7 +312,6 @@ namespace EntityFreamwork {
                 return _ExportPokupkiAjours;
             }
         }
-        private ObjectSet<ExportPokupkiAjour> _ExportPokupkiAjours;
         /// <summary>
         /// ExportSAP_Dvizhenie keeps its type name as the set name with no added "s". The property
         /// and the type share that name.
@@ -355,7 +324,6 @@ namespace EntityFreamwork {
                 return _ExportSAP_Dvizhenie;
             }
         }
-        private ObjectSet<ExportSAP_Dvizhenie> _ExportSAP_Dvizhenie;
         public ObjectSet<ExportSchetAjour> ExportSchetAjours {
             get {
                 if ((_ExportSchetAjours == null)) {
@@ -364,7 +332,6 @@ namespace EntityFreamwork {
                 return _ExportSchetAjours;
             }
         }
-        private ObjectSet<ExportSchetAjour> _ExportSchetAjours;
         public ObjectSet<ExportSchetAjourPokupki> ExportSchetAjourPokupkis {
             get {
                 if ((_ExportSchetAjourPokupkis == null)) {
@@ -373,7 +340,6 @@ namespace EntityFreamwork {
                 return _ExportSchetAjourPokupkis;
             }
         }
-        private ObjectSet<ExportSchetAjourPokupki> _ExportSchetAjourPokupkis;
         public ObjectSet<ExportSchetAjourRedove> ExportSchetAjourRedoves {
             get {
                 if ((_ExportSchetAjourRedoves == null)) {
@@ -382,7 +348,6 @@ namespace EntityFreamwork {
                 return _ExportSchetAjourRedoves;
             }
         }
-        private ObjectSet<ExportSchetAjourRedove> _ExportSchetAjourRedoves;
         public ObjectSet<ExportSchetMicroinvest> ExportSchetMicroinvests {
             get {
                 if ((_ExportSchetMicroinvests == null)) {
@@ -391,7 +356,6 @@ namespace EntityFreamwork {
                 return _ExportSchetMicroinvests;
             }
         }
-        private ObjectSet<ExportSchetMicroinvest> _ExportSchetMicroinvests;
         public ObjectSet<ExportStokiPALM> ExportStokiPALMs {
             get {
                 if ((_ExportStokiPALMs == null)) {
@@ -400,7 +364,6 @@ namespace EntityFreamwork {
                 return _ExportStokiPALMs;
             }
         }
-        private ObjectSet<ExportStokiPALM> _ExportStokiPALMs;
         /// <summary>
         /// Fakturi_i_plashtane is named without a plural suffix. The property, the field without
         /// its underscore prefix, and the model set name all use the same text.
@@ -413,7 +376,6 @@ namespace EntityFreamwork {
                 return _Fakturi_i_plashtane;
             }
         }
-        private ObjectSet<Fakturi_i_plashtane> _Fakturi_i_plashtane;
         public ObjectSet<FakturniDokumenti> FakturniDokumentis {
             get {
                 if ((_FakturniDokumentis == null)) {
@@ -422,7 +384,6 @@ namespace EntityFreamwork {
                 return _FakturniDokumentis;
             }
         }
-        private ObjectSet<FakturniDokumenti> _FakturniDokumentis;
         public ObjectSet<FktPlatNachin> FktPlatNachins {
             get {
                 if ((_FktPlatNachins == null)) {
@@ -431,7 +392,6 @@ namespace EntityFreamwork {
                 return _FktPlatNachins;
             }
         }
-        private ObjectSet<FktPlatNachin> _FktPlatNachins;
         /// <summary>
         /// The flt sets begin with a lowercase letter. The set name string keeps that case, and the
         /// lookup is case-sensitive against the model.
@@ -444,7 +404,6 @@ namespace EntityFreamwork {
                 return _fltDokuments;
             }
         }
-        private ObjectSet<fltDokument> _fltDokuments;
         public ObjectSet<fltDokumentFakturiKr> fltDokumentFakturiKrs {
             get {
                 if ((_fltDokumentFakturiKrs == null)) {
@@ -453,7 +412,6 @@ namespace EntityFreamwork {
                 return _fltDokumentFakturiKrs;
             }
         }
-        private ObjectSet<fltDokumentFakturiKr> _fltDokumentFakturiKrs;
         public ObjectSet<fltDokumentKr> fltDokumentKrs {
             get {
                 if ((_fltDokumentKrs == null)) {
@@ -462,7 +420,6 @@ namespace EntityFreamwork {
                 return _fltDokumentKrs;
             }
         }
-        private ObjectSet<fltDokumentKr> _fltDokumentKrs;
         public ObjectSet<fltDokumentVsiKr> fltDokumentVsiKrs {
             get {
                 if ((_fltDokumentVsiKrs == null)) {
@@ -471,7 +428,6 @@ namespace EntityFreamwork {
                 return _fltDokumentVsiKrs;
             }
         }
-        private ObjectSet<fltDokumentVsiKr> _fltDokumentVsiKrs;
         public ObjectSet<fltMerki> fltMerkis {
             get {
                 if ((_fltMerkis == null)) {
@@ -480,7 +436,6 @@ namespace EntityFreamwork {
                 return _fltMerkis;
             }
         }
-        private ObjectSet<fltMerki> _fltMerkis;
         public ObjectSet<fltMerkiKr> fltMerkiKrs {
             get {
                 if ((_fltMerkiKrs == null)) {
@@ -489,7 +444,6 @@ namespace EntityFreamwork {
                 return _fltMerkiKrs;
             }
         }
-        private ObjectSet<fltMerkiKr> _fltMerkiKrs;
         public ObjectSet<fltOpakovki> fltOpakovkis {
             get {
                 if ((_fltOpakovkis == null)) {
@@ -498,7 +452,6 @@ namespace EntityFreamwork {
                 return _fltOpakovkis;
             }
         }
-        private ObjectSet<fltOpakovki> _fltOpakovkis;
         public ObjectSet<fltPlatNachini> fltPlatNachinis {
             get {
                 if ((_fltPlatNachinis == null)) {
@@ -507,7 +460,6 @@ namespace EntityFreamwork {
                 return _fltPlatNachinis;
             }
         }
-        private ObjectSet<fltPlatNachini> _fltPlatNachinis;
         public ObjectSet<fltSvoStoki> fltSvoStokis {
             get {
                 if ((_fltSvoStokis == null)) {
@@ -516,7 +468,6 @@ namespace EntityFreamwork {
                 return _fltSvoStokis;
             }
         }
-        private ObjectSet<fltSvoStoki> _fltSvoStokis;
         public ObjectSet<fltTekIzpylniteli> fltTekIzpylnitelis {
             get {
                 if ((_fltTekIzpylnitelis == null)) {
@@ -525,7 +476,6 @@ namespace EntityFreamwork {
                 return _fltTekIzpylnitelis;
             }
         }
-        private ObjectSet<fltTekIzpylniteli> _fltTekIzpylnitelis;
         /// <summary>
         /// This set, the type name with a trailing underscore, is different from fltTekIzpylnitelis
         /// just above it. The underscore is part of both the type name and the set name, and it
@@ -539,7 +489,6 @@ namespace EntityFreamwork {
                 return _fltTekIzpylniteli_;
             }
         }
-        private ObjectSet<fltTekIzpylniteli_> _fltTekIzpylniteli_;
         public ObjectSet<fltTekOtdeli> fltTekOtdelis {
             get {
                 if ((_fltTekOtdelis == null)) {
@@ -548,7 +497,6 @@ namespace EntityFreamwork {
                 return _fltTekOtdelis;
             }
         }
-        private ObjectSet<fltTekOtdeli> _fltTekOtdelis;
         /// <summary>
         /// The trailing underscore on fltTekOtdeli_ separates it from fltTekOtdelis, which is a
         /// different type and a different set.
@@ -561,7 +509,6 @@ namespace EntityFreamwork {
                 return _fltTekOtdeli_;
             }
         }
-        private ObjectSet<fltTekOtdeli_> _fltTekOtdeli_;
         public ObjectSet<fltTekPartnioriGrupi> fltTekPartnioriGrupis {
             get {
                 if ((_fltTekPartnioriGrupis == null)) {
@@ -570,7 +517,6 @@ namespace EntityFreamwork {
                 return _fltTekPartnioriGrupis;
             }
         }
-        private ObjectSet<fltTekPartnioriGrupi> _fltTekPartnioriGrupis;
         public ObjectSet<fltTekPotrebiteli> fltTekPotrebitelis {
             get {
                 if ((_fltTekPotrebitelis == null)) {
@@ -579,7 +525,6 @@ namespace EntityFreamwork {
                 return _fltTekPotrebitelis;
             }
         }
-        private ObjectSet<fltTekPotrebiteli> _fltTekPotrebitelis;
         public ObjectSet<fltTekSkladove> fltTekSkladoves {
             get {
                 if ((_fltTekSkladoves == null)) {
@@ -588,7 +533,6 @@ namespace EntityFreamwork {
                 return _fltTekSkladoves;
             }
         }
-        private ObjectSet<fltTekSkladove> _fltTekSkladoves;
         /// <summary>
         /// The trailing underscore on fltTekSkladove_ separates it from fltTekSkladoves. Each name
         /// maps to its own set in the model.
@@ -601,7 +545,6 @@ namespace EntityFreamwork {
                 return _fltTekSkladove_;
             }
         }
-        private ObjectSet<fltTekSkladove_> _fltTekSkladove_;
         public ObjectSet<fltTekStoki> fltTekStokis {
             get {
                 if ((_fltTekStokis == null)) {
@@ -610,7 +553,6 @@ namespace EntityFreamwork {
                 return _fltTekStokis;
             }
         }
-        private ObjectSet<fltTekStoki> _fltTekStokis;
         public ObjectSet<fltTekStokiGrupi> fltTekStokiGrupis {
             get {
                 if ((_fltTekStokiGrupis == null)) {
@@ -619,7 +561,6 @@ namespace EntityFreamwork {
                 return _fltTekStokiGrupis;
             }
         }
-        private ObjectSet<fltTekStokiGrupi> _fltTekStokiGrupis;
         public ObjectSet<fltTekStokiKodove> fltTekStokiKodoves {
             get {
                 if ((_fltTekStokiKodoves == null)) {
@@ -628,7 +569,6 @@ namespace EntityFreamwork {
                 return _fltTekStokiKodoves;
             }
         }
-        private ObjectSet<fltTekStokiKodove> _fltTekStokiKodoves;
         public ObjectSet<fltValuti> fltValutis {
             get {
                 if ((_fltValutis == null)) {
@@ -637,7 +577,6 @@ namespace EntityFreamwork {
                 return _fltValutis;
             }
         }
-        private ObjectSet<fltValuti> _fltValutis;
         /// <summary>
         /// The fq_ sets take the type name as the set name with no suffix. This is why the property
         /// fq_DocData shares its name with its entity type.
@@ -650,7 +589,6 @@ namespace EntityFreamwork {
                 return _fq_DocData;
             }
         }
-        private ObjectSet<fq_DocData> _fq_DocData;
         public ObjectSet<fq_DocHead> fq_DocHead {
             get {
                 if ((_fq_DocHead == null)) {
@@ -659,7 +597,6 @@ namespace EntityFreamwork {
                 return _fq_DocHead;
             }
         }
-        private ObjectSet<fq_DocHead> _fq_DocHead;
         /// <summary>
         /// GetDefaultColors is an entity set like the others. Reading the property builds a set and
         /// runs no query. A query runs only when the set is enumerated.
@@ -672,7 +609,6 @@ namespace EntityFreamwork {
                 return _GetDefaultColors;
             }
         }
-        private ObjectSet<GetDefaultColor> _GetDefaultColors;
         public ObjectSet<GrupovaEkspedicia> GrupovaEkspedicias {
             get {
                 if ((_GrupovaEkspedicias == null)) {
@@ -681,7 +617,6 @@ namespace EntityFreamwork {
                 return _GrupovaEkspedicias;
             }
         }
-        private ObjectSet<GrupovaEkspedicia> _GrupovaEkspedicias;
         public ObjectSet<GrupovaEkspediciaAVR> GrupovaEkspediciaAVRs {
             get {
                 if ((_GrupovaEkspediciaAVRs == null)) {
@@ -690,7 +625,6 @@ namespace EntityFreamwork {
                 return _GrupovaEkspediciaAVRs;
             }
         }
-        private ObjectSet<GrupovaEkspediciaAVR> _GrupovaEkspediciaAVRs;
         public ObjectSet<ICLDailyReport> ICLDailyReports {
             get {
                 if ((_ICLDailyReports == null)) {
@@ -699,7 +633,6 @@ namespace EntityFreamwork {
                 return _ICLDailyReports;
             }
         }
-        private ObjectSet<ICLDailyReport> _ICLDailyReports;
         public ObjectSet<ICLDailyReportGoriva> ICLDailyReportGorivas {
             get {
                 if ((_ICLDailyReportGorivas == null)) {
@@ -708,7 +641,6 @@ namespace EntityFreamwork {
                 return _ICLDailyReportGorivas;
             }
         }
-        private ObjectSet<ICLDailyReportGoriva> _ICLDailyReportGorivas;
         public ObjectSet<ICLDailyReportStoki> ICLDailyReportStokis {
             get {
                 if ((_ICLDailyReportStokis == null)) {
@@ -717,7 +649,6 @@ namespace EntityFreamwork {
                 return _ICLDailyReportStokis;
             }
         }
-        private ObjectSet<ICLDailyReportStoki> _ICLDailyReportStokis;
         public ObjectSet<IzdadeniFakturi> IzdadeniFakturis {
             get {
                 if ((_IzdadeniFakturis == null)) {
@@ -726,7 +657,6 @@ namespace EntityFreamwork {
                 return _IzdadeniFakturis;
             }
         }
-        private ObjectSet<IzdadeniFakturi> _IzdadeniFakturis;
         public ObjectSet<IzdadeniFakturiScet> IzdadeniFakturiScets {
             get {
                 if ((_IzdadeniFakturiScets == null)) {
@@ -735,7 +665,6 @@ namespace EntityFreamwork {
                 return _IzdadeniFakturiScets;
             }
         }
-        private ObjectSet<IzdadeniFakturiScet> _IzdadeniFakturiScets;
         public ObjectSet<IzdadeniStokovi> IzdadeniStokovis {
             get {
                 if ((_IzdadeniStokovis == null)) {
@@ -744,7 +673,6 @@ namespace EntityFreamwork {
                 return _IzdadeniStokovis;
             }
         }
-        private ObjectSet<IzdadeniStokovi> _IzdadeniStokovis;
         /// <summary>
         /// IzdadeniStokovi2 ends in a digit and has no plural suffix. Its set name is
         /// "IzdadeniStokovi2", not "IzdadeniStokovi2s", and it is separate from IzdadeniStokovis.
@@ -757,7 +685,6 @@ namespace EntityFreamwork {
                 return _IzdadeniStokovi2;
             }
         }
-        private ObjectSet<IzdadeniStokovi2> _IzdadeniStokovi2;
         public ObjectSet<KolicPoFakturi> KolicPoFakturis {
             get {
                 if ((_KolicPoFakturis == null)) {
@@ -766,7 +693,6 @@ namespace EntityFreamwork {
                 return _KolicPoFakturis;
             }
         }
-        private ObjectSet<KolicPoFakturi> _KolicPoFakturis;
         public ObjectSet<KolicPoStokovi> KolicPoStokovis {
             get {
                 if ((_KolicPoStokovis == null)) {
@@ -775,7 +701,6 @@ namespace EntityFreamwork {
                 return _KolicPoStokovis;
             }
         }
-        private ObjectSet<KolicPoStokovi> _KolicPoStokovis;
         public ObjectSet<KonsDoc> KonsDocs {
             get {
                 if ((_KonsDocs == null)) {
@@ -784,7 +709,6 @@ namespace EntityFreamwork {
                 return _KonsDocs;
             }
         }
-        private ObjectSet<KonsDoc> _KonsDocs;
         public ObjectSet<KonsignaciaBin> KonsignaciaBins {
             get {
                 if ((_KonsignaciaBins == null)) {
@@ -793,7 +717,6 @@ namespace EntityFreamwork {
                 return _KonsignaciaBins;
             }
         }
-        private ObjectSet<KonsignaciaBin> _KonsignaciaBins;
         public ObjectSet<KreditniIzvestia> KreditniIzvestias {
             get {
                 if ((_KreditniIzvestias == null)) {
@@ -802,7 +725,6 @@ namespace EntityFreamwork {
                 return _KreditniIzvestias;
             }
         }
-        private ObjectSet<KreditniIzvestia> _KreditniIzvestias;
         public ObjectSet<KreditniPoFakturi> KreditniPoFakturis {
             get {
                 if ((_KreditniPoFakturis == null)) {
@@ -811,7 +733,6 @@ namespace EntityFreamwork {
                 return _KreditniPoFakturis;
             }
         }
-        private ObjectSet<KreditniPoFakturi> _KreditniPoFakturis;
         /// <summary>
         /// Log_ has a trailing underscore in its type, property, field and set names. The backing
         /// field is therefore written with an underscore on both ends, as _Log_.
@@ -824,7 +745,6 @@ namespace EntityFreamwork {
                 return _Log_;
             }
         }
-        private ObjectSet<Log_> _Log_;
         public ObjectSet<NeplateniFakturi> NeplateniFakturis {
             get {
                 if ((_NeplateniFakturis == null)) {
@@ -833,7 +753,6 @@ namespace EntityFreamwork {
                 return _NeplateniFakturis;
             }
         }
-        private ObjectSet<NeplateniFakturi> _NeplateniFakturis;
         public ObjectSet<PariPoFakturi> PariPoFakturis {
             get {
                 if ((_PariPoFakturis == null)) {
@@ -842,7 +761,6 @@ namespace EntityFreamwork {
                 return _PariPoFakturis;
             }
         }
-        private ObjectSet<PariPoFakturi> _PariPoFakturis;
         public ObjectSet<PariPoStokovi> PariPoStokovis {
             get {
                 if ((_PariPoStokovis == null)) {
@@ -851,7 +769,6 @@ namespace EntityFreamwork {
                 return _PariPoStokovis;
             }
         }
-        private ObjectSet<PariPoStokovi> _PariPoStokovis;
         public ObjectSet<PartnioriTekPotrebitel> PartnioriTekPotrebitels {
             get {
                 if ((_PartnioriTekPotrebitels == null)) {
@@ -860,7 +777,6 @@ namespace EntityFreamwork {
                 return _PartnioriTekPotrebitels;
             }
         }
-        private ObjectSet<PartnioriTekPotrebitel> _PartnioriTekPotrebitels;
         public ObjectSet<PriceFramePALM> PriceFramePALMs {
             get {
                 if ((_PriceFramePALMs == null)) {
@@ -869,7 +785,6 @@ namespace EntityFreamwork {
                 return _PriceFramePALMs;
             }
         }
-        private ObjectSet<PriceFramePALM> _PriceFramePALMs;
         public ObjectSet<Prihodi> Prihodis {
             get {
                 if ((_Prihodis == null)) {
@@ -878,7 +793,6 @@ namespace EntityFreamwork {
                 return _Prihodis;
             }
         }
-        private ObjectSet<Prihodi> _Prihodis;
         public ObjectSet<ProbaProadjbi> ProbaProadjbis {
             get {
                 if ((_ProbaProadjbis == null)) {
@@ -887,7 +801,6 @@ namespace EntityFreamwork {
                 return _ProbaProadjbis;
             }
         }
-        private ObjectSet<ProbaProadjbi> _ProbaProadjbis;
         public ObjectSet<ProdajbiNatrupvane> ProdajbiNatrupvanes {
             get {
                 if ((_ProdajbiNatrupvanes == null)) {
@@ -896,7 +809,6 @@ namespace EntityFreamwork {
                 return _ProdajbiNatrupvanes;
             }
         }
-        private ObjectSet<ProdajbiNatrupvane> _ProdajbiNatrupvanes;
         public ObjectSet<ProdajbiNatrupvaneStokovi> ProdajbiNatrupvaneStokovis {
             get {
                 if ((_ProdajbiNatrupvaneStokovis == null)) {
@@ -905,7 +817,6 @@ namespace EntityFreamwork {
                 return _ProdajbiNatrupvaneStokovis;
             }
         }
-        private ObjectSet<ProdajbiNatrupvaneStokovi> _ProdajbiNatrupvaneStokovis;
         public ObjectSet<ProdajbiPoFakturi> ProdajbiPoFakturis {
             get {
                 if ((_ProdajbiPoFakturis == null)) {
@@ -914,7 +825,6 @@ namespace EntityFreamwork {
                 return _ProdajbiPoFakturis;
             }
         }
-        private ObjectSet<ProdajbiPoFakturi> _ProdajbiPoFakturis;
         public ObjectSet<Razplashtane> Razplashtanes {
             get {
                 if ((_Razplashtanes == null)) {
@@ -923,7 +833,6 @@ namespace EntityFreamwork {
                 return _Razplashtanes;
             }
         }
-        private ObjectSet<Razplashtane> _Razplashtanes;
         public ObjectSet<Recepti> Receptis {
             get {
                 if ((_Receptis == null)) {
@@ -932,7 +841,6 @@ namespace EntityFreamwork {
                 return _Receptis;
             }
         }
-        private ObjectSet<Recepti> _Receptis;
         public ObjectSet<SpravkaSklad> SpravkaSklads {
             get {
                 if ((_SpravkaSklads == null)) {
@@ -941,7 +849,6 @@ namespace EntityFreamwork {
                 return _SpravkaSklads;
             }
         }
-        private ObjectSet<SpravkaSklad> _SpravkaSklads;
         /// <summary>
         /// SpravkaSklad2 and SpravkaSklad3 use their type names unchanged as set names.
         /// SpravkaSklads and SpravkaSkladNulls add "s". All four are distinct sets.
@@ -954,7 +861,6 @@ namespace EntityFreamwork {
                 return _SpravkaSklad2;
             }
         }
-        private ObjectSet<SpravkaSklad2> _SpravkaSklad2;
         public ObjectSet<SpravkaSklad3> SpravkaSklad3 {
             get {
                 if ((_SpravkaSklad3 == null)) {
@@ -963,7 +869,6 @@ namespace EntityFreamwork {
                 return _SpravkaSklad3;
             }
         }
-        private ObjectSet<SpravkaSklad3> _SpravkaSklad3;
         public ObjectSet<SpravkaSkladNull> SpravkaSkladNulls {
             get {
                 if ((_SpravkaSkladNulls == null)) {
@@ -972,7 +877,6 @@ namespace EntityFreamwork {
                 return _SpravkaSkladNulls;
             }
         }
-        private ObjectSet<SpravkaSkladNull> _SpravkaSkladNulls;
         public ObjectSet<StokiSvoistva> StokiSvoistvas {
             get {
                 if ((_StokiSvoistvas == null)) {
@@ -981,7 +885,6 @@ namespace EntityFreamwork {
                 return _StokiSvoistvas;
             }
         }
-        private ObjectSet<StokiSvoistva> _StokiSvoistvas;
         public ObjectSet<TurnOverStoki> TurnOverStokis {
             get {
                 if ((_TurnOverStokis == null)) {
@@ -990,7 +893,6 @@ namespace EntityFreamwork {
                 return _TurnOverStokis;
             }
         }
-        private ObjectSet<TurnOverStoki> _TurnOverStokis;
         /// <summary>
         /// The v_ sets use the type name as the set name with no suffix, so each property shares
         /// its name with its type.
@@ -1003,7 +905,6 @@ namespace EntityFreamwork {
                 return _v_AccPartnior;
             }
         }
-        private ObjectSet<v_AccPartnior> _v_AccPartnior;
         public ObjectSet<v_AccStok> v_AccStok {
             get {
                 if ((_v_AccStok == null)) {
@@ -1012,7 +913,6 @@ namespace EntityFreamwork {
                 return _v_AccStok;
             }
         }
-        private ObjectSet<v_AccStok> _v_AccStok;
         /// <summary>
         /// v_ActiveMenus already ends in "s" as a type name. The set name repeats it exactly, with
         /// nothing added.
@@ -1029,6 +929,5 @@ namespace EntityFreamwork {
         /// This is the last backing field. Any set added to the model needs a property and field
         /// pair in the same shape, with the set name string copied exactly from the model.
         /// </summary>
-        private ObjectSet<v_ActiveMenus> _v_ActiveMenus;
     }
 }

@@ -1,4 +1,4 @@
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace EntityFreamwork
 {
@@ -25,7 +25,6 @@ namespace EntityFreamwork
                 return _v_KasiImena ;
             }
         }
-        private ObjectSet<v_KasiImena> _v_KasiImena ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -41,7 +40,6 @@ namespace EntityFreamwork
                 return _v_KasovaKniga ;
             }
         }
-        private ObjectSet<v_KasovaKniga> _v_KasovaKniga ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -57,7 +55,6 @@ namespace EntityFreamwork
                 return _v_KasovaKnigaPeriod ;
             }
         }
-        private ObjectSet<v_KasovaKnigaPeriod> _v_KasovaKnigaPeriod ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -73,7 +70,6 @@ namespace EntityFreamwork
                 return _v_Labels ;
             }
         }
-        private ObjectSet<v_Labels> _v_Labels ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -89,7 +85,6 @@ namespace EntityFreamwork
                 return _v_LabelsFromDocs ;
             }
         }
-        private ObjectSet<v_LabelsFromDocs> _v_LabelsFromDocs ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -105,7 +100,6 @@ namespace EntityFreamwork
                 return _v_LabelsFromGroup ;
             }
         }
-        private ObjectSet<v_LabelsFromGroup> _v_LabelsFromGroup ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -121,7 +115,6 @@ namespace EntityFreamwork
                 return _v_LogTransferBills ;
             }
         }
-        private ObjectSet<v_LogTransferBills> _v_LogTransferBills ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -137,7 +130,6 @@ namespace EntityFreamwork
                 return _v_Menu ;
             }
         }
-        private ObjectSet<v_Menu> _v_Menu ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -153,7 +145,6 @@ namespace EntityFreamwork
                 return _v_MissPartnerProp ;
             }
         }
-        private ObjectSet<v_MissPartnerProp> _v_MissPartnerProp ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -169,7 +160,6 @@ namespace EntityFreamwork
                 return _v_MissStokProp ;
             }
         }
-        private ObjectSet<v_MissStokProp> _v_MissStokProp ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -185,7 +175,6 @@ namespace EntityFreamwork
                 return _v_MODIFIERS ;
             }
         }
-        private ObjectSet<v_MODIFIERS> _v_MODIFIERS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -201,7 +190,6 @@ namespace EntityFreamwork
                 return _V_Nalichnosti_BarKod ;
             }
         }
-        private ObjectSet<V_Nalichnosti_BarKod> _V_Nalichnosti_BarKod ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -217,7 +205,6 @@ namespace EntityFreamwork
                 return _v_NalichnostPoDostProdCeni ;
             }
         }
-        private ObjectSet<v_NalichnostPoDostProdCeni> _v_NalichnostPoDostProdCeni ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -233,7 +220,6 @@ namespace EntityFreamwork
                 return _v_NasreshtniZaiavkiSklad ;
             }
         }
-        private ObjectSet<v_NasreshtniZaiavkiSklad> _v_NasreshtniZaiavkiSklad ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -249,7 +235,6 @@ namespace EntityFreamwork
                 return _v_NeizpylneniZaiavki ;
             }
         }
-        private ObjectSet<v_NeizpylneniZaiavki> _v_NeizpylneniZaiavki ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -265,7 +250,6 @@ namespace EntityFreamwork
                 return _v_NeobvyrzaniStoki ;
             }
         }
-        private ObjectSet<v_NeobvyrzaniStoki> _v_NeobvyrzaniStoki ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -281,7 +265,6 @@ namespace EntityFreamwork
                 return _v_Nozzles ;
             }
         }
-        private ObjectSet<v_Nozzles> _v_Nozzles ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -297,7 +280,6 @@ namespace EntityFreamwork
                 return _v_OCCMASI ;
             }
         }
-        private ObjectSet<v_OCCMASI> _v_OCCMASI ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -313,7 +295,6 @@ namespace EntityFreamwork
                 return _v_ONLine_Doc ;
             }
         }
-        private ObjectSet<v_ONLine_Doc> _v_ONLine_Doc ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -329,7 +310,6 @@ namespace EntityFreamwork
                 return _v_OperatorsWages ;
             }
         }
-        private ObjectSet<v_OperatorsWages> _v_OperatorsWages ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -345,7 +325,6 @@ namespace EntityFreamwork
                 return _v_PalmArticles ;
             }
         }
-        private ObjectSet<v_PalmArticles> _v_PalmArticles ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -361,7 +340,6 @@ namespace EntityFreamwork
                 return _v_PalmKonsegnatsi ;
             }
         }
-        private ObjectSet<v_PalmKonsegnatsi> _v_PalmKonsegnatsi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -377,7 +355,6 @@ namespace EntityFreamwork
                 return _v_Partnior ;
             }
         }
-        private ObjectSet<v_Partnior> _v_Partnior ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -393,7 +370,6 @@ namespace EntityFreamwork
                 return _v_PartniorFull ;
             }
         }
-        private ObjectSet<v_PartniorFull> _v_PartniorFull ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -409,7 +385,6 @@ namespace EntityFreamwork
                 return _v_PartniorG ;
             }
         }
-        private ObjectSet<v_PartniorG> _v_PartniorG ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -425,7 +400,6 @@ namespace EntityFreamwork
                 return _v_PartniorPOS ;
             }
         }
-        private ObjectSet<v_PartniorPOS> _v_PartniorPOS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -441,7 +415,6 @@ namespace EntityFreamwork
                 return _v_PartniorTek ;
             }
         }
-        private ObjectSet<v_PartniorTek> _v_PartniorTek ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -457,7 +430,6 @@ namespace EntityFreamwork
                 return _v_PayTypeCreditors ;
             }
         }
-        private ObjectSet<v_PayTypeCreditors> _v_PayTypeCreditors ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -473,7 +445,6 @@ namespace EntityFreamwork
                 return _v_PersonalPOSRep ;
             }
         }
-        private ObjectSet<v_PersonalPOSRep> _v_PersonalPOSRep ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -489,7 +460,6 @@ namespace EntityFreamwork
                 return _v_Plateni ;
             }
         }
-        private ObjectSet<v_Plateni> _v_Plateni ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -505,7 +475,6 @@ namespace EntityFreamwork
                 return _v_PlatenoPodVidove ;
             }
         }
-        private ObjectSet<v_PlatenoPodVidove> _v_PlatenoPodVidove ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -521,7 +490,6 @@ namespace EntityFreamwork
                 return _v_Post ;
             }
         }
-        private ObjectSet<v_Post> _v_Post ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -537,7 +505,6 @@ namespace EntityFreamwork
                 return _V_PPP_Fakturi_Stokovi ;
             }
         }
-        private ObjectSet<V_PPP_Fakturi_Stokovi> _V_PPP_Fakturi_Stokovi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -553,7 +520,6 @@ namespace EntityFreamwork
                 return _v_PrihodRazhodSchet ;
             }
         }
-        private ObjectSet<v_PrihodRazhodSchet> _v_PrihodRazhodSchet ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -569,7 +535,6 @@ namespace EntityFreamwork
                 return _v_prihodrazhodsstokins_result ;
             }
         }
-        private ObjectSet<v_prihodrazhodsstokins_result> _v_prihodrazhodsstokins_result ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -585,7 +550,6 @@ namespace EntityFreamwork
                 return _v_PrihodRazhodStoki ;
             }
         }
-        private ObjectSet<v_PrihodRazhodStoki> _v_PrihodRazhodStoki ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -601,7 +565,6 @@ namespace EntityFreamwork
                 return _v_PrihodRazhodStokiFakturi ;
             }
         }
-        private ObjectSet<v_PrihodRazhodStokiFakturi> _v_PrihodRazhodStokiFakturi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -617,7 +580,6 @@ namespace EntityFreamwork
                 return _v_PrihodRazhodStokiNS ;
             }
         }
-        private ObjectSet<v_PrihodRazhodStokiNS> _v_PrihodRazhodStokiNS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -633,7 +595,6 @@ namespace EntityFreamwork
                 return _v_PrihodRazhodStokiNSOpak ;
             }
         }
-        private ObjectSet<v_PrihodRazhodStokiNSOpak> _v_PrihodRazhodStokiNSOpak ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -649,7 +610,6 @@ namespace EntityFreamwork
                 return _v_Profit ;
             }
         }
-        private ObjectSet<v_Profit> _v_Profit ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -665,7 +625,6 @@ namespace EntityFreamwork
                 return _v_ProizvedeniStoki ;
             }
         }
-        private ObjectSet<v_ProizvedeniStoki> _v_ProizvedeniStoki ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -681,7 +640,6 @@ namespace EntityFreamwork
                 return _v_ProsrokFktIzho ;
             }
         }
-        private ObjectSet<v_ProsrokFktIzho> _v_ProsrokFktIzho ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -697,7 +655,6 @@ namespace EntityFreamwork
                 return _v_ProsrokStokIzho ;
             }
         }
-        private ObjectSet<v_ProsrokStokIzho> _v_ProsrokStokIzho ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -713,7 +670,6 @@ namespace EntityFreamwork
                 return _v_ProsrokStokIzhoPadej ;
             }
         }
-        private ObjectSet<v_ProsrokStokIzhoPadej> _v_ProsrokStokIzhoPadej ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -729,7 +685,6 @@ namespace EntityFreamwork
                 return _v_ProtokolPreocenka ;
             }
         }
-        private ObjectSet<v_ProtokolPreocenka> _v_ProtokolPreocenka ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -745,7 +700,6 @@ namespace EntityFreamwork
                 return _v_RazhNormi ;
             }
         }
-        private ObjectSet<v_RazhNormi> _v_RazhNormi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -761,7 +715,6 @@ namespace EntityFreamwork
                 return _v_RazhNormiAnaliz ;
             }
         }
-        private ObjectSet<v_RazhNormiAnaliz> _v_RazhNormiAnaliz ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -777,7 +730,6 @@ namespace EntityFreamwork
                 return _v_RazhNormiUpd ;
             }
         }
-        private ObjectSet<v_RazhNormiUpd> _v_RazhNormiUpd ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -793,7 +745,6 @@ namespace EntityFreamwork
                 return _v_Razp_po_stokovi ;
             }
         }
-        private ObjectSet<v_Razp_po_stokovi> _v_Razp_po_stokovi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -809,7 +760,6 @@ namespace EntityFreamwork
                 return _v_Realizacia ;
             }
         }
-        private ObjectSet<v_Realizacia> _v_Realizacia ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -825,7 +775,6 @@ namespace EntityFreamwork
                 return _v_Realizacia_sklad ;
             }
         }
-        private ObjectSet<v_Realizacia_sklad> _v_Realizacia_sklad ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -841,7 +790,6 @@ namespace EntityFreamwork
                 return _v_RealizaciaACNielsen ;
             }
         }
-        private ObjectSet<v_RealizaciaACNielsen> _v_RealizaciaACNielsen ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -857,7 +805,6 @@ namespace EntityFreamwork
                 return _v_RealizaciaPOS ;
             }
         }
-        private ObjectSet<v_RealizaciaPOS> _v_RealizaciaPOS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -873,7 +820,6 @@ namespace EntityFreamwork
                 return _v_RealizaciaProductivPOS ;
             }
         }
-        private ObjectSet<v_RealizaciaProductivPOS> _v_RealizaciaProductivPOS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -889,7 +835,6 @@ namespace EntityFreamwork
                 return _v_Registry ;
             }
         }
-        private ObjectSet<v_Registry> _v_Registry ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -905,7 +850,6 @@ namespace EntityFreamwork
                 return _v_SaldaPartniori ;
             }
         }
-        private ObjectSet<v_SaldaPartniori> _v_SaldaPartniori ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -921,7 +865,6 @@ namespace EntityFreamwork
                 return _v_SaldoPoFakturi ;
             }
         }
-        private ObjectSet<v_SaldoPoFakturi> _v_SaldoPoFakturi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -937,7 +880,6 @@ namespace EntityFreamwork
                 return _v_SaldoPoStokovi ;
             }
         }
-        private ObjectSet<v_SaldoPoStokovi> _v_SaldoPoStokovi ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -953,7 +895,6 @@ namespace EntityFreamwork
                 return _v_SaldoPoStokoviPOS ;
             }
         }
-        private ObjectSet<v_SaldoPoStokoviPOS> _v_SaldoPoStokoviPOS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -969,7 +910,6 @@ namespace EntityFreamwork
                 return _v_SaldoStokPOS ;
             }
         }
-        private ObjectSet<v_SaldoStokPOS> _v_SaldoStokPOS ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -985,7 +925,6 @@ namespace EntityFreamwork
                 return _v_SellThruShortage ;
             }
         }
-        private ObjectSet<v_SellThruShortage> _v_SellThruShortage ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1001,7 +940,6 @@ namespace EntityFreamwork
                 return _v_SkladNal ;
             }
         }
-        private ObjectSet<v_SkladNal> _v_SkladNal ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1017,7 +955,6 @@ namespace EntityFreamwork
                 return _v_SkladNalExpiry ;
             }
         }
-        private ObjectSet<v_SkladNalExpiry> _v_SkladNalExpiry ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1033,7 +970,6 @@ namespace EntityFreamwork
                 return _v_SkladNalOpak ;
             }
         }
-        private ObjectSet<v_SkladNalOpak> _v_SkladNalOpak ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1049,7 +985,6 @@ namespace EntityFreamwork
                 return _v_SkladNalSerNum ;
             }
         }
-        private ObjectSet<v_SkladNalSerNum> _v_SkladNalSerNum ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1065,7 +1000,6 @@ namespace EntityFreamwork
                 return _v_SmianaOtchetPayType ;
             }
         }
-        private ObjectSet<v_SmianaOtchetPayType> _v_SmianaOtchetPayType ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1081,7 +1015,6 @@ namespace EntityFreamwork
                 return _v_StaffFines ;
             }
         }
-        private ObjectSet<v_StaffFines> _v_StaffFines ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1097,7 +1030,6 @@ namespace EntityFreamwork
                 return _v_StkNIR ;
             }
         }
-        private ObjectSet<v_StkNIR> _v_StkNIR ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1113,7 +1045,6 @@ namespace EntityFreamwork
                 return _v_Stoki102 ;
             }
         }
-        private ObjectSet<v_Stoki102> _v_Stoki102 ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1129,7 +1060,6 @@ namespace EntityFreamwork
                 return _v_StokiBez102 ;
             }
         }
-        private ObjectSet<v_StokiBez102> _v_StokiBez102 ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1145,7 +1075,6 @@ namespace EntityFreamwork
                 return _v_StokiFull ;
             }
         }
-        private ObjectSet<v_StokiFull> _v_StokiFull ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1161,7 +1090,6 @@ namespace EntityFreamwork
                 return _v_StokiRentals ;
             }
         }
-        private ObjectSet<v_StokiRentals> _v_StokiRentals ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1177,7 +1105,6 @@ namespace EntityFreamwork
                 return _v_StokiSvoistva ;
             }
         }
-        private ObjectSet<v_StokiSvoistva> _v_StokiSvoistva ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1193,7 +1120,6 @@ namespace EntityFreamwork
                 return _v_StokiTek ;
             }
         }
-        private ObjectSet<v_StokiTek> _v_StokiTek ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1209,7 +1135,6 @@ namespace EntityFreamwork
                 return _v_StokiTekG ;
             }
         }
-        private ObjectSet<v_StokiTekG> _v_StokiTekG ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1225,7 +1150,6 @@ namespace EntityFreamwork
                 return _v_StokoviDokumenti ;
             }
         }
-        private ObjectSet<v_StokoviDokumenti> _v_StokoviDokumenti ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1241,7 +1165,6 @@ namespace EntityFreamwork
                 return _v_StokoviPoNapravlenie ;
             }
         }
-        private ObjectSet<v_StokoviPoNapravlenie> _v_StokoviPoNapravlenie ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1257,7 +1180,6 @@ namespace EntityFreamwork
                 return _v_TempOrderDel ;
             }
         }
-        private ObjectSet<v_TempOrderDel> _v_TempOrderDel ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1273,7 +1195,6 @@ namespace EntityFreamwork
                 return _v_TotalNalich ;
             }
         }
-        private ObjectSet<v_TotalNalich> _v_TotalNalich ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1289,7 +1210,6 @@ namespace EntityFreamwork
                 return _v_ValutniKursove ;
             }
         }
-        private ObjectSet<v_ValutniKursove> _v_ValutniKursove ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1305,7 +1225,6 @@ namespace EntityFreamwork
                 return _v_WorkTimePersonal ;
             }
         }
-        private ObjectSet<v_WorkTimePersonal> _v_WorkTimePersonal ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1321,7 +1240,6 @@ namespace EntityFreamwork
                 return _v_Zaglavia ;
             }
         }
-        private ObjectSet<v_Zaglavia> _v_Zaglavia ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1337,7 +1255,6 @@ namespace EntityFreamwork
                 return _v_ZaglaviaKodove ;
             }
         }
-        private ObjectSet<v_ZaglaviaKodove> _v_ZaglaviaKodove ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1353,7 +1270,6 @@ namespace EntityFreamwork
                 return _v_ZaiavkiDostavki ;
             }
         }
-        private ObjectSet<v_ZaiavkiDostavki> _v_ZaiavkiDostavki ;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -1369,7 +1285,6 @@ namespace EntityFreamwork
                 return _v_ZaiavkiSklad ;
             }
         }
-        private ObjectSet<v_ZaiavkiSklad> _v_ZaiavkiSklad ;
 
         #endregion
         #region AddTo Methods

@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DvijenieStokiSklad")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DvijenieStokiSklad")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class DvijenieStokiSklad : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DvijenieStokiSklad : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -83,7 +83,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeIzpylnitel
         {
@@ -109,7 +109,7 @@ namespace EntityFreamwork
                     // Passing false means a null value is rejected with an exception, because the
                     // column is declared non-nullable. The Changing notification has already been
                     // raised when this happens, but the field keeps its old value.
-                    _ImeIzpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeIzpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeIzpylnitel");
                     // The Changed hook runs only after the framework has recorded the new value.
                     // Code in the hook therefore sees the updated field.
@@ -124,7 +124,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -138,7 +138,7 @@ namespace EntityFreamwork
                 {
                     OnImeOtdelChanging(value);
                     ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOtdel");
                     OnImeOtdelChanged();
                 }
@@ -151,7 +151,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -165,7 +165,7 @@ namespace EntityFreamwork
                 {
                     OnImeSkladChanging(value);
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                     OnImeSkladChanged();
                 }
@@ -178,7 +178,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePGrupa
         {
@@ -192,7 +192,7 @@ namespace EntityFreamwork
                 {
                     OnImePGrupaChanging(value);
                     ReportPropertyChanging("ImePGrupa");
-                    _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePGrupa");
                     OnImePGrupaChanged();
                 }
@@ -205,7 +205,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodPartnior
         {
@@ -222,7 +222,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("KodPartnior");
                 // Passing true accepts null, so the column can be cleared. The factory method
                 // never sets this member, so a freshly created object holds null here.
-                _KodPartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodPartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodPartnior");
                 OnKodPartniorChanged();
             }
@@ -234,7 +234,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePartnior
         {
@@ -248,7 +248,7 @@ namespace EntityFreamwork
                 {
                     OnImePartniorChanging(value);
                     ReportPropertyChanging("ImePartnior");
-                    _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePartnior");
                     OnImePartniorChanged();
                 }
@@ -261,7 +261,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IOType
         {
@@ -278,7 +278,7 @@ namespace EntityFreamwork
                     // The value-type overload of SetValidValue has no null flag, because an int
                     // cannot be null. Only the equality guard decides whether a change is
                     // reported.
-                    _IOType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IOType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IOType");
                     OnIOTypeChanged();
                 }
@@ -291,7 +291,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeDokument
         {
@@ -305,7 +305,7 @@ namespace EntityFreamwork
                 {
                     OnImeDokumentChanging(value);
                     ReportPropertyChanging("ImeDokument");
-                    _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeDokument");
                     OnImeDokumentChanged();
                 }
@@ -318,7 +318,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal NomerDok
         {
@@ -332,7 +332,7 @@ namespace EntityFreamwork
                 {
                     OnNomerDokChanging(value);
                     ReportPropertyChanging("NomerDok");
-                    _NomerDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NomerDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NomerDok");
                     OnNomerDokChanged();
                 }
@@ -345,7 +345,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal NomerContra
         {
@@ -359,7 +359,7 @@ namespace EntityFreamwork
                 {
                     OnNomerContraChanging(value);
                     ReportPropertyChanging("NomerContra");
-                    _NomerContra = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NomerContra = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NomerContra");
                     OnNomerContraChanged();
                 }
@@ -372,7 +372,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DataDok
         {
@@ -389,7 +389,7 @@ namespace EntityFreamwork
                     // DateTime equality compares ticks only and ignores Kind. A UTC value and a
                     // local value with the same ticks are therefore treated as equal, and no
                     // change is reported.
-                    _DataDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DataDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DataDok");
                     OnDataDokChanged();
                 }
@@ -402,7 +402,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DatePlatena
         {
@@ -417,7 +417,7 @@ namespace EntityFreamwork
                 // Nullable dates carry no ordering rule relative to DataDok in this code.
                 // DatePlatena, PayDate and DataGodnost may each be null independently of one
                 // another.
-                _DatePlatena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DatePlatena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DatePlatena");
                 OnDatePlatenaChanged();
             }
@@ -429,7 +429,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PayDate
         {
@@ -441,7 +441,7 @@ namespace EntityFreamwork
             {
                 OnPayDateChanging(value);
                 ReportPropertyChanging("PayDate");
-                _PayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PayDate");
                 OnPayDateChanged();
             }
@@ -453,7 +453,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -467,7 +467,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }
@@ -480,7 +480,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -492,7 +492,7 @@ namespace EntityFreamwork
             {
                 OnKodStokaChanging(value);
                 ReportPropertyChanging("KodStoka");
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
                 OnKodStokaChanged();
             }
@@ -504,7 +504,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -518,7 +518,7 @@ namespace EntityFreamwork
                 {
                     OnImeStokaChanging(value);
                     ReportPropertyChanging("ImeStoka");
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                     OnImeStokaChanged();
                 }
@@ -531,7 +531,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeMiarka
         {
@@ -545,7 +545,7 @@ namespace EntityFreamwork
                 {
                     OnImeMiarkaChanging(value);
                     ReportPropertyChanging("ImeMiarka");
-                    _ImeMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeMiarka");
                     OnImeMiarkaChanged();
                 }
@@ -558,7 +558,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOpakovka
         {
@@ -572,7 +572,7 @@ namespace EntityFreamwork
                 {
                     OnImeOpakovkaChanging(value);
                     ReportPropertyChanging("ImeOpakovka");
-                    _ImeOpakovka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOpakovka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOpakovka");
                     OnImeOpakovkaChanged();
                 }
@@ -585,7 +585,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal KolOp
         {
@@ -602,7 +602,7 @@ namespace EntityFreamwork
                 {
                     OnKolOpChanging(value);
                     ReportPropertyChanging("KolOp");
-                    _KolOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolOp");
                     OnKolOpChanged();
                 }
@@ -615,7 +615,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolEd
         {
@@ -632,7 +632,7 @@ namespace EntityFreamwork
                 {
                     OnKolEdChanging(value);
                     ReportPropertyChanging("KolEd");
-                    _KolEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolEd");
                     OnKolEdChanged();
                 }
@@ -645,7 +645,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal CenaOpSklad
         {
@@ -659,7 +659,7 @@ namespace EntityFreamwork
                 {
                     OnCenaOpSkladChanging(value);
                     ReportPropertyChanging("CenaOpSklad");
-                    _CenaOpSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CenaOpSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CenaOpSklad");
                     OnCenaOpSkladChanged();
                 }
@@ -672,7 +672,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double CenaEdSklad
         {
@@ -686,7 +686,7 @@ namespace EntityFreamwork
                 {
                     OnCenaEdSkladChanging(value);
                     ReportPropertyChanging("CenaEdSklad");
-                    _CenaEdSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CenaEdSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CenaEdSklad");
                     OnCenaEdSkladChanged();
                 }
@@ -699,7 +699,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal CenaOp
         {
@@ -713,7 +713,7 @@ namespace EntityFreamwork
                 {
                     OnCenaOpChanging(value);
                     ReportPropertyChanging("CenaOp");
-                    _CenaOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CenaOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CenaOp");
                     OnCenaOpChanged();
                 }
@@ -726,7 +726,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double CenaEd
         {
@@ -740,7 +740,7 @@ namespace EntityFreamwork
                 {
                     OnCenaEdChanging(value);
                     ReportPropertyChanging("CenaEd");
-                    _CenaEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CenaEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CenaEd");
                     OnCenaEdChanged();
                 }
@@ -753,7 +753,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> CenaOpSDDS
         {
@@ -768,7 +768,7 @@ namespace EntityFreamwork
                 // CenaOpSDDS is nullable while CenaOp is required. Nothing here keeps the two
                 // consistent with each other, so any derived relationship between them is left to
                 // the callers.
-                _CenaOpSDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CenaOpSDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CenaOpSDDS");
                 OnCenaOpSDDSChanged();
             }
@@ -780,7 +780,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Discount
         {
@@ -796,7 +796,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("Discount");
                     // Discount is a decimal key member with no range enforced here. Zero and
                     // negative values are accepted.
-                    _Discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Discount");
                     OnDiscountChanged();
                 }
@@ -809,7 +809,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodValuta
         {
@@ -825,7 +825,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("KodValuta");
                     // KodValuta is compared case-sensitively, so a change in letter case alone
                     // counts as a key change.
-                    _KodValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KodValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KodValuta");
                     OnKodValutaChanged();
                 }
@@ -838,7 +838,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal KursLevTek
         {
@@ -855,7 +855,7 @@ namespace EntityFreamwork
                     // KursLevTek is part of the key. A rate correction on a saved row cannot be
                     // made through this setter while the entity is attached; the row has to be
                     // handled as a delete plus an add.
-                    _KursLevTek = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KursLevTek = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KursLevTek");
                     OnKursLevTekChanged();
                 }
@@ -868,7 +868,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Stoinost
         {
@@ -882,7 +882,7 @@ namespace EntityFreamwork
                 {
                     OnStoinostChanging(value);
                     ReportPropertyChanging("Stoinost");
-                    _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Stoinost");
                     OnStoinostChanged();
                 }
@@ -895,7 +895,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> StoinostSDDS
         {
@@ -909,7 +909,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("StoinostSDDS");
                 // StoinostSDDS may be null even when Stoinost is set. Nothing here keeps them
                 // consistent.
-                _StoinostSDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StoinostSDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StoinostSDDS");
                 OnStoinostSDDSChanged();
             }
@@ -921,7 +921,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Komentar
         {
@@ -933,7 +933,7 @@ namespace EntityFreamwork
             {
                 OnKomentarChanging(value);
                 ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Komentar");
                 OnKomentarChanged();
             }
@@ -945,7 +945,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DataGodnost
         {
@@ -957,7 +957,7 @@ namespace EntityFreamwork
             {
                 OnDataGodnostChanging(value);
                 ReportPropertyChanging("DataGodnost");
-                _DataGodnost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DataGodnost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DataGodnost");
                 OnDataGodnostChanged();
             }
@@ -969,7 +969,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Expertlist
         {
@@ -981,7 +981,7 @@ namespace EntityFreamwork
             {
                 OnExpertlistChanging(value);
                 ReportPropertyChanging("Expertlist");
-                _Expertlist = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Expertlist = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Expertlist");
                 OnExpertlistChanged();
             }
@@ -993,7 +993,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StoreTemp
         {
@@ -1005,7 +1005,7 @@ namespace EntityFreamwork
             {
                 OnStoreTempChanging(value);
                 ReportPropertyChanging("StoreTemp");
-                _StoreTemp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StoreTemp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StoreTemp");
                 OnStoreTempChanged();
             }
@@ -1017,7 +1017,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSystavil
         {
@@ -1031,7 +1031,7 @@ namespace EntityFreamwork
                 {
                     OnImeSystavilChanging(value);
                     ReportPropertyChanging("ImeSystavil");
-                    _ImeSystavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSystavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSystavil");
                     OnImeSystavilChanged();
                 }
@@ -1044,7 +1044,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> TekSebestoinost
         {
@@ -1058,7 +1058,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("TekSebestoinost");
                 // TekSebestoinost is nullable and not part of the key. Changing it on an attached
                 // entity is allowed and only marks the entity as modified.
-                _TekSebestoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TekSebestoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TekSebestoinost");
                 OnTekSebestoinostChanged();
             }
@@ -1079,10 +1079,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Export")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Export")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Export : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Export : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1108,7 +1108,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -1127,7 +1127,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("N");
                     // The value-type overload passes the int through. The equality guard has
                     // already stopped repeated assignments of the same value.
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -1144,7 +1144,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Header
         {
@@ -1158,7 +1158,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Header");
                 // Header is a nullable int with no guard. Assigning null clears it, and repeating
                 // the same value still raises the notifications.
-                _Header = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Header = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Header");
                 OnHeaderChanged();
             }
@@ -1170,7 +1170,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Order
         {
@@ -1184,7 +1184,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Order");
                 // Order is a nullable int. Null and 0 are distinct values, and no uniqueness is
                 // enforced here.
-                _Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Order");
                 OnOrderChanged();
             }
@@ -1196,7 +1196,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -1210,7 +1210,7 @@ namespace EntityFreamwork
                 // assignment is reported, and null is rejected by the false flag that follows.
                 OnImeChanging(value);
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
                 OnImeChanged();
             }
@@ -1222,7 +1222,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Alias
         {
@@ -1236,7 +1236,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Alias");
                 // Alias accepts null and has no guard. Clearing it and setting it again both raise
                 // notifications.
-                _Alias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Alias = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Alias");
                 OnAliasChanged();
             }
@@ -1248,7 +1248,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExportFolder
         {
@@ -1262,7 +1262,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("ExportFolder");
                 // Folder and file paths are stored as given. No path validation or normalisation
                 // happens here.
-                _ExportFolder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExportFolder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExportFolder");
                 OnExportFolderChanged();
             }
@@ -1274,7 +1274,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExportDefFile
         {
@@ -1286,7 +1286,7 @@ namespace EntityFreamwork
             {
                 OnExportDefFileChanging(value);
                 ReportPropertyChanging("ExportDefFile");
-                _ExportDefFile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExportDefFile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExportDefFile");
                 OnExportDefFileChanged();
             }
@@ -1298,7 +1298,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Active
         {
@@ -1312,7 +1312,7 @@ namespace EntityFreamwork
                 // it, and null is a distinct state from any number.
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -1324,7 +1324,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Parameters
         {
@@ -1337,7 +1337,7 @@ namespace EntityFreamwork
                 OnParametersChanging(value);
                 ReportPropertyChanging("Parameters");
                 // Parameters is free text with no format enforced by this member.
-                _Parameters = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Parameters = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Parameters");
                 OnParametersChanged();
             }
@@ -1356,7 +1356,7 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Exports_2_ExportHeaders", "ExportHeaders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Exports_2_ExportHeaders", "ExportHeaders")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public ExportHeader ExportHeader
         {
@@ -1364,11 +1364,11 @@ namespace EntityFreamwork
             {
                 // The getter returns Value, which is null until the related header has been loaded
                 // or assigned. It never loads the header by itself.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders").Value = value;
             }
         }
         /// <summary>
@@ -1376,13 +1376,13 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ExportHeader> ExportHeaderReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ExportHeader> ExportHeaderReference
         {
             get
             {
                 // This returns the reference object itself rather than the related header. It can
                 // be used to load the header or to check IsLoaded without reading Value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders");
             }
             set
             {
@@ -1391,7 +1391,7 @@ namespace EntityFreamwork
                 // reattaching a reference after deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExportHeader>("SaModel.FK_Exports_2_ExportHeaders", "ExportHeaders", value);
                 }
             }
         }
@@ -1400,16 +1400,16 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_ExportPartniors_2_Exports", "ExportPartniors")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_ExportPartniors_2_Exports", "ExportPartniors")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExportPartnior> ExportPartniors
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExportPartnior> ExportPartniors
         {
             get
             {
                 // The collection returned is the framework's tracked collection for this
                 // relationship. It is empty until it is loaded or filled, and adding to it sets
                 // the link on the partner side.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExportPartnior>("SaModel.FK_ExportPartniors_2_Exports", "ExportPartniors");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExportPartnior>("SaModel.FK_ExportPartniors_2_Exports", "ExportPartniors");
             }
             set
             {
@@ -1417,7 +1417,7 @@ namespace EntityFreamwork
                 // through InitializeRelatedCollection rather than copied item by item.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExportPartnior>("SaModel.FK_ExportPartniors_2_Exports", "ExportPartniors", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExportPartnior>("SaModel.FK_ExportPartniors_2_Exports", "ExportPartniors", value);
                 }
             }
         }

@@ -10,8 +10,8 @@ namespace EntityFreamwork
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportNalichnostLastIn")]
-    public partial class v_ExportNalichnostLastIn : System.Data.Objects.DataClasses.EntityObject
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportNalichnostLastIn")]
+    public partial class v_ExportNalichnostLastIn : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -110,7 +110,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 NDoc
         {
             // Every property of this view except StkImportMode, PayDate and Expires is marked as
@@ -139,7 +139,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("NDoc");
                     // For non-nullable value types, SetValidValue passes the value through
                     // unchanged.
-                    _NDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NDoc");
                     OnNDocChanged();
                 }
@@ -156,7 +156,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 NSklad
         {
             get
@@ -171,7 +171,7 @@ namespace EntityFreamwork
                 {
                     OnNSkladChanging(value);
                     ReportPropertyChanging("NSklad");
-                    _NSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NSklad");
                     OnNSkladChanged();
                 }
@@ -185,7 +185,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Vid01
         {
             get
@@ -198,7 +198,7 @@ namespace EntityFreamwork
                 {
                     OnVid01Changing(value);
                     ReportPropertyChanging("Vid01");
-                    _Vid01 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Vid01 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Vid01");
                     OnVid01Changed();
                 }
@@ -212,7 +212,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Sklad
         {
             get
@@ -230,7 +230,7 @@ namespace EntityFreamwork
                     // The false flag makes a null assignment fail with a constraint exception. The
                     // exception is raised after OnSkladChanging and ReportPropertyChanging have
                     // already run, and the field keeps its old value.
-                    _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Sklad");
                     OnSkladChanged();
                 }
@@ -248,7 +248,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String DokIme
         {
             get
@@ -261,7 +261,7 @@ namespace EntityFreamwork
                 {
                     OnDokImeChanging(value);
                     ReportPropertyChanging("DokIme");
-                    _DokIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DokIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DokIme");
                     OnDokImeChanged();
                 }
@@ -275,7 +275,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 DokNomer
         {
             get
@@ -288,7 +288,7 @@ namespace EntityFreamwork
                 {
                     OnDokNomerChanging(value);
                     ReportPropertyChanging("DokNomer");
-                    _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokNomer");
                     OnDokNomerChanged();
                 }
@@ -302,7 +302,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime DokData
         {
             get
@@ -318,7 +318,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -336,7 +336,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Kontragent
         {
             get
@@ -349,7 +349,7 @@ namespace EntityFreamwork
                 {
                     OnKontragentChanging(value);
                     ReportPropertyChanging("Kontragent");
-                    _Kontragent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Kontragent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Kontragent");
                     OnKontragentChanged();
                 }
@@ -363,7 +363,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 TotalTO
         {
             get
@@ -376,7 +376,7 @@ namespace EntityFreamwork
                 {
                     OnTotalTOChanging(value);
                     ReportPropertyChanging("TotalTO");
-                    _TotalTO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TotalTO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TotalTO");
                     OnTotalTOChanged();
                 }
@@ -390,7 +390,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Stoka
         {
             get
@@ -403,7 +403,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -417,7 +417,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Kol
         {
             get
@@ -432,7 +432,7 @@ namespace EntityFreamwork
                 {
                     OnKolChanging(value);
                     ReportPropertyChanging("Kol");
-                    _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Kol");
                     OnKolChanged();
                 }
@@ -450,7 +450,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Miarka
         {
             get
@@ -463,7 +463,7 @@ namespace EntityFreamwork
                 {
                     OnMiarkaChanging(value);
                     ReportPropertyChanging("Miarka");
-                    _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka");
                     OnMiarkaChanged();
                 }
@@ -477,7 +477,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal EdCena
         {
             get
@@ -491,7 +491,7 @@ namespace EntityFreamwork
                 {
                     OnEdCenaChanging(value);
                     ReportPropertyChanging("EdCena");
-                    _EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdCena");
                     OnEdCenaChanged();
                 }
@@ -505,7 +505,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal ProdCena
         {
             get
@@ -518,7 +518,7 @@ namespace EntityFreamwork
                 {
                     OnProdCenaChanging(value);
                     ReportPropertyChanging("ProdCena");
-                    _ProdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ProdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ProdCena");
                     OnProdCenaChanged();
                 }
@@ -532,7 +532,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Valuta
         {
             get
@@ -545,7 +545,7 @@ namespace EntityFreamwork
                 {
                     OnValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Valuta");
                     OnValutaChanged();
                 }
@@ -559,7 +559,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal KursLV
         {
             get
@@ -573,7 +573,7 @@ namespace EntityFreamwork
                 {
                     OnKursLVChanging(value);
                     ReportPropertyChanging("KursLV");
-                    _KursLV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KursLV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KursLV");
                     OnKursLVChanged();
                 }
@@ -587,7 +587,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 VklDDS
         {
             get
@@ -602,7 +602,7 @@ namespace EntityFreamwork
                 {
                     OnVklDDSChanging(value);
                     ReportPropertyChanging("VklDDS");
-                    _VklDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _VklDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("VklDDS");
                     OnVklDDSChanged();
                 }
@@ -616,7 +616,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Systavil
         {
             get
@@ -629,7 +629,7 @@ namespace EntityFreamwork
                 {
                     OnSystavilChanging(value);
                     ReportPropertyChanging("Systavil");
-                    _Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Systavil");
                     OnSystavilChanged();
                 }
@@ -643,7 +643,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Komentar
         {
             get
@@ -656,7 +656,7 @@ namespace EntityFreamwork
                 {
                     OnKomentarChanging(value);
                     ReportPropertyChanging("Komentar");
-                    _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Komentar");
                     OnKomentarChanged();
                 }
@@ -670,7 +670,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 StokovaLine
         {
             get
@@ -683,7 +683,7 @@ namespace EntityFreamwork
                 {
                     OnStokovaLineChanging(value);
                     ReportPropertyChanging("StokovaLine");
-                    _StokovaLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StokovaLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StokovaLine");
                     OnStokovaLineChanged();
                 }
@@ -697,7 +697,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Kol01
         {
             get
@@ -712,7 +712,7 @@ namespace EntityFreamwork
                 {
                     OnKol01Changing(value);
                     ReportPropertyChanging("Kol01");
-                    _Kol01 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Kol01 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Kol01");
                     OnKol01Changed();
                 }
@@ -726,7 +726,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Kol02
         {
             get
@@ -739,7 +739,7 @@ namespace EntityFreamwork
                 {
                     OnKol02Changing(value);
                     ReportPropertyChanging("Kol02");
-                    _Kol02 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Kol02 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Kol02");
                     OnKol02Changed();
                 }
@@ -753,7 +753,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 IzhodNomer
         {
             get
@@ -766,7 +766,7 @@ namespace EntityFreamwork
                 {
                     OnIzhodNomerChanging(value);
                     ReportPropertyChanging("IzhodNomer");
-                    _IzhodNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IzhodNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IzhodNomer");
                     OnIzhodNomerChanged();
                 }
@@ -780,7 +780,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Nasreshten
         {
             get
@@ -793,7 +793,7 @@ namespace EntityFreamwork
                 {
                     OnNasreshtenChanging(value);
                     ReportPropertyChanging("Nasreshten");
-                    _Nasreshten = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Nasreshten = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Nasreshten");
                     OnNasreshtenChanged();
                 }
@@ -807,7 +807,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal SkladCena
         {
             get
@@ -820,7 +820,7 @@ namespace EntityFreamwork
                 {
                     OnSkladCenaChanging(value);
                     ReportPropertyChanging("SkladCena");
-                    _SkladCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SkladCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SkladCena");
                     OnSkladCenaChanged();
                 }
@@ -834,7 +834,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String StokaGrupa
         {
             get
@@ -847,7 +847,7 @@ namespace EntityFreamwork
                 {
                     OnStokaGrupaChanging(value);
                     ReportPropertyChanging("StokaGrupa");
-                    _StokaGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _StokaGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("StokaGrupa");
                     OnStokaGrupaChanged();
                 }
@@ -861,7 +861,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int16> StkImportMode
         {
             // A non-key property, so a change to it does not alter the entity's identity.
@@ -876,7 +876,7 @@ namespace EntityFreamwork
                 OnStkImportModeChanging(value);
                 ReportPropertyChanging("StkImportMode");
                 // For a nullable value type, SetValidValue accepts null as well as any Int16.
-                _StkImportMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StkImportMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StkImportMode");
                 OnStkImportModeChanged();
             }
@@ -892,7 +892,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime RealTime
         {
             get
@@ -906,7 +906,7 @@ namespace EntityFreamwork
                 {
                     OnRealTimeChanging(value);
                     ReportPropertyChanging("RealTime");
-                    _RealTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RealTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RealTime");
                     OnRealTimeChanged();
                 }
@@ -920,7 +920,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Department
         {
             get
@@ -933,7 +933,7 @@ namespace EntityFreamwork
                 {
                     OnDepartmentChanging(value);
                     ReportPropertyChanging("Department");
-                    _Department = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Department = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Department");
                     OnDepartmentChanged();
                 }
@@ -947,7 +947,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PayType
         {
             get
@@ -961,7 +961,7 @@ namespace EntityFreamwork
                 {
                     OnPayTypeChanging(value);
                     ReportPropertyChanging("PayType");
-                    _PayType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PayType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PayType");
                     OnPayTypeChanged();
                 }
@@ -975,7 +975,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> PayDate
         {
             get
@@ -989,7 +989,7 @@ namespace EntityFreamwork
                 OnPayDateChanging(value);
                 ReportPropertyChanging("PayDate");
                 // A null PayDate is accepted here.
-                _PayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PayDate");
                 OnPayDateChanged();
             }
@@ -1002,7 +1002,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 POSNo
         {
             get
@@ -1015,7 +1015,7 @@ namespace EntityFreamwork
                 {
                     OnPOSNoChanging(value);
                     ReportPropertyChanging("POSNo");
-                    _POSNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _POSNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("POSNo");
                     OnPOSNoChanged();
                 }
@@ -1029,7 +1029,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Signed
         {
             get
@@ -1042,7 +1042,7 @@ namespace EntityFreamwork
                 {
                     OnSignedChanging(value);
                     ReportPropertyChanging("Signed");
-                    _Signed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Signed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Signed");
                     OnSignedChanged();
                 }
@@ -1056,7 +1056,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String DealKind
         {
             get
@@ -1069,7 +1069,7 @@ namespace EntityFreamwork
                 {
                     OnDealKindChanging(value);
                     ReportPropertyChanging("DealKind");
-                    _DealKind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DealKind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DealKind");
                     OnDealKindChanged();
                 }
@@ -1083,7 +1083,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal VATRate
         {
             get
@@ -1098,7 +1098,7 @@ namespace EntityFreamwork
                 {
                     OnVATRateChanging(value);
                     ReportPropertyChanging("VATRate");
-                    _VATRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _VATRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("VATRate");
                     OnVATRateChanged();
                 }
@@ -1112,7 +1112,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> Expires
         {
             get
@@ -1124,7 +1124,7 @@ namespace EntityFreamwork
                 // Same behaviour as PayDate. Every assignment is reported, and null is allowed.
                 OnExpiresChanging(value);
                 ReportPropertyChanging("Expires");
-                _Expires = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Expires = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Expires");
                 OnExpiresChanged();
             }
@@ -1144,9 +1144,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportPalmPayments")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportPalmPayments")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_ExportPalmPayments : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_ExportPalmPayments : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -1177,7 +1177,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             // ID, Suma, FDate and acct together form the key of this view, so ID alone does not
@@ -1194,7 +1194,7 @@ namespace EntityFreamwork
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -1208,7 +1208,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Suma
         {
             get
@@ -1223,7 +1223,7 @@ namespace EntityFreamwork
                 {
                     OnSumaChanging(value);
                     ReportPropertyChanging("Suma");
-                    _Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Suma");
                     OnSumaChanged();
                 }
@@ -1237,7 +1237,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> PlatenaSuma
         {
             // PlatenaSuma is not part of the key and may be null. A null value is distinct from
@@ -1251,7 +1251,7 @@ namespace EntityFreamwork
             {
                 OnPlatenaSumaChanging(value);
                 ReportPropertyChanging("PlatenaSuma");
-                _PlatenaSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlatenaSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlatenaSuma");
                 OnPlatenaSumaChanged();
             }
@@ -1264,7 +1264,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime FDate
         {
             get
@@ -1278,7 +1278,7 @@ namespace EntityFreamwork
                 {
                     OnFDateChanging(value);
                     ReportPropertyChanging("FDate");
-                    _FDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FDate");
                     OnFDateChanged();
                 }
@@ -1292,7 +1292,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> PartnerID
         {
             get
@@ -1304,7 +1304,7 @@ namespace EntityFreamwork
             {
                 OnPartnerIDChanging(value);
                 ReportPropertyChanging("PartnerID");
-                _PartnerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PartnerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PartnerID");
                 OnPartnerIDChanged();
             }
@@ -1317,7 +1317,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String PartniorIme
         {
             get
@@ -1332,7 +1332,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("PartniorIme");
                 // An empty string and null are stored as given. Neither is converted into the
                 // other.
-                _PartniorIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartniorIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartniorIme");
                 OnPartniorImeChanged();
             }
@@ -1345,7 +1345,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal acct
         {
             get
@@ -1361,7 +1361,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("acct");
                     // The factory method sets acct last, but order among these key setters does
                     // not matter because none of them depends on another.
-                    _acct = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _acct = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("acct");
                     OnacctChanged();
                 }

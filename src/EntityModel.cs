@@ -8,8 +8,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportZeronFakturi")]
-    public partial class v_ExportZeronFakturi : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportZeronFakturi")]
+    public partial class v_ExportZeronFakturi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -50,7 +50,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 DocNomer
         {
@@ -70,7 +70,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("DocNomer");
                     // This property is part of the entity key, and Entity Framework rejects
                     // changing a key value on an entity the context is already tracking.
-                    _DocNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DocNomer");
                     OnDocNomerChanged();
                 }
@@ -83,7 +83,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int16> KoresponDocNomer
         {
@@ -97,7 +97,7 @@ namespace EntityFreamwork
                 // raises both notifications and both partial hooks.
                 OnKoresponDocNomerChanging(value);
                 ReportPropertyChanging("KoresponDocNomer");
-                _KoresponDocNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KoresponDocNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KoresponDocNomer");
                 OnKoresponDocNomerChanged();
             }
@@ -109,7 +109,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String DateDok
         {
@@ -127,7 +127,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("DateDok");
                     // Passing false makes SetValidValue throw on null, because this key column is
                     // not nullable; even the factory fails if it is given null.
-                    _DateDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DateDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DateDok");
                     OnDateDokChanged();
                 }
@@ -140,7 +140,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String PayDate
         {
@@ -154,7 +154,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("PayDate");
                 // Passing true lets this string accept null, which matches IsNullable=true on the
                 // attribute.
-                _PayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PayDate");
                 OnPayDateChanged();
             }
@@ -166,7 +166,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int16> DealType
         {
@@ -178,7 +178,7 @@ namespace EntityFreamwork
             {
                 OnDealTypeChanging(value);
                 ReportPropertyChanging("DealType");
-                _DealType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DealType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DealType");
                 OnDealTypeChanged();
             }
@@ -190,7 +190,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 TypeDoc
         {
@@ -204,7 +204,7 @@ namespace EntityFreamwork
                 {
                     OnTypeDocChanging(value);
                     ReportPropertyChanging("TypeDoc");
-                    _TypeDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TypeDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TypeDoc");
                     OnTypeDocChanged();
                 }
@@ -217,7 +217,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Kontragent
         {
@@ -229,7 +229,7 @@ namespace EntityFreamwork
             {
                 OnKontragentChanging(value);
                 ReportPropertyChanging("Kontragent");
-                _Kontragent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kontragent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kontragent");
                 OnKontragentChanged();
             }
@@ -241,7 +241,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int32> Sklad
         {
@@ -253,7 +253,7 @@ namespace EntityFreamwork
             {
                 OnSkladChanging(value);
                 ReportPropertyChanging("Sklad");
-                _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Sklad");
                 OnSkladChanged();
             }
@@ -265,7 +265,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String Nomenklatura
         {
@@ -281,7 +281,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("Nomenklatura");
                     // Setting this key to null throws, because nullability is false, so it may be
                     // empty but never null.
-                    _Nomenklatura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Nomenklatura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Nomenklatura");
                     OnNomenklaturaChanged();
                 }
@@ -294,7 +294,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Decimal> DocSign
         {
@@ -306,7 +306,7 @@ namespace EntityFreamwork
             {
                 OnDocSignChanging(value);
                 ReportPropertyChanging("DocSign");
-                _DocSign = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocSign = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocSign");
                 OnDocSignChanged();
             }
@@ -318,7 +318,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Decimal> Kol
         {
@@ -330,7 +330,7 @@ namespace EntityFreamwork
             {
                 OnKolChanging(value);
                 ReportPropertyChanging("Kol");
-                _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kol");
                 OnKolChanged();
             }
@@ -342,7 +342,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String MiarkaBr
         {
@@ -354,7 +354,7 @@ namespace EntityFreamwork
             {
                 OnMiarkaBrChanging(value);
                 ReportPropertyChanging("MiarkaBr");
-                _MiarkaBr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MiarkaBr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MiarkaBr");
                 OnMiarkaBrChanged();
             }
@@ -366,7 +366,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal DDSPart
         {
@@ -382,7 +382,7 @@ namespace EntityFreamwork
                 {
                     OnDDSPartChanging(value);
                     ReportPropertyChanging("DDSPart");
-                    _DDSPart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DDSPart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DDSPart");
                     OnDDSPartChanged();
                 }
@@ -395,7 +395,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String EdCena
         {
@@ -407,7 +407,7 @@ namespace EntityFreamwork
             {
                 OnEdCenaChanging(value);
                 ReportPropertyChanging("EdCena");
-                _EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EdCena");
                 OnEdCenaChanged();
             }
@@ -419,7 +419,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal EdCenaDDS
         {
@@ -433,7 +433,7 @@ namespace EntityFreamwork
                 {
                     OnEdCenaDDSChanging(value);
                     ReportPropertyChanging("EdCenaDDS");
-                    _EdCenaDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdCenaDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdCenaDDS");
                     OnEdCenaDDSChanged();
                 }
@@ -446,7 +446,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Decimal AbsEdCena
         {
@@ -460,7 +460,7 @@ namespace EntityFreamwork
                 {
                     OnAbsEdCenaChanging(value);
                     ReportPropertyChanging("AbsEdCena");
-                    _AbsEdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AbsEdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AbsEdCena");
                     OnAbsEdCenaChanged();
                 }
@@ -473,7 +473,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Valuta
         {
@@ -485,7 +485,7 @@ namespace EntityFreamwork
             {
                 OnValutaChanging(value);
                 ReportPropertyChanging("Valuta");
-                _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Valuta");
                 OnValutaChanged();
             }
@@ -497,7 +497,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Decimal> Kurs
         {
@@ -509,7 +509,7 @@ namespace EntityFreamwork
             {
                 OnKursChanging(value);
                 ReportPropertyChanging("Kurs");
-                _Kurs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kurs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kurs");
                 OnKursChanged();
             }
@@ -521,7 +521,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int16 Otstypka
         {
@@ -535,7 +535,7 @@ namespace EntityFreamwork
                 {
                     OnOtstypkaChanging(value);
                     ReportPropertyChanging("Otstypka");
-                    _Otstypka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Otstypka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Otstypka");
                     OnOtstypkaChanged();
                 }
@@ -548,7 +548,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int16> Partida
         {
@@ -560,7 +560,7 @@ namespace EntityFreamwork
             {
                 OnPartidaChanging(value);
                 ReportPropertyChanging("Partida");
-                _Partida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Partida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Partida");
                 OnPartidaChanged();
             }
@@ -572,7 +572,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int16> ProcentMito
         {
@@ -584,7 +584,7 @@ namespace EntityFreamwork
             {
                 OnProcentMitoChanging(value);
                 ReportPropertyChanging("ProcentMito");
-                _ProcentMito = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProcentMito = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProcentMito");
                 OnProcentMitoChanged();
             }
@@ -596,7 +596,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int16> StoinostMito
         {
@@ -608,7 +608,7 @@ namespace EntityFreamwork
             {
                 OnStoinostMitoChanging(value);
                 ReportPropertyChanging("StoinostMito");
-                _StoinostMito = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StoinostMito = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StoinostMito");
                 OnStoinostMitoChanged();
             }
@@ -620,7 +620,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int16> Dealer
         {
@@ -632,7 +632,7 @@ namespace EntityFreamwork
             {
                 OnDealerChanging(value);
                 ReportPropertyChanging("Dealer");
-                _Dealer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Dealer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Dealer");
                 OnDealerChanged();
             }
@@ -644,7 +644,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 PayType
         {
@@ -658,7 +658,7 @@ namespace EntityFreamwork
                 {
                     OnPayTypeChanging(value);
                     ReportPropertyChanging("PayType");
-                    _PayType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PayType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PayType");
                     OnPayTypeChanged();
                 }
@@ -671,7 +671,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int32 VidFaktura
         {
@@ -685,7 +685,7 @@ namespace EntityFreamwork
                 {
                     OnVidFakturaChanging(value);
                     ReportPropertyChanging("VidFaktura");
-                    _VidFaktura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _VidFaktura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("VidFaktura");
                     OnVidFakturaChanged();
                 }
@@ -705,8 +705,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportZeronPartnior")]
-    public partial class v_ExportZeronPartnior : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportZeronPartnior")]
+    public partial class v_ExportZeronPartnior : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -745,7 +745,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String CCM
         {
@@ -761,7 +761,7 @@ namespace EntityFreamwork
                 {
                     OnCCMChanging(value);
                     ReportPropertyChanging("CCM");
-                    _CCM = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _CCM = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("CCM");
                     OnCCMChanged();
                 }
@@ -774,7 +774,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String DanN
         {
@@ -786,7 +786,7 @@ namespace EntityFreamwork
             {
                 OnDanNChanging(value);
                 ReportPropertyChanging("DanN");
-                _DanN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DanN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DanN");
                 OnDanNChanged();
             }
@@ -798,7 +798,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String ImePGrupa
         {
@@ -812,7 +812,7 @@ namespace EntityFreamwork
                 {
                     OnImePGrupaChanging(value);
                     ReportPropertyChanging("ImePGrupa");
-                    _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePGrupa");
                     OnImePGrupaChanged();
                 }
@@ -825,7 +825,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String KratkoIme
         {
@@ -839,7 +839,7 @@ namespace EntityFreamwork
                 {
                     OnKratkoImeChanging(value);
                     ReportPropertyChanging("KratkoIme");
-                    _KratkoIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KratkoIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KratkoIme");
                     OnKratkoImeChanged();
                 }
@@ -852,7 +852,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String PylnoIme
         {
@@ -866,7 +866,7 @@ namespace EntityFreamwork
                 {
                     OnPylnoImeChanging(value);
                     ReportPropertyChanging("PylnoIme");
-                    _PylnoIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PylnoIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PylnoIme");
                     OnPylnoImeChanged();
                 }
@@ -879,7 +879,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String BulstatLetter
         {
@@ -893,7 +893,7 @@ namespace EntityFreamwork
                 {
                     OnBulstatLetterChanging(value);
                     ReportPropertyChanging("BulstatLetter");
-                    _BulstatLetter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _BulstatLetter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("BulstatLetter");
                     OnBulstatLetterChanged();
                 }
@@ -906,7 +906,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Bulstat
         {
@@ -918,7 +918,7 @@ namespace EntityFreamwork
             {
                 OnBulstatChanging(value);
                 ReportPropertyChanging("Bulstat");
-                _Bulstat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Bulstat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Bulstat");
                 OnBulstatChanged();
             }
@@ -930,7 +930,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String N
         {
@@ -942,7 +942,7 @@ namespace EntityFreamwork
             {
                 OnNChanging(value);
                 ReportPropertyChanging("N");
-                _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("N");
                 OnNChanged();
             }
@@ -954,7 +954,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String MOL
         {
@@ -966,7 +966,7 @@ namespace EntityFreamwork
             {
                 OnMOLChanging(value);
                 ReportPropertyChanging("MOL");
-                _MOL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MOL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MOL");
                 OnMOLChanged();
             }
@@ -978,7 +978,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String EGN
         {
@@ -990,7 +990,7 @@ namespace EntityFreamwork
             {
                 OnEGNChanging(value);
                 ReportPropertyChanging("EGN");
-                _EGN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EGN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EGN");
                 OnEGNChanged();
             }
@@ -1002,7 +1002,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Adress
         {
@@ -1014,7 +1014,7 @@ namespace EntityFreamwork
             {
                 OnAdressChanging(value);
                 ReportPropertyChanging("Adress");
-                _Adress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Adress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Adress");
                 OnAdressChanged();
             }
@@ -1026,7 +1026,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Telefon
         {
@@ -1038,7 +1038,7 @@ namespace EntityFreamwork
             {
                 OnTelefonChanging(value);
                 ReportPropertyChanging("Telefon");
-                _Telefon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telefon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telefon");
                 OnTelefonChanged();
             }
@@ -1050,7 +1050,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Fax
         {
@@ -1062,7 +1062,7 @@ namespace EntityFreamwork
             {
                 OnFaxChanging(value);
                 ReportPropertyChanging("Fax");
-                _Fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Fax");
                 OnFaxChanged();
             }
@@ -1074,7 +1074,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Zabelezka
         {
@@ -1086,7 +1086,7 @@ namespace EntityFreamwork
             {
                 OnZabelezkaChanging(value);
                 ReportPropertyChanging("Zabelezka");
-                _Zabelezka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Zabelezka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Zabelezka");
                 OnZabelezkaChanged();
             }
@@ -1098,7 +1098,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String BankSmetka
         {
@@ -1110,7 +1110,7 @@ namespace EntityFreamwork
             {
                 OnBankSmetkaChanging(value);
                 ReportPropertyChanging("BankSmetka");
-                _BankSmetka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankSmetka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankSmetka");
                 OnBankSmetkaChanged();
             }
@@ -1122,7 +1122,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String BankName
         {
@@ -1134,7 +1134,7 @@ namespace EntityFreamwork
             {
                 OnBankNameChanging(value);
                 ReportPropertyChanging("BankName");
-                _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankName");
                 OnBankNameChanged();
             }
@@ -1146,7 +1146,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String BankKod
         {
@@ -1158,7 +1158,7 @@ namespace EntityFreamwork
             {
                 OnBankKodChanging(value);
                 ReportPropertyChanging("BankKod");
-                _BankKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankKod");
                 OnBankKodChanged();
             }
@@ -1170,7 +1170,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Prevoz
         {
@@ -1182,7 +1182,7 @@ namespace EntityFreamwork
             {
                 OnPrevozChanging(value);
                 ReportPropertyChanging("Prevoz");
-                _Prevoz = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Prevoz = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Prevoz");
                 OnPrevozChanged();
             }
@@ -1194,7 +1194,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int32> VidClient
         {
@@ -1206,7 +1206,7 @@ namespace EntityFreamwork
             {
                 OnVidClientChanging(value);
                 ReportPropertyChanging("VidClient");
-                _VidClient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VidClient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VidClient");
                 OnVidClientChanged();
             }
@@ -1218,7 +1218,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String BarKod
         {
@@ -1230,7 +1230,7 @@ namespace EntityFreamwork
             {
                 OnBarKodChanging(value);
                 ReportPropertyChanging("BarKod");
-                _BarKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BarKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BarKod");
                 OnBarKodChanged();
             }
@@ -1242,7 +1242,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String METRONomer
         {
@@ -1254,7 +1254,7 @@ namespace EntityFreamwork
             {
                 OnMETRONomerChanging(value);
                 ReportPropertyChanging("METRONomer");
-                _METRONomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _METRONomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("METRONomer");
                 OnMETRONomerChanged();
             }
@@ -1266,7 +1266,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int32> DefaultMenu
         {
@@ -1278,7 +1278,7 @@ namespace EntityFreamwork
             {
                 OnDefaultMenuChanging(value);
                 ReportPropertyChanging("DefaultMenu");
-                _DefaultMenu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefaultMenu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefaultMenu");
                 OnDefaultMenuChanged();
             }
@@ -1290,7 +1290,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int32> Faktura
         {
@@ -1302,7 +1302,7 @@ namespace EntityFreamwork
             {
                 OnFakturaChanging(value);
                 ReportPropertyChanging("Faktura");
-                _Faktura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Faktura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Faktura");
                 OnFakturaChanged();
             }
@@ -1314,7 +1314,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String ESklad
         {
@@ -1328,7 +1328,7 @@ namespace EntityFreamwork
                 {
                     OnESkladChanging(value);
                     ReportPropertyChanging("ESklad");
-                    _ESklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ESklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ESklad");
                     OnESkladChanged();
                 }
@@ -1341,7 +1341,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.Int32> Company
         {
@@ -1353,7 +1353,7 @@ namespace EntityFreamwork
             {
                 OnCompanyChanging(value);
                 ReportPropertyChanging("Company");
-                _Company = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Company = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Company");
                 OnCompanyChanged();
             }
@@ -1365,7 +1365,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String E_mail
         {
@@ -1377,7 +1377,7 @@ namespace EntityFreamwork
             {
                 OnE_mailChanging(value);
                 ReportPropertyChanging("E_mail");
-                _E_mail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _E_mail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("E_mail");
                 OnE_mailChanged();
             }
@@ -1389,7 +1389,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String MOLSklad
         {
@@ -1401,7 +1401,7 @@ namespace EntityFreamwork
             {
                 OnMOLSkladChanging(value);
                 ReportPropertyChanging("MOLSklad");
-                _MOLSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MOLSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MOLSklad");
                 OnMOLSkladChanged();
             }
@@ -1413,7 +1413,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public global::System.String Kategoria
         {
@@ -1425,7 +1425,7 @@ namespace EntityFreamwork
             {
                 OnKategoriaChanging(value);
                 ReportPropertyChanging("Kategoria");
-                _Kategoria = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kategoria = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kategoria");
                 OnKategoriaChanged();
             }
@@ -1437,7 +1437,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String Syzdatel
         {
@@ -1451,7 +1451,7 @@ namespace EntityFreamwork
                 {
                     OnSyzdatelChanging(value);
                     ReportPropertyChanging("Syzdatel");
-                    _Syzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Syzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Syzdatel");
                     OnSyzdatelChanged();
                 }
@@ -1464,7 +1464,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Int16 Domestic
         {
@@ -1479,7 +1479,7 @@ namespace EntityFreamwork
                 {
                     OnDomesticChanging(value);
                     ReportPropertyChanging("Domestic");
-                    _Domestic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Domestic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Domestic");
                     OnDomesticChanged();
                 }
@@ -1492,7 +1492,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.DateTime PoslData
         {
@@ -1508,7 +1508,7 @@ namespace EntityFreamwork
                 {
                     OnPoslDataChanging(value);
                     ReportPropertyChanging("PoslData");
-                    _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PoslData");
                     OnPoslDataChanged();
                 }

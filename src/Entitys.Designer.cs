@@ -5,10 +5,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Fakturi_i_plashtane")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Fakturi_i_plashtane")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Fakturi_i_plashtane : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Fakturi_i_plashtane : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Fakturi_i_plashtane object.
@@ -28,7 +28,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Izpylnitel
         {
             get
@@ -39,7 +39,7 @@ namespace EntityFreamwork
             {
                 this.OnIzpylnitelChanging(value);
                 this.ReportPropertyChanging("Izpylnitel");
-                _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Izpylnitel");
                 this.OnIzpylnitelChanged();
             }
@@ -51,7 +51,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImeOtdel
         {
             get
@@ -62,7 +62,7 @@ namespace EntityFreamwork
             {
                 this.OnImeOtdelChanging(value);
                 this.ReportPropertyChanging("ImeOtdel");
-                _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeOtdel");
                 this.OnImeOtdelChanged();
             }
@@ -74,7 +74,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImeSklad
         {
             get
@@ -85,7 +85,7 @@ namespace EntityFreamwork
             {
                 this.OnImeSkladChanging(value);
                 this.ReportPropertyChanging("ImeSklad");
-                _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeSklad");
                 this.OnImeSkladChanged();
             }
@@ -97,7 +97,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImePGrupa
         {
             get
@@ -108,7 +108,7 @@ namespace EntityFreamwork
             {
                 this.OnImePGrupaChanging(value);
                 this.ReportPropertyChanging("ImePGrupa");
-                _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePGrupa");
                 this.OnImePGrupaChanged();
             }
@@ -120,7 +120,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImePartnior
         {
             get
@@ -131,7 +131,7 @@ namespace EntityFreamwork
             {
                 this.OnImePartniorChanging(value);
                 this.ReportPropertyChanging("ImePartnior");
-                _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePartnior");
                 this.OnImePartniorChanged();
             }
@@ -143,7 +143,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String KodPartnior
         {
             get
@@ -154,7 +154,7 @@ namespace EntityFreamwork
             {
                 this.OnKodPartniorChanging(value);
                 this.ReportPropertyChanging("KodPartnior");
-                _KodPartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodPartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("KodPartnior");
                 this.OnKodPartniorChanged();
             }
@@ -166,7 +166,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImeDokument
         {
             get
@@ -177,7 +177,7 @@ namespace EntityFreamwork
             {
                 this.OnImeDokumentChanging(value);
                 this.ReportPropertyChanging("ImeDokument");
-                _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeDokument");
                 this.OnImeDokumentChanged();
             }
@@ -189,7 +189,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> DokNomer
         {
             get
@@ -200,7 +200,7 @@ namespace EntityFreamwork
             {
                 this.OnDokNomerChanging(value);
                 this.ReportPropertyChanging("DokNomer");
-                _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DokNomer");
                 this.OnDokNomerChanged();
             }
@@ -212,7 +212,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> DokData
         {
             get
@@ -223,7 +223,7 @@ namespace EntityFreamwork
             {
                 this.OnDokDataChanging(value);
                 this.ReportPropertyChanging("DokData");
-                _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DokData");
                 this.OnDokDataChanged();
             }
@@ -235,7 +235,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Suma
         {
             get
@@ -246,7 +246,7 @@ namespace EntityFreamwork
             {
                 this.OnSumaChanging(value);
                 this.ReportPropertyChanging("Suma");
-                _Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Suma");
                 this.OnSumaChanged();
             }
@@ -258,7 +258,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> PlatenaSuma
         {
             get
@@ -269,7 +269,7 @@ namespace EntityFreamwork
             {
                 this.OnPlatenaSumaChanging(value);
                 this.ReportPropertyChanging("PlatenaSuma");
-                _PlatenaSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlatenaSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlatenaSuma");
                 this.OnPlatenaSumaChanged();
             }
@@ -281,7 +281,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Nachin
         {
             get
@@ -292,7 +292,7 @@ namespace EntityFreamwork
             {
                 this.OnNachinChanging(value);
                 this.ReportPropertyChanging("Nachin");
-                _Nachin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nachin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Nachin");
                 this.OnNachinChanged();
             }
@@ -304,7 +304,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Ostatyk
         {
             get
@@ -315,7 +315,7 @@ namespace EntityFreamwork
             {
                 this.OnOstatykChanging(value);
                 this.ReportPropertyChanging("Ostatyk");
-                _Ostatyk = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Ostatyk = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Ostatyk");
                 this.OnOstatykChanged();
             }
@@ -327,7 +327,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Prihod
         {
             get
@@ -340,7 +340,7 @@ namespace EntityFreamwork
                 {
                     this.OnPrihodChanging(value);
                     this.ReportPropertyChanging("Prihod");
-                    _Prihod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Prihod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Prihod");
                     this.OnPrihodChanged();
                 }
@@ -353,7 +353,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Razlika
         {
             get
@@ -364,7 +364,7 @@ namespace EntityFreamwork
             {
                 this.OnRazlikaChanging(value);
                 this.ReportPropertyChanging("Razlika");
-                _Razlika = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Razlika = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Razlika");
                 this.OnRazlikaChanged();
             }
@@ -376,7 +376,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Komentar
         {
             get
@@ -387,7 +387,7 @@ namespace EntityFreamwork
             {
                 this.OnKomentarChanging(value);
                 this.ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Komentar");
                 this.OnKomentarChanged();
             }
@@ -399,7 +399,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Systavil
         {
             get
@@ -410,7 +410,7 @@ namespace EntityFreamwork
             {
                 this.OnSystavilChanging(value);
                 this.ReportPropertyChanging("Systavil");
-                _Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Systavil");
                 this.OnSystavilChanged();
             }
@@ -422,7 +422,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Hrono
         {
             get
@@ -435,7 +435,7 @@ namespace EntityFreamwork
                 {
                     this.OnHronoChanging(value);
                     this.ReportPropertyChanging("Hrono");
-                    _Hrono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Hrono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Hrono");
                     this.OnHronoChanged();
                 }
@@ -448,7 +448,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Double> Kol
         {
             get
@@ -459,7 +459,7 @@ namespace EntityFreamwork
             {
                 this.OnKolChanging(value);
                 this.ReportPropertyChanging("Kol");
-                _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Kol");
                 this.OnKolChanged();
             }
@@ -471,7 +471,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> PlatenaData
         {
             get
@@ -482,7 +482,7 @@ namespace EntityFreamwork
             {
                 this.OnPlatenaDataChanging(value);
                 this.ReportPropertyChanging("PlatenaData");
-                _PlatenaData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlatenaData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlatenaData");
                 this.OnPlatenaDataChanged();
             }
@@ -494,7 +494,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> KymFaktura
         {
             get
@@ -505,7 +505,7 @@ namespace EntityFreamwork
             {
                 this.OnKymFakturaChanging(value);
                 this.ReportPropertyChanging("KymFaktura");
-                _KymFaktura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KymFaktura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KymFaktura");
                 this.OnKymFakturaChanged();
             }
@@ -517,10 +517,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FakturniDokumenti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FakturniDokumenti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class FakturniDokumenti : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class FakturniDokumenti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new FakturniDokumenti object.
@@ -557,7 +557,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Izpylnitel
         {
             get
@@ -570,7 +570,7 @@ namespace EntityFreamwork
                 {
                     this.OnIzpylnitelChanging(value);
                     this.ReportPropertyChanging("Izpylnitel");
-                    _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Izpylnitel");
                     this.OnIzpylnitelChanged();
                 }
@@ -583,7 +583,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 EPlatena
         {
             get
@@ -596,7 +596,7 @@ namespace EntityFreamwork
                 {
                     this.OnEPlatenaChanging(value);
                     this.ReportPropertyChanging("EPlatena");
-                    _EPlatena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EPlatena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("EPlatena");
                     this.OnEPlatenaChanged();
                 }
@@ -609,7 +609,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal FakSuma
         {
             get
@@ -622,7 +622,7 @@ namespace EntityFreamwork
                 {
                     this.OnFakSumaChanging(value);
                     this.ReportPropertyChanging("FakSuma");
-                    _FakSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FakSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FakSuma");
                     this.OnFakSumaChanged();
                 }
@@ -635,7 +635,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeOtdel
         {
             get
@@ -648,7 +648,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeOtdelChanging(value);
                     this.ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeOtdel");
                     this.OnImeOtdelChanged();
                 }
@@ -661,7 +661,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeSklad
         {
             get
@@ -674,7 +674,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeSkladChanging(value);
                     this.ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeSklad");
                     this.OnImeSkladChanged();
                 }
@@ -687,7 +687,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImePGrupa
         {
             get
@@ -700,7 +700,7 @@ namespace EntityFreamwork
                 {
                     this.OnImePGrupaChanging(value);
                     this.ReportPropertyChanging("ImePGrupa");
-                    _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImePGrupa");
                     this.OnImePGrupaChanged();
                 }
@@ -713,7 +713,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImePartnior
         {
             get
@@ -724,7 +724,7 @@ namespace EntityFreamwork
             {
                 this.OnImePartniorChanging(value);
                 this.ReportPropertyChanging("ImePartnior");
-                _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePartnior");
                 this.OnImePartniorChanged();
             }
@@ -736,7 +736,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeDokument
         {
             get
@@ -749,7 +749,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeDokumentChanging(value);
                     this.ReportPropertyChanging("ImeDokument");
-                    _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeDokument");
                     this.OnImeDokumentChanged();
                 }
@@ -762,7 +762,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 DokNomer
         {
             get
@@ -775,7 +775,7 @@ namespace EntityFreamwork
                 {
                     this.OnDokNomerChanging(value);
                     this.ReportPropertyChanging("DokNomer");
-                    _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DokNomer");
                     this.OnDokNomerChanged();
                 }
@@ -788,7 +788,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime DokData
         {
             get
@@ -801,7 +801,7 @@ namespace EntityFreamwork
                 {
                     this.OnDokDataChanging(value);
                     this.ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DokData");
                     this.OnDokDataChanged();
                 }
@@ -814,7 +814,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Suma
         {
             get
@@ -825,7 +825,7 @@ namespace EntityFreamwork
             {
                 this.OnSumaChanging(value);
                 this.ReportPropertyChanging("Suma");
-                _Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Suma");
                 this.OnSumaChanged();
             }
@@ -837,7 +837,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String SumaTxt
         {
             get
@@ -848,7 +848,7 @@ namespace EntityFreamwork
             {
                 this.OnSumaTxtChanging(value);
                 this.ReportPropertyChanging("SumaTxt");
-                _SumaTxt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SumaTxt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SumaTxt");
                 this.OnSumaTxtChanged();
             }
@@ -860,7 +860,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal FakNomer
         {
             get
@@ -873,7 +873,7 @@ namespace EntityFreamwork
                 {
                     this.OnFakNomerChanging(value);
                     this.ReportPropertyChanging("FakNomer");
-                    _FakNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FakNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FakNomer");
                     this.OnFakNomerChanged();
                 }
@@ -886,7 +886,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> FakData
         {
             get
@@ -897,7 +897,7 @@ namespace EntityFreamwork
             {
                 this.OnFakDataChanging(value);
                 this.ReportPropertyChanging("FakData");
-                _FakData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FakData");
                 this.OnFakDataChanged();
             }
@@ -909,7 +909,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Komentar
         {
             get
@@ -920,7 +920,7 @@ namespace EntityFreamwork
             {
                 this.OnKomentarChanging(value);
                 this.ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Komentar");
                 this.OnKomentarChanged();
             }
@@ -932,7 +932,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Hrono
         {
             get
@@ -945,7 +945,7 @@ namespace EntityFreamwork
                 {
                     this.OnHronoChanging(value);
                     this.ReportPropertyChanging("Hrono");
-                    _Hrono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Hrono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Hrono");
                     this.OnHronoChanged();
                 }
@@ -958,7 +958,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> RefNomer
         {
             get
@@ -969,7 +969,7 @@ namespace EntityFreamwork
             {
                 this.OnRefNomerChanging(value);
                 this.ReportPropertyChanging("RefNomer");
-                _RefNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RefNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RefNomer");
                 this.OnRefNomerChanged();
             }
@@ -981,7 +981,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> KymFaktura
         {
             get
@@ -992,7 +992,7 @@ namespace EntityFreamwork
             {
                 this.OnKymFakturaChanging(value);
                 this.ReportPropertyChanging("KymFaktura");
-                _KymFaktura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KymFaktura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KymFaktura");
                 this.OnKymFakturaChanged();
             }
@@ -1004,10 +1004,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Firi")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Firi")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Firi : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Firi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Firi object.
@@ -1024,7 +1024,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Stoka
         {
             get
@@ -1035,7 +1035,7 @@ namespace EntityFreamwork
             {
                 this.OnStokaChanging(value);
                 this.ReportPropertyChanging("Stoka");
-                _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Stoka");
                 this.OnStokaChanged();
             }
@@ -1047,7 +1047,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> FiraStudena
         {
             get
@@ -1058,7 +1058,7 @@ namespace EntityFreamwork
             {
                 this.OnFiraStudenaChanging(value);
                 this.ReportPropertyChanging("FiraStudena");
-                _FiraStudena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FiraStudena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FiraStudena");
                 this.OnFiraStudenaChanged();
             }
@@ -1070,7 +1070,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> FiraTopla
         {
             get
@@ -1081,7 +1081,7 @@ namespace EntityFreamwork
             {
                 this.OnFiraToplaChanging(value);
                 this.ReportPropertyChanging("FiraTopla");
-                _FiraTopla = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FiraTopla = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FiraTopla");
                 this.OnFiraToplaChanged();
             }
@@ -1093,7 +1093,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -1106,7 +1106,7 @@ namespace EntityFreamwork
                 {
                     this.OnNChanging(value);
                     this.ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                     this.OnNChanged();
                 }
@@ -1119,10 +1119,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FktPlatNachin")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FktPlatNachin")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class FktPlatNachin : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class FktPlatNachin : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new FktPlatNachin object.
@@ -1141,7 +1141,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 FN
         {
             get
@@ -1154,7 +1154,7 @@ namespace EntityFreamwork
                 {
                     this.OnFNChanging(value);
                     this.ReportPropertyChanging("FN");
-                    _FN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FN");
                     this.OnFNChanged();
                 }
@@ -1167,7 +1167,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Nachin
         {
             get
@@ -1180,7 +1180,7 @@ namespace EntityFreamwork
                 {
                     this.OnNachinChanging(value);
                     this.ReportPropertyChanging("Nachin");
-                    _Nachin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Nachin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Nachin");
                     this.OnNachinChanged();
                 }
@@ -1193,10 +1193,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokument")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokument")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class fltDokument : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class fltDokument : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new fltDokument object.
@@ -1213,7 +1213,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -1226,7 +1226,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeChanging(value);
                     this.ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                     this.OnImeChanged();
                 }
@@ -1239,10 +1239,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokumentFakturiKr")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokumentFakturiKr")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class fltDokumentFakturiKr : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class fltDokumentFakturiKr : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new fltDokumentFakturiKr object.
@@ -1259,7 +1259,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -1272,7 +1272,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeChanging(value);
                     this.ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                     this.OnImeChanged();
                 }
@@ -1285,10 +1285,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokumentKr")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokumentKr")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class fltDokumentKr : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class fltDokumentKr : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new fltDokumentKr object.
@@ -1305,7 +1305,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -1318,7 +1318,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeChanging(value);
                     this.ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                     this.OnImeChanged();
                 }
@@ -1331,10 +1331,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokumentVsiKr")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltDokumentVsiKr")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class fltDokumentVsiKr : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class fltDokumentVsiKr : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new fltDokumentVsiKr object.
@@ -1351,7 +1351,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -1364,7 +1364,7 @@ namespace EntityFreamwork
                 {
                     this.OnImeChanging(value);
                     this.ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                     this.OnImeChanged();
                 }
@@ -1377,10 +1377,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltMerki")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltMerki")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class fltMerki : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class fltMerki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new fltMerki object.
@@ -1397,7 +1397,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -1410,7 +1410,743 @@ namespace EntityFreamwork
                 {
                     this.OnImeChanging(value);
                     this.ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltMerkiKr")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltMerkiKr : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltMerkiKr object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltMerkiKr CreatefltMerkiKr(global::System.String ime)
+        {
+            fltMerkiKr fltMerkiKr = new fltMerkiKr();
+            fltMerkiKr.Ime = ime;
+            return fltMerkiKr;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltOpakovki")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltOpakovki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltOpakovki object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltOpakovki CreatefltOpakovki(global::System.String ime)
+        {
+            fltOpakovki fltOpakovki = new fltOpakovki();
+            fltOpakovki.Ime = ime;
+            return fltOpakovki;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltPlatNachini")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltPlatNachini : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltPlatNachini object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltPlatNachini CreatefltPlatNachini(global::System.String ime)
+        {
+            fltPlatNachini fltPlatNachini = new fltPlatNachini();
+            fltPlatNachini.Ime = ime;
+            return fltPlatNachini;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltSvoStoki")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltSvoStoki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltSvoStoki object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltSvoStoki CreatefltSvoStoki(global::System.String ime)
+        {
+            fltSvoStoki fltSvoStoki = new fltSvoStoki();
+            fltSvoStoki.Ime = ime;
+            return fltSvoStoki;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekIzpylniteli")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekIzpylniteli : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekIzpylniteli object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekIzpylniteli CreatefltTekIzpylniteli(global::System.String ime)
+        {
+            fltTekIzpylniteli fltTekIzpylniteli = new fltTekIzpylniteli();
+            fltTekIzpylniteli.Ime = ime;
+            return fltTekIzpylniteli;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekIzpylniteli_")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekIzpylniteli_ : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekIzpylniteli_ object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekIzpylniteli_ CreatefltTekIzpylniteli_(global::System.String ime)
+        {
+            fltTekIzpylniteli_ fltTekIzpylniteli_ = new fltTekIzpylniteli_();
+            fltTekIzpylniteli_.Ime = ime;
+            return fltTekIzpylniteli_;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekOtdeli")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekOtdeli : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekOtdeli object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekOtdeli CreatefltTekOtdeli(global::System.String ime)
+        {
+            fltTekOtdeli fltTekOtdeli = new fltTekOtdeli();
+            fltTekOtdeli.Ime = ime;
+            return fltTekOtdeli;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekOtdeli_")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekOtdeli_ : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekOtdeli_ object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekOtdeli_ CreatefltTekOtdeli_(global::System.String ime)
+        {
+            fltTekOtdeli_ fltTekOtdeli_ = new fltTekOtdeli_();
+            fltTekOtdeli_.Ime = ime;
+            return fltTekOtdeli_;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekPartnioriGrupi")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekPartnioriGrupi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekPartnioriGrupi object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekPartnioriGrupi CreatefltTekPartnioriGrupi(global::System.String ime)
+        {
+            fltTekPartnioriGrupi fltTekPartnioriGrupi = new fltTekPartnioriGrupi();
+            fltTekPartnioriGrupi.Ime = ime;
+            return fltTekPartnioriGrupi;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekPotrebiteli")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekPotrebiteli : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekPotrebiteli object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekPotrebiteli CreatefltTekPotrebiteli(global::System.String ime)
+        {
+            fltTekPotrebiteli fltTekPotrebiteli = new fltTekPotrebiteli();
+            fltTekPotrebiteli.Ime = ime;
+            return fltTekPotrebiteli;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekSkladove")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekSkladove : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekSkladove object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekSkladove CreatefltTekSkladove(global::System.String ime)
+        {
+            fltTekSkladove fltTekSkladove = new fltTekSkladove();
+            fltTekSkladove.Ime = ime;
+            return fltTekSkladove;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekSkladove_")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekSkladove_ : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekSkladove_ object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekSkladove_ CreatefltTekSkladove_(global::System.String ime)
+        {
+            fltTekSkladove_ fltTekSkladove_ = new fltTekSkladove_();
+            fltTekSkladove_.Ime = ime;
+            return fltTekSkladove_;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekStoki")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekStoki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekStoki object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekStoki CreatefltTekStoki(global::System.String ime)
+        {
+            fltTekStoki fltTekStoki = new fltTekStoki();
+            fltTekStoki.Ime = ime;
+            return fltTekStoki;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekStokiGrupi")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekStokiGrupi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekStokiGrupi object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekStokiGrupi CreatefltTekStokiGrupi(global::System.String ime)
+        {
+            fltTekStokiGrupi fltTekStokiGrupi = new fltTekStokiGrupi();
+            fltTekStokiGrupi.Ime = ime;
+            return fltTekStokiGrupi;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltTekStokiKodove")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltTekStokiKodove : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltTekStokiKodove object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltTekStokiKodove CreatefltTekStokiKodove(global::System.String ime)
+        {
+            fltTekStokiKodove fltTekStokiKodove = new fltTekStokiKodove();
+            fltTekStokiKodove.Ime = ime;
+            return fltTekStokiKodove;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("Ime");
+                    this.OnImeChanged();
+                }
+            }
+        }
+        partial void OnImeChanging(global::System.String value);
+        partial void OnImeChanged();
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fltValuti")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class fltValuti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        /// <summary>
+        /// Create a new fltValuti object.
+        /// </summary>
+        /// <param name="ime">Initial value of the Ime property.</param>
+        public static fltValuti CreatefltValuti(global::System.String ime)
+        {
+            fltValuti fltValuti = new fltValuti();
+            fltValuti.Ime = ime;
+            return fltValuti;
+        }
+        private global::System.String _Ime;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public global::System.String Ime
+        {
+            get
+            {
+                return _Ime;
+            }
+            set
+            {
+                if (_Ime != value)
+                {
+                    this.OnImeChanging(value);
+                    this.ReportPropertyChanging("Ime");
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                     this.OnImeChanged();
                 }

@@ -6,9 +6,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ExportSchetAjourPokupki")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ExportSchetAjourPokupki")]
     [global::System.Serializable()]
-    public partial class ExportSchetAjourPokupki : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ExportSchetAjourPokupki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -52,7 +52,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> nn
         {
@@ -64,7 +64,7 @@ namespace EntityFreamwork
             {
                 OnnnChanging(value);
                 ReportPropertyChanging("nn");
-                _nn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _nn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("nn");
                 OnnnChanged();
             }
@@ -76,7 +76,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SmDt
         {
@@ -90,7 +90,7 @@ namespace EntityFreamwork
                 {
                     OnSmDtChanging(value);
                     ReportPropertyChanging("SmDt");
-                    _SmDt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SmDt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SmDt");
                     OnSmDtChanged();
                 }
@@ -103,7 +103,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PSmDt
         {
@@ -117,7 +117,7 @@ namespace EntityFreamwork
                 {
                     OnPSmDtChanging(value);
                     ReportPropertyChanging("PSmDt");
-                    _PSmDt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PSmDt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PSmDt");
                     OnPSmDtChanged();
                 }
@@ -130,7 +130,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartDt
         {
@@ -142,7 +142,7 @@ namespace EntityFreamwork
             {
                 OnPartDtChanging(value);
                 ReportPropertyChanging("PartDt");
-                _PartDt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartDt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartDt");
                 OnPartDtChanged();
             }
@@ -154,7 +154,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartDtInfo
         {
@@ -166,7 +166,7 @@ namespace EntityFreamwork
             {
                 OnPartDtInfoChanging(value);
                 ReportPropertyChanging("PartDtInfo");
-                _PartDtInfo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartDtInfo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartDtInfo");
                 OnPartDtInfoChanged();
             }
@@ -178,7 +178,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DataPadDt
         {
@@ -192,7 +192,7 @@ namespace EntityFreamwork
                 {
                     OnDataPadDtChanging(value);
                     ReportPropertyChanging("DataPadDt");
-                    _DataPadDt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DataPadDt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DataPadDt");
                     OnDataPadDtChanged();
                 }
@@ -205,7 +205,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartDtDelivNo
         {
@@ -219,7 +219,7 @@ namespace EntityFreamwork
                 {
                     OnPartDtDelivNoChanging(value);
                     ReportPropertyChanging("PartDtDelivNo");
-                    _PartDtDelivNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PartDtDelivNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PartDtDelivNo");
                     OnPartDtDelivNoChanged();
                 }
@@ -232,7 +232,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MODt
         {
@@ -246,7 +246,7 @@ namespace EntityFreamwork
                 {
                     OnMODtChanging(value);
                     ReportPropertyChanging("MODt");
-                    _MODt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MODt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MODt");
                     OnMODtChanged();
                 }
@@ -259,7 +259,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Miarka1Dt
         {
@@ -273,7 +273,7 @@ namespace EntityFreamwork
                 {
                     OnMiarka1DtChanging(value);
                     ReportPropertyChanging("Miarka1Dt");
-                    _Miarka1Dt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka1Dt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka1Dt");
                     OnMiarka1DtChanged();
                 }
@@ -286,7 +286,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Miarka2Dt
         {
@@ -300,7 +300,7 @@ namespace EntityFreamwork
                 {
                     OnMiarka2DtChanging(value);
                     ReportPropertyChanging("Miarka2Dt");
-                    _Miarka2Dt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka2Dt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka2Dt");
                     OnMiarka2DtChanged();
                 }
@@ -313,7 +313,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValutaDt
         {
@@ -327,7 +327,7 @@ namespace EntityFreamwork
                 {
                     OnValutaDtChanging(value);
                     ReportPropertyChanging("ValutaDt");
-                    _ValutaDt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ValutaDt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ValutaDt");
                     OnValutaDtChanged();
                 }
@@ -340,7 +340,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SmKt
         {
@@ -354,7 +354,7 @@ namespace EntityFreamwork
                 {
                     OnSmKtChanging(value);
                     ReportPropertyChanging("SmKt");
-                    _SmKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SmKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SmKt");
                     OnSmKtChanged();
                 }
@@ -367,7 +367,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PSmKt
         {
@@ -379,7 +379,7 @@ namespace EntityFreamwork
             {
                 OnPSmKtChanging(value);
                 ReportPropertyChanging("PSmKt");
-                _PSmKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PSmKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PSmKt");
                 OnPSmKtChanged();
             }
@@ -391,7 +391,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartKt
         {
@@ -403,7 +403,7 @@ namespace EntityFreamwork
             {
                 OnPartKtChanging(value);
                 ReportPropertyChanging("PartKt");
-                _PartKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartKt");
                 OnPartKtChanged();
             }
@@ -415,7 +415,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartKtInfo
         {
@@ -427,7 +427,7 @@ namespace EntityFreamwork
             {
                 OnPartKtInfoChanging(value);
                 ReportPropertyChanging("PartKtInfo");
-                _PartKtInfo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartKtInfo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartKtInfo");
                 OnPartKtInfoChanged();
             }
@@ -439,7 +439,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DataPadKt
         {
@@ -451,7 +451,7 @@ namespace EntityFreamwork
             {
                 OnDataPadKtChanging(value);
                 ReportPropertyChanging("DataPadKt");
-                _DataPadKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DataPadKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DataPadKt");
                 OnDataPadKtChanged();
             }
@@ -463,7 +463,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartKtDelivNo
         {
@@ -475,7 +475,7 @@ namespace EntityFreamwork
             {
                 OnPartKtDelivNoChanging(value);
                 ReportPropertyChanging("PartKtDelivNo");
-                _PartKtDelivNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PartKtDelivNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PartKtDelivNo");
                 OnPartKtDelivNoChanged();
             }
@@ -487,7 +487,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MOKt
         {
@@ -501,7 +501,7 @@ namespace EntityFreamwork
                 {
                     OnMOKtChanging(value);
                     ReportPropertyChanging("MOKt");
-                    _MOKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MOKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MOKt");
                     OnMOKtChanged();
                 }
@@ -514,7 +514,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Miarka1Kt
         {
@@ -528,7 +528,7 @@ namespace EntityFreamwork
                 {
                     OnMiarka1KtChanging(value);
                     ReportPropertyChanging("Miarka1Kt");
-                    _Miarka1Kt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka1Kt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka1Kt");
                     OnMiarka1KtChanged();
                 }
@@ -541,7 +541,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Miarka2Kt
         {
@@ -555,7 +555,7 @@ namespace EntityFreamwork
                 {
                     OnMiarka2KtChanging(value);
                     ReportPropertyChanging("Miarka2Kt");
-                    _Miarka2Kt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka2Kt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka2Kt");
                     OnMiarka2KtChanged();
                 }
@@ -568,7 +568,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValutaKt
         {
@@ -582,7 +582,7 @@ namespace EntityFreamwork
                 {
                     OnValutaKtChanging(value);
                     ReportPropertyChanging("ValutaKt");
-                    _ValutaKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ValutaKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ValutaKt");
                     OnValutaKtChanged();
                 }
@@ -595,7 +595,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mat1
         {
@@ -607,7 +607,7 @@ namespace EntityFreamwork
             {
                 OnMat1Changing(value);
                 ReportPropertyChanging("Mat1");
-                _Mat1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mat1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mat1");
                 OnMat1Changed();
             }
@@ -619,7 +619,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mat2
         {
@@ -631,7 +631,7 @@ namespace EntityFreamwork
             {
                 OnMat2Changing(value);
                 ReportPropertyChanging("Mat2");
-                _Mat2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mat2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mat2");
                 OnMat2Changed();
             }
@@ -643,7 +643,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValDt
         {
@@ -655,7 +655,7 @@ namespace EntityFreamwork
             {
                 OnValDtChanging(value);
                 ReportPropertyChanging("ValDt");
-                _ValDt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ValDt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ValDt");
                 OnValDtChanged();
             }
@@ -667,7 +667,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValKt
         {
@@ -679,7 +679,7 @@ namespace EntityFreamwork
             {
                 OnValKtChanging(value);
                 ReportPropertyChanging("ValKt");
-                _ValKt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ValKt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ValKt");
                 OnValKtChanged();
             }
@@ -691,7 +691,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String value
         {
@@ -703,7 +703,7 @@ namespace EntityFreamwork
             {
                 Onvalue_Changing(value);
                 ReportPropertyChanging("value");
-                _value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("value");
                 Onvalue_Changed();
             }
@@ -715,7 +715,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocNo
         {
@@ -727,7 +727,7 @@ namespace EntityFreamwork
             {
                 OnDocNoChanging(value);
                 ReportPropertyChanging("DocNo");
-                _DocNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocNo");
                 OnDocNoChanged();
             }
@@ -739,7 +739,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocDate
         {
@@ -751,7 +751,7 @@ namespace EntityFreamwork
             {
                 OnDocDateChanging(value);
                 ReportPropertyChanging("DocDate");
-                _DocDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocDate");
                 OnDocDateChanged();
             }
@@ -763,7 +763,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocRegNo
         {
@@ -775,7 +775,7 @@ namespace EntityFreamwork
             {
                 OnDocRegNoChanging(value);
                 ReportPropertyChanging("DocRegNo");
-                _DocRegNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DocRegNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DocRegNo");
                 OnDocRegNoChanged();
             }
@@ -787,7 +787,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PndReg
         {
@@ -799,7 +799,7 @@ namespace EntityFreamwork
             {
                 OnPndRegChanging(value);
                 ReportPropertyChanging("PndReg");
-                _PndReg = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PndReg = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PndReg");
                 OnPndRegChanged();
             }
@@ -811,7 +811,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocText
         {
@@ -825,7 +825,7 @@ namespace EntityFreamwork
                 {
                     OnDocTextChanging(value);
                     ReportPropertyChanging("DocText");
-                    _DocText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DocText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DocText");
                     OnDocTextChanged();
                 }
@@ -838,7 +838,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String coment
         {
@@ -850,7 +850,7 @@ namespace EntityFreamwork
             {
                 OncomentChanging(value);
                 ReportPropertyChanging("coment");
-                _coment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _coment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("coment");
                 OncomentChanged();
             }
@@ -862,7 +862,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Svo
         {
@@ -874,7 +874,7 @@ namespace EntityFreamwork
             {
                 OnSvoChanging(value);
                 ReportPropertyChanging("Svo");
-                _Svo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Svo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Svo");
                 OnSvoChanged();
             }
@@ -886,7 +886,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SvoKontirovki
         {
@@ -898,7 +898,7 @@ namespace EntityFreamwork
             {
                 OnSvoKontirovkiChanging(value);
                 ReportPropertyChanging("SvoKontirovki");
-                _SvoKontirovki = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SvoKontirovki = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SvoKontirovki");
                 OnSvoKontirovkiChanged();
             }

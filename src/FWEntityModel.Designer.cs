@@ -7,9 +7,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PersonalPOSRep")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PersonalPOSRep")]
     [global::System.Serializable()]
-    public class v_PersonalPOSRep : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_PersonalPOSRep : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -40,7 +40,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeSklad
         {
             get
@@ -52,7 +52,7 @@ namespace EntityFreamwork
                 if (_ImeSklad != value)
                 {
                     this.ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeSklad");
                 }
             }
@@ -63,7 +63,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeMOL
         {
             get
@@ -75,7 +75,7 @@ namespace EntityFreamwork
                 if (_ImeMOL != value)
                 {
                     this.ReportPropertyChanging("ImeMOL");
-                    _ImeMOL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeMOL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeMOL");
                 }
             }
@@ -86,7 +86,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImePartnior
         {
             get
@@ -96,7 +96,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("ImePartnior");
-                _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePartnior");
             }
         }
@@ -106,7 +106,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> OtchetData
         {
             get
@@ -116,7 +116,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("OtchetData");
-                _OtchetData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OtchetData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OtchetData");
             }
         }
@@ -126,7 +126,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> RealTime
         {
             get
@@ -136,7 +136,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("RealTime");
-                _RealTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RealTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RealTime");
             }
         }
@@ -146,7 +146,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> PosMarkTime
         {
             get
@@ -156,7 +156,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("PosMarkTime");
-                _PosMarkTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PosMarkTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PosMarkTime");
             }
         }
@@ -166,7 +166,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> TotalMinutes
         {
             get
@@ -176,7 +176,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("TotalMinutes");
-                _TotalMinutes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalMinutes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TotalMinutes");
             }
         }
@@ -186,7 +186,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime DokTime
         {
             get
@@ -198,7 +198,7 @@ namespace EntityFreamwork
                 if (_DokTime != value)
                 {
                     this.ReportPropertyChanging("DokTime");
-                    _DokTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DokTime");
                 }
             }
@@ -209,7 +209,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal DokNomer
         {
             get
@@ -221,7 +221,7 @@ namespace EntityFreamwork
                 if (_DokNomer != value)
                 {
                     this.ReportPropertyChanging("DokNomer");
-                    _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DokNomer");
                 }
             }
@@ -232,7 +232,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NomerSmetka
         {
             get
@@ -242,7 +242,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("NomerSmetka");
-                _NomerSmetka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NomerSmetka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NomerSmetka");
             }
         }
@@ -252,7 +252,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 RestBroi
         {
             get
@@ -264,7 +264,7 @@ namespace EntityFreamwork
                 if (_RestBroi != value)
                 {
                     this.ReportPropertyChanging("RestBroi");
-                    _RestBroi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RestBroi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RestBroi");
                 }
             }
@@ -275,7 +275,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Otchetena
         {
             get
@@ -285,7 +285,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Otchetena");
-                _Otchetena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Otchetena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Otchetena");
             }
         }
@@ -295,7 +295,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Prikluchena
         {
             get
@@ -305,7 +305,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Prikluchena");
-                _Prikluchena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Prikluchena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Prikluchena");
             }
         }
@@ -315,7 +315,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Stoinost
         {
             get
@@ -325,7 +325,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Stoinost");
-                _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Stoinost");
             }
         }
@@ -335,7 +335,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> StoinostNoVat
         {
             get
@@ -345,7 +345,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("StoinostNoVat");
-                _StoinostNoVat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StoinostNoVat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StoinostNoVat");
             }
         }
@@ -355,7 +355,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> VAT
         {
             get
@@ -365,7 +365,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("VAT");
-                _VAT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VAT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("VAT");
             }
         }
@@ -375,7 +375,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> StoinostNoDiscount
         {
             get
@@ -385,7 +385,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("StoinostNoDiscount");
-                _StoinostNoDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StoinostNoDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StoinostNoDiscount");
             }
         }
@@ -395,7 +395,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Otstypka
         {
             get
@@ -405,7 +405,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Otstypka");
-                _Otstypka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Otstypka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Otstypka");
             }
         }
@@ -415,7 +415,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String PlatNachin
         {
             get
@@ -427,7 +427,7 @@ namespace EntityFreamwork
                 if (_PlatNachin != value)
                 {
                     this.ReportPropertyChanging("PlatNachin");
-                    _PlatNachin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PlatNachin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("PlatNachin");
                 }
             }
@@ -438,7 +438,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Komentar
         {
             get
@@ -448,7 +448,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Komentar");
             }
         }
@@ -458,7 +458,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 POSNo
         {
             get
@@ -470,7 +470,7 @@ namespace EntityFreamwork
                 if (_POSNo != value)
                 {
                     this.ReportPropertyChanging("POSNo");
-                    _POSNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _POSNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("POSNo");
                 }
             }
@@ -481,7 +481,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String SmianaNo
         {
             get
@@ -491,7 +491,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SmianaNo");
-                _SmianaNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SmianaNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SmianaNo");
             }
         }
@@ -501,7 +501,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DayNo
         {
             get
@@ -511,7 +511,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("DayNo");
-                _DayNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DayNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DayNo");
             }
         }
@@ -521,7 +521,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> GroupNo
         {
             get
@@ -531,7 +531,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("GroupNo");
-                _GroupNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GroupNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("GroupNo");
             }
         }
@@ -541,7 +541,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> SumaSmetka
         {
             get
@@ -551,7 +551,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SumaSmetka");
-                _SumaSmetka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumaSmetka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaSmetka");
             }
         }
@@ -564,9 +564,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Plateni")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Plateni")]
     [global::System.Serializable()]
-    public class v_Plateni : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_Plateni : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -587,7 +587,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> DocNo
         {
             get
@@ -597,7 +597,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("DocNo");
-                _DocNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DocNo");
             }
         }
@@ -607,7 +607,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Suma
         {
             get
@@ -617,7 +617,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Suma");
-                _Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Suma");
             }
         }
@@ -627,7 +627,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -639,7 +639,7 @@ namespace EntityFreamwork
                 if (_Ime != value)
                 {
                     this.ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                 }
             }
@@ -650,7 +650,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Data
         {
             get
@@ -660,7 +660,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Data");
-                _Data = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Data = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Data");
             }
         }
@@ -670,7 +670,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 isGroup
         {
             get
@@ -682,7 +682,7 @@ namespace EntityFreamwork
                 if (_isGroup != value)
                 {
                     this.ReportPropertyChanging("isGroup");
-                    _isGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _isGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("isGroup");
                 }
             }
@@ -696,9 +696,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PlatenoPodVidove")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PlatenoPodVidove")]
     [global::System.Serializable()]
-    public class v_PlatenoPodVidove : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_PlatenoPodVidove : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -723,7 +723,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Code
         {
             get
@@ -735,7 +735,7 @@ namespace EntityFreamwork
                 if (_Code != value)
                 {
                     this.ReportPropertyChanging("Code");
-                    _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Code");
                 }
             }
@@ -746,7 +746,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PayTypePodVid
         {
             get
@@ -758,7 +758,7 @@ namespace EntityFreamwork
                 if (_PayTypePodVid != value)
                 {
                     this.ReportPropertyChanging("PayTypePodVid");
-                    _PayTypePodVid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PayTypePodVid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PayTypePodVid");
                 }
             }
@@ -769,7 +769,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Nomer
         {
             get
@@ -779,7 +779,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Nomer");
-                _Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Nomer");
             }
         }
@@ -789,7 +789,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 DocNomer
         {
             get
@@ -801,7 +801,7 @@ namespace EntityFreamwork
                 if (_DocNomer != value)
                 {
                     this.ReportPropertyChanging("DocNomer");
-                    _DocNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DocNomer");
                 }
             }
@@ -812,7 +812,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Suma
         {
             get
@@ -824,7 +824,7 @@ namespace EntityFreamwork
                 if (_Suma != value)
                 {
                     this.ReportPropertyChanging("Suma");
-                    _Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Suma");
                 }
             }
@@ -838,9 +838,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Post")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Post")]
     [global::System.Serializable()]
-    public class v_Post : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_Post : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -863,7 +863,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Property
         {
             get
@@ -875,7 +875,7 @@ namespace EntityFreamwork
                 if (_Property != value)
                 {
                     this.ReportPropertyChanging("Property");
-                    _Property = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Property = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Property");
                 }
             }
@@ -886,7 +886,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Value
         {
             get
@@ -898,7 +898,7 @@ namespace EntityFreamwork
                 if (_Value != value)
                 {
                     this.ReportPropertyChanging("Value");
-                    _Value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Value");
                 }
             }
@@ -909,7 +909,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Description
         {
             get
@@ -919,7 +919,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -929,7 +929,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Owner
         {
             get
@@ -941,7 +941,7 @@ namespace EntityFreamwork
                 if (_Owner != value)
                 {
                     this.ReportPropertyChanging("Owner");
-                    _Owner = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Owner = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Owner");
                 }
             }
@@ -955,9 +955,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="V_PPP_Fakturi_Stokovi")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="V_PPP_Fakturi_Stokovi")]
     [global::System.Serializable()]
-    public class V_PPP_Fakturi_Stokovi : global::System.Data.Objects.DataClasses.EntityObject
+    public class V_PPP_Fakturi_Stokovi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -982,7 +982,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 DocN
         {
             get
@@ -994,7 +994,7 @@ namespace EntityFreamwork
                 if (_DocN != value)
                 {
                     this.ReportPropertyChanging("DocN");
-                    _DocN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DocN");
                 }
             }
@@ -1005,7 +1005,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Imestoka
         {
             get
@@ -1017,7 +1017,7 @@ namespace EntityFreamwork
                 if (_Imestoka != value)
                 {
                     this.ReportPropertyChanging("Imestoka");
-                    _Imestoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Imestoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Imestoka");
                 }
             }
@@ -1028,7 +1028,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeOpak
         {
             get
@@ -1040,7 +1040,7 @@ namespace EntityFreamwork
                 if (_ImeOpak != value)
                 {
                     this.ReportPropertyChanging("ImeOpak");
-                    _ImeOpak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOpak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeOpak");
                 }
             }
@@ -1051,7 +1051,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal KolOp
         {
             get
@@ -1063,7 +1063,7 @@ namespace EntityFreamwork
                 if (_KolOp != value)
                 {
                     this.ReportPropertyChanging("KolOp");
-                    _KolOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("KolOp");
                 }
             }
@@ -1074,7 +1074,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Barcode
         {
             get
@@ -1084,7 +1084,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Barcode");
-                _Barcode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Barcode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Barcode");
             }
         }
@@ -1094,7 +1094,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> Expiry
         {
             get
@@ -1104,7 +1104,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Expiry");
-                _Expiry = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Expiry = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Expiry");
             }
         }

@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Fakturi")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Fakturi")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Fakturi : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Fakturi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -67,7 +67,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -81,7 +81,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -94,7 +94,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FromPartnior
         {
@@ -106,7 +106,7 @@ namespace EntityFreamwork
             {
                 OnFromPartniorChanging(value);
                 ReportPropertyChanging("FromPartnior");
-                _FromPartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FromPartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FromPartnior");
                 OnFromPartniorChanged();
             }
@@ -118,7 +118,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ToPartnior
         {
@@ -130,7 +130,7 @@ namespace EntityFreamwork
             {
                 OnToPartniorChanging(value);
                 ReportPropertyChanging("ToPartnior");
-                _ToPartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToPartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToPartnior");
                 OnToPartniorChanged();
             }
@@ -142,7 +142,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FDate
         {
@@ -154,7 +154,7 @@ namespace EntityFreamwork
             {
                 OnFDateChanging(value);
                 ReportPropertyChanging("FDate");
-                _FDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FDate");
                 OnFDateChanged();
             }
@@ -166,7 +166,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Nomer
         {
@@ -178,7 +178,7 @@ namespace EntityFreamwork
             {
                 OnNomerChanging(value);
                 ReportPropertyChanging("Nomer");
-                _Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Nomer");
                 OnNomerChanged();
             }
@@ -190,7 +190,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Kind
         {
@@ -202,7 +202,7 @@ namespace EntityFreamwork
             {
                 OnKindChanging(value);
                 ReportPropertyChanging("Kind");
-                _Kind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kind");
                 OnKindChanged();
             }
@@ -214,7 +214,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Attach
         {
@@ -226,7 +226,7 @@ namespace EntityFreamwork
             {
                 OnAttachChanging(value);
                 ReportPropertyChanging("Attach");
-                _Attach = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Attach = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Attach");
                 OnAttachChanged();
             }
@@ -238,7 +238,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Fakturist
         {
@@ -250,7 +250,7 @@ namespace EntityFreamwork
             {
                 OnFakturistChanging(value);
                 ReportPropertyChanging("Fakturist");
-                _Fakturist = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Fakturist = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Fakturist");
                 OnFakturistChanged();
             }
@@ -262,7 +262,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SumabezDDS
         {
@@ -274,7 +274,7 @@ namespace EntityFreamwork
             {
                 OnSumabezDDSChanging(value);
                 ReportPropertyChanging("SumabezDDS");
-                _SumabezDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumabezDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumabezDDS");
                 OnSumabezDDSChanged();
             }
@@ -286,7 +286,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DDS
         {
@@ -298,7 +298,7 @@ namespace EntityFreamwork
             {
                 OnDDSChanging(value);
                 ReportPropertyChanging("DDS");
-                _DDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DDS");
                 OnDDSChanged();
             }
@@ -310,7 +310,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Suma
         {
@@ -322,7 +322,7 @@ namespace EntityFreamwork
             {
                 OnSumaChanging(value);
                 ReportPropertyChanging("Suma");
-                _Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Suma");
                 OnSumaChanged();
             }
@@ -334,7 +334,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> DocNo
         {
@@ -346,7 +346,7 @@ namespace EntityFreamwork
             {
                 OnDocNoChanging(value);
                 ReportPropertyChanging("DocNo");
-                _DocNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocNo");
                 OnDocNoChanged();
             }
@@ -358,7 +358,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 VidClient
         {
@@ -370,7 +370,7 @@ namespace EntityFreamwork
             {
                 OnVidClientChanging(value);
                 ReportPropertyChanging("VidClient");
-                _VidClient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VidClient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VidClient");
                 OnVidClientChanged();
             }
@@ -382,7 +382,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Sklad
         {
@@ -394,7 +394,7 @@ namespace EntityFreamwork
             {
                 OnSkladChanging(value);
                 ReportPropertyChanging("Sklad");
-                _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Sklad");
                 OnSkladChanged();
             }
@@ -406,7 +406,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> Platena
         {
@@ -418,7 +418,7 @@ namespace EntityFreamwork
             {
                 OnPlatenaChanging(value);
                 ReportPropertyChanging("Platena");
-                _Platena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Platena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Platena");
                 OnPlatenaChanged();
             }
@@ -430,7 +430,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PlatenaSuma
         {
@@ -442,7 +442,7 @@ namespace EntityFreamwork
             {
                 OnPlatenaSumaChanging(value);
                 ReportPropertyChanging("PlatenaSuma");
-                _PlatenaSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlatenaSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlatenaSuma");
                 OnPlatenaSumaChanged();
             }
@@ -454,7 +454,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Flag
         {
@@ -466,7 +466,7 @@ namespace EntityFreamwork
             {
                 OnFlagChanging(value);
                 ReportPropertyChanging("Flag");
-                _Flag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Flag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Flag");
                 OnFlagChanged();
             }
@@ -478,7 +478,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 VidFaktura
         {
@@ -490,7 +490,7 @@ namespace EntityFreamwork
             {
                 OnVidFakturaChanging(value);
                 ReportPropertyChanging("VidFaktura");
-                _VidFaktura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VidFaktura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VidFaktura");
                 OnVidFakturaChanged();
             }
@@ -502,7 +502,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Komentar
         {
@@ -514,7 +514,7 @@ namespace EntityFreamwork
             {
                 OnKomentarChanging(value);
                 ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Komentar");
                 OnKomentarChanged();
             }
@@ -526,7 +526,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PoslData
         {
@@ -538,7 +538,7 @@ namespace EntityFreamwork
             {
                 OnPoslDataChanging(value);
                 ReportPropertyChanging("PoslData");
-                _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslData");
                 OnPoslDataChanged();
             }
@@ -550,7 +550,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RealTime
         {
@@ -562,7 +562,7 @@ namespace EntityFreamwork
             {
                 OnRealTimeChanging(value);
                 ReportPropertyChanging("RealTime");
-                _RealTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RealTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RealTime");
                 OnRealTimeChanged();
             }
@@ -574,7 +574,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Department
         {
@@ -586,7 +586,7 @@ namespace EntityFreamwork
             {
                 OnDepartmentChanging(value);
                 ReportPropertyChanging("Department");
-                _Department = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Department = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Department");
                 OnDepartmentChanged();
             }
@@ -598,7 +598,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PayDate
         {
@@ -610,7 +610,7 @@ namespace EntityFreamwork
             {
                 OnPayDateChanging(value);
                 ReportPropertyChanging("PayDate");
-                _PayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PayDate");
                 OnPayDateChanged();
             }
@@ -622,7 +622,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 POSNo
         {
@@ -634,7 +634,7 @@ namespace EntityFreamwork
             {
                 OnPOSNoChanging(value);
                 ReportPropertyChanging("POSNo");
-                _POSNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _POSNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("POSNo");
                 OnPOSNoChanged();
             }
@@ -646,7 +646,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte Signed
         {
@@ -658,7 +658,7 @@ namespace EntityFreamwork
             {
                 OnSignedChanging(value);
                 ReportPropertyChanging("Signed");
-                _Signed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Signed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Signed");
                 OnSignedChanged();
             }
@@ -670,7 +670,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DealPlace
         {
@@ -682,7 +682,7 @@ namespace EntityFreamwork
             {
                 OnDealPlaceChanging(value);
                 ReportPropertyChanging("DealPlace");
-                _DealPlace = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DealPlace = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DealPlace");
                 OnDealPlaceChanged();
             }
@@ -694,7 +694,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Receiver
         {
@@ -706,7 +706,7 @@ namespace EntityFreamwork
             {
                 OnReceiverChanging(value);
                 ReportPropertyChanging("Receiver");
-                _Receiver = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Receiver = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Receiver");
                 OnReceiverChanged();
             }
@@ -718,7 +718,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> InsDateTime
         {
@@ -730,7 +730,7 @@ namespace EntityFreamwork
             {
                 OnInsDateTimeChanging(value);
                 ReportPropertyChanging("InsDateTime");
-                _InsDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InsDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsDateTime");
                 OnInsDateTimeChanged();
             }
@@ -747,17 +747,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_23_DokumentFakturi", "DokumentFakturi")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_23_DokumentFakturi", "DokumentFakturi")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public DokumentFakturi DokumentFakturi
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi").Value = value;
             }
         }
         /// <summary>
@@ -765,17 +765,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DokumentFakturi> DokumentFakturiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DokumentFakturi> DokumentFakturiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DokumentFakturi>("SaModel.FK_Fakturi_23_DokumentFakturi", "DokumentFakturi", value);
                 }
             }
         }
@@ -784,19 +784,19 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_24_Fakturi", "FakItems")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_24_Fakturi", "FakItems")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FakItem> FakItems
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FakItem> FakItems
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FakItem>("SaModel.FK_FakItems_24_Fakturi", "FakItems");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FakItem>("SaModel.FK_FakItems_24_Fakturi", "FakItems");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FakItem>("SaModel.FK_FakItems_24_Fakturi", "FakItems", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FakItem>("SaModel.FK_FakItems_24_Fakturi", "FakItems", value);
                 }
             }
         }
@@ -805,17 +805,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_18_PayType", "PayType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_18_PayType", "PayType")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public PayType PayType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType").Value = value;
             }
         }
         /// <summary>
@@ -823,17 +823,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<PayType> PayTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PayType> PayTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PayType>("SaModel.FK_Fakturi_18_PayType", "PayType", value);
                 }
             }
         }
@@ -842,17 +842,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_19_Partnior", "Partnior")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_19_Partnior", "Partnior")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Partnior Partnior
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior").Value = value;
             }
         }
         /// <summary>
@@ -860,17 +860,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Partnior> PartniorReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Partnior> PartniorReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_Fakturi_19_Partnior", "Partnior", value);
                 }
             }
         }
@@ -879,17 +879,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_20_Partnior", "Partnior")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_20_Partnior", "Partnior")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Partnior Partnior1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior").Value = value;
             }
         }
         /// <summary>
@@ -897,17 +897,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_Fakturi_20_Partnior", "Partnior", value);
                 }
             }
         }
@@ -916,17 +916,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_21_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_21_Users", "Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -934,17 +934,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("SaModel.FK_Fakturi_21_Users", "Users", value);
                 }
             }
         }
@@ -953,17 +953,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_22_GSklad", "GSklad")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_22_GSklad", "GSklad")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GSklad GSklad
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad").Value = value;
             }
         }
         /// <summary>
@@ -971,17 +971,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<GSklad> GSkladReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GSklad> GSkladReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GSklad>("SaModel.FK_Fakturi_22_GSklad", "GSklad", value);
                 }
             }
         }
@@ -990,17 +990,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_24_GroupSklad", "GroupSklad")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Fakturi_24_GroupSklad", "GroupSklad")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public GroupSklad GroupSklad
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad").Value = value;
             }
         }
         /// <summary>
@@ -1008,17 +1008,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<GroupSklad> GroupSkladReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GroupSklad> GroupSkladReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GroupSklad>("SaModel.FK_Fakturi_24_GroupSklad", "GroupSklad", value);
                 }
             }
         }
@@ -1027,19 +1027,19 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_25_Fakturi", "SvoFDokumentiStn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_25_Fakturi", "SvoFDokumentiStn")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SvoFDokumentiStn> SvoFDokumentiStns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SvoFDokumentiStn> SvoFDokumentiStns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "SvoFDokumentiStn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "SvoFDokumentiStn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "SvoFDokumentiStn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SvoFDokumentiStn>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "SvoFDokumentiStn", value);
                 }
             }
         }

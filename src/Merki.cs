@@ -5,10 +5,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Merki")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Merki")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Merki : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Merki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -44,7 +44,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MN
         {
@@ -65,7 +65,7 @@ namespace EntityFreamwork
                     // Entity Framework refuses to change the key of an entity that is already
                     // tracked and attached, so MN should only be set before the object is attached
                     // or added.
-                    _MN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MN");
                     OnMNChanged();
                 }
@@ -78,7 +78,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MIme
         {
@@ -94,7 +94,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("MIme");
                 // The false argument marks MIme as non-nullable, so assigning null throws a
                 // ConstraintException and the field keeps its previous value.
-                _MIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MIme");
                 OnMImeChanged();
             }
@@ -106,7 +106,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public double MKol
         {
@@ -120,7 +120,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("MKol");
                 // MKol is a double, so values that look decimal can round in comparisons; Whole
                 // uses decimal and compares exactly.
-                _MKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MKol");
                 OnMKolChanged();
             }
@@ -132,7 +132,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MEdinica
         {
@@ -146,7 +146,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("MEdinica");
                 // MEdinica is a plain int column here; nothing in this setter ties it to another
                 // Merki row, which is handled only through the navigation properties.
-                _MEdinica = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MEdinica = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MEdinica");
                 OnMEdinicaChanged();
             }
@@ -158,7 +158,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MText
         {
@@ -172,7 +172,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("MText");
                 // MText is required like MIme: null is rejected with a ConstraintException by the
                 // false argument.
-                _MText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MText");
                 OnMTextChanged();
             }
@@ -184,7 +184,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PoslData
         {
@@ -197,7 +197,7 @@ namespace EntityFreamwork
                 OnPoslDataChanging(value);
                 ReportPropertyChanging("PoslData");
                 // PoslData is nullable, so null is accepted and clears the stored date.
-                _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslData");
                 OnPoslDataChanged();
             }
@@ -209,7 +209,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public short Show
         {
@@ -223,7 +223,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Show");
                 // Show is stored as a short, so values outside -32768 to 32767 must be checked by
                 // the caller before casting.
-                _Show = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Show = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Show");
                 OnShowChanged();
             }
@@ -235,7 +235,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Whole
         {
@@ -249,7 +249,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Whole");
                 // Whole is a non-nullable decimal; a zero passed to the factory is stored as zero,
                 // not as a missing value.
-                _Whole = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Whole = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Whole");
                 OnWholeChanged();
             }
@@ -261,7 +261,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Note
         {
@@ -275,7 +275,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Note");
                 // The true argument allows null for Note, matching IsNullable=true on the
                 // attribute.
-                _Note = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Note = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Note");
                 OnNoteChanged();
             }
@@ -291,18 +291,18 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_DocData_12_Merki", "DocData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_DocData_12_Merki", "DocData")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<DocData> DocDatas
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<DocData> DocDatas
         {
             get
             {
                 // Each getter returns the collection tracked by the relationship manager for the
                 // named association and end; the association and role strings must match the model
                 // exactly or the call throws.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DocData>("SaModel.FK_DocData_12_Merki", "DocData");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<DocData>("SaModel.FK_DocData_12_Merki", "DocData");
             }
             set
             {
@@ -310,7 +310,7 @@ namespace EntityFreamwork
                 // do not detach the tracked collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DocData>("SaModel.FK_DocData_12_Merki", "DocData", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<DocData>("SaModel.FK_DocData_12_Merki", "DocData", value);
                 }
             }
         }
@@ -318,21 +318,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_25_Merki", "FakItems")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_25_Merki", "FakItems")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FakItem> FakItems
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FakItem> FakItems
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FakItem>("SaModel.FK_FakItems_25_Merki", "FakItems");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FakItem>("SaModel.FK_FakItems_25_Merki", "FakItems");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FakItem>("SaModel.FK_FakItems_25_Merki", "FakItems", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FakItem>("SaModel.FK_FakItems_25_Merki", "FakItems", value);
                 }
             }
         }
@@ -340,21 +340,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_InventoryOpis_36_Merki", "InventoryOpis")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_InventoryOpis_36_Merki", "InventoryOpis")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<InventoryOpi> InventoryOpis
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<InventoryOpi> InventoryOpis
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<InventoryOpi>("SaModel.FK_InventoryOpis_36_Merki", "InventoryOpis");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<InventoryOpi>("SaModel.FK_InventoryOpis_36_Merki", "InventoryOpis");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<InventoryOpi>("SaModel.FK_InventoryOpis_36_Merki", "InventoryOpis", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<InventoryOpi>("SaModel.FK_InventoryOpis_36_Merki", "InventoryOpis", value);
                 }
             }
         }
@@ -362,21 +362,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Menu_13_Merki", "Menu")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Menu_13_Merki", "Menu")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Menu> Menus
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Menu> Menus
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Menu>("SaModel.FK_Menu_13_Merki", "Menu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Menu>("SaModel.FK_Menu_13_Merki", "Menu");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Menu>("SaModel.FK_Menu_13_Merki", "Menu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Menu>("SaModel.FK_Menu_13_Merki", "Menu", value);
                 }
             }
         }
@@ -384,24 +384,24 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Merki_11_Merki", "Merki1")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Merki_11_Merki", "Merki1")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Merki> Merki1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Merki> Merki1
         {
             get
             {
                 // Merki1 and Merki2 are the two ends of the same self-referencing association
                 // FK_Merki_11_Merki: Merki1 holds the rows that point at this one, Merki2 the
                 // single row this one points to.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Merki>("SaModel.FK_Merki_11_Merki", "Merki1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Merki>("SaModel.FK_Merki_11_Merki", "Merki1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Merki>("SaModel.FK_Merki_11_Merki", "Merki1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Merki>("SaModel.FK_Merki_11_Merki", "Merki1", value);
                 }
             }
         }
@@ -409,7 +409,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Merki_11_Merki", "Merki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Merki_11_Merki", "Merki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -419,13 +419,13 @@ namespace EntityFreamwork
             {
                 // Value is null when the related row has not been loaded or no row is linked; call
                 // Load on Merki2Reference first when lazy loading is off.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki").Value;
             }
             // Setting Merki2 to null removes the link instead of being ignored, unlike the
             // collection and reference setters that skip null.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki").Value = value;
             }
         }
         /// <summary>
@@ -433,11 +433,11 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Merki> Merki2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Merki> Merki2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki");
             }
             set
             {
@@ -445,7 +445,7 @@ namespace EntityFreamwork
                 // another entity; reusing one from a tracked object throws.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_Merki_11_Merki", "Merki", value);
                 }
             }
         }
@@ -453,21 +453,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Nalichnosti_27_Merki", "Nalichnosti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Nalichnosti_27_Merki", "Nalichnosti")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Nalichnosti> Nalichnostis
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Nalichnosti> Nalichnostis
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Nalichnosti>("SaModel.FK_Nalichnosti_27_Merki", "Nalichnosti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Nalichnosti>("SaModel.FK_Nalichnosti_27_Merki", "Nalichnosti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Nalichnosti>("SaModel.FK_Nalichnosti_27_Merki", "Nalichnosti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Nalichnosti>("SaModel.FK_Nalichnosti_27_Merki", "Nalichnosti", value);
                 }
             }
         }
@@ -475,21 +475,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_NalichnostOpak_28_Merki", "NalichnostOpak")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_NalichnostOpak_28_Merki", "NalichnostOpak")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<NalichnostOpak> NalichnostOpaks
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<NalichnostOpak> NalichnostOpaks
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NalichnostOpak>("SaModel.FK_NalichnostOpak_28_Merki", "NalichnostOpak");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NalichnostOpak>("SaModel.FK_NalichnostOpak_28_Merki", "NalichnostOpak");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NalichnostOpak>("SaModel.FK_NalichnostOpak_28_Merki", "NalichnostOpak", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NalichnostOpak>("SaModel.FK_NalichnostOpak_28_Merki", "NalichnostOpak", value);
                 }
             }
         }
@@ -497,21 +497,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PravaMerki_16_Merki", "PravaMerki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PravaMerki_16_Merki", "PravaMerki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<PravaMerki> PravaMerkis
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<PravaMerki> PravaMerkis
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PravaMerki>("SaModel.FK_PravaMerki_16_Merki", "PravaMerki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PravaMerki>("SaModel.FK_PravaMerki_16_Merki", "PravaMerki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PravaMerki>("SaModel.FK_PravaMerki_16_Merki", "PravaMerki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PravaMerki>("SaModel.FK_PravaMerki_16_Merki", "PravaMerki", value);
                 }
             }
         }
@@ -519,23 +519,23 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_10_Merki", "Razhod")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_10_Merki", "Razhod")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Razhod> Razhods
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Razhod> Razhods
         {
             get
             {
                 // Razhods and Razhods1 come from two different associations on the same target
                 // type, so a Razhod row can appear in one, the other, or both.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Razhod>("SaModel.FK_Razhod_10_Merki", "Razhod");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Razhod>("SaModel.FK_Razhod_10_Merki", "Razhod");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Razhod>("SaModel.FK_Razhod_10_Merki", "Razhod", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Razhod>("SaModel.FK_Razhod_10_Merki", "Razhod", value);
                 }
             }
         }
@@ -543,21 +543,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_9_Merki", "Razhod")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_9_Merki", "Razhod")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Razhod> Razhods1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Razhod> Razhods1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Razhod>("SaModel.FK_Razhod_9_Merki", "Razhod");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Razhod>("SaModel.FK_Razhod_9_Merki", "Razhod");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Razhod>("SaModel.FK_Razhod_9_Merki", "Razhod", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Razhod>("SaModel.FK_Razhod_9_Merki", "Razhod", value);
                 }
             }
         }
@@ -565,23 +565,23 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_7_Merki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_7_Merki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Stoki> Stokis
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Stoki> Stokis
         {
             get
             {
                 // Stokis and Stokis1 likewise come from two separate associations to Stoki; the
                 // numeric suffix alone tells them apart.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Stoki>("SaModel.FK_Stoki_7_Merki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Stoki>("SaModel.FK_Stoki_7_Merki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Stoki>("SaModel.FK_Stoki_7_Merki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Stoki>("SaModel.FK_Stoki_7_Merki", "Stoki", value);
                 }
             }
         }
@@ -589,21 +589,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_8_Merki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_8_Merki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Stoki> Stokis1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Stoki> Stokis1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Stoki>("SaModel.FK_Stoki_8_Merki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Stoki>("SaModel.FK_Stoki_8_Merki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Stoki>("SaModel.FK_Stoki_8_Merki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Stoki>("SaModel.FK_Stoki_8_Merki", "Stoki", value);
                 }
             }
         }

@@ -5,9 +5,9 @@ namespace EntityFreamwork {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_InventoryOpis")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_InventoryOpis")]
     [global::System.Serializable()]
-    public class v_InventoryOpis : global::System.Data.Objects.DataClasses.EntityObject {
+    public class v_InventoryOpis : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new v_InventoryOpis object.
         /// </summary>
@@ -23,14 +23,14 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> Opis {
             get {
                 return this._Opis;
             }
             set {
                 this.ReportPropertyChanging("Opis");
-                this._Opis = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Opis = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Opis");
             }
         }
@@ -39,14 +39,14 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ImeSklad {
             get {
                 return this._ImeSklad;
             }
             set {
                 this.ReportPropertyChanging("ImeSklad");
-                this._ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeSklad");
             }
         }
@@ -55,14 +55,14 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Sustavil {
             get {
                 return this._Sustavil;
             }
             set {
                 this.ReportPropertyChanging("Sustavil");
-                this._Sustavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Sustavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Sustavil");
             }
         }
@@ -70,7 +70,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeStoka {
             get {
@@ -78,7 +78,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("ImeStoka");
-                this._ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeStoka");
             }
         }
@@ -86,7 +86,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KodStoka {
             get {
@@ -94,7 +94,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("KodStoka");
-                this._KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("KodStoka");
             }
         }
@@ -102,7 +102,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Miarka {
             get {
@@ -110,7 +110,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Miarka");
-                this._Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Miarka");
             }
         }
@@ -118,7 +118,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Kol {
             get {
@@ -127,7 +127,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Kol != value) {
                     this.ReportPropertyChanging("Kol");
-                    this._Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Kol");
                 }
             }
@@ -136,7 +136,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RedaktiranoNa {
             get {
@@ -145,7 +145,7 @@ namespace EntityFreamwork {
             set {
                 if (this._RedaktiranoNa != value) {
                     this.ReportPropertyChanging("RedaktiranoNa");
-                    this._RedaktiranoNa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RedaktiranoNa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RedaktiranoNa");
                 }
             }
@@ -157,9 +157,9 @@ namespace EntityFreamwork {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Invoice_Counters")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Invoice_Counters")]
     [global::System.Serializable()]
-    public class v_Invoice_Counters : global::System.Data.Objects.DataClasses.EntityObject {
+    public class v_Invoice_Counters : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new v_Invoice_Counters object.
         /// </summary>
@@ -178,7 +178,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Counter_No {
             get {
@@ -187,7 +187,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Counter_No != value) {
                     this.ReportPropertyChanging("Counter_No");
-                    this._Counter_No = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Counter_No = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Counter_No");
                 }
             }
@@ -196,7 +196,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Counter_Name {
             get {
@@ -205,7 +205,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Counter_Name != value) {
                     this.ReportPropertyChanging("Counter_Name");
-                    this._Counter_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Counter_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Counter_Name");
                 }
             }
@@ -214,7 +214,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Invoice_No {
             get {
@@ -223,7 +223,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Invoice_No != value) {
                     this.ReportPropertyChanging("Invoice_No");
-                    this._Invoice_No = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Invoice_No = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Invoice_No");
                 }
             }
@@ -232,7 +232,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Sale_No {
             get {
@@ -241,7 +241,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Sale_No != value) {
                     this.ReportPropertyChanging("Sale_No");
-                    this._Sale_No = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Sale_No = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Sale_No");
                 }
             }
@@ -253,9 +253,9 @@ namespace EntityFreamwork {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Izpylniteli")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Izpylniteli")]
     [global::System.Serializable()]
-    public class v_Izpylniteli : global::System.Data.Objects.DataClasses.EntityObject {
+    public class v_Izpylniteli : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new v_Izpylniteli object.
         /// </summary>
@@ -270,7 +270,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID {
             get {
@@ -279,7 +279,7 @@ namespace EntityFreamwork {
             set {
                 if (this._ID != value) {
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -288,7 +288,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Ime {
             get {
@@ -297,7 +297,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Ime != value) {
                     this.ReportPropertyChanging("Ime");
-                    this._Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                 }
             }
@@ -306,7 +306,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DanN {
             get {
@@ -314,7 +314,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("DanN");
-                this._DanN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DanN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DanN");
             }
         }
@@ -322,7 +322,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Bulstat {
             get {
@@ -330,7 +330,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Bulstat");
-                this._Bulstat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Bulstat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Bulstat");
             }
         }
@@ -341,9 +341,9 @@ namespace EntityFreamwork {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_KasiImena")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_KasiImena")]
     [global::System.Serializable()]
-    public class v_KasiImena : global::System.Data.Objects.DataClasses.EntityObject {
+    public class v_KasiImena : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new v_KasiImena object.
         /// </summary>
@@ -358,7 +358,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Ime {
             get {
@@ -367,7 +367,7 @@ namespace EntityFreamwork {
             set {
                 if (this._Ime != value) {
                     this.ReportPropertyChanging("Ime");
-                    this._Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                 }
             }
@@ -376,7 +376,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int N {
             get {
@@ -385,7 +385,7 @@ namespace EntityFreamwork {
             set {
                 if (this._N != value) {
                     this.ReportPropertyChanging("N");
-                    this._N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                 }
             }
@@ -397,9 +397,9 @@ namespace EntityFreamwork {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_KasovaKniga")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_KasovaKniga")]
     [global::System.Serializable()]
-    public class v_KasovaKniga : global::System.Data.Objects.DataClasses.EntityObject {
+    public class v_KasovaKniga : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new v_KasovaKniga object.
         /// </summary>
@@ -414,7 +414,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NomerDoc {
             get {
@@ -422,7 +422,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerDoc");
-                this._NomerDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerDoc");
             }
         }
@@ -430,7 +430,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> Znak {
             get {
@@ -438,7 +438,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Znak");
-                this._Znak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Znak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Znak");
             }
         }
@@ -446,7 +446,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NomerPKO {
             get {
@@ -454,7 +454,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerPKO");
-                this._NomerPKO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerPKO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerPKO");
             }
         }
@@ -462,7 +462,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NomerRKO {
             get {
@@ -470,7 +470,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerRKO");
-                this._NomerRKO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerRKO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerRKO");
             }
         }
@@ -478,7 +478,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaNachalo {
             get {
@@ -486,7 +486,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaNachalo");
-                this._SumaNachalo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaNachalo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaNachalo");
             }
         }
@@ -494,7 +494,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaPrihod {
             get {
@@ -502,7 +502,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaPrihod");
-                this._SumaPrihod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaPrihod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaPrihod");
             }
         }
@@ -510,7 +510,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaRazhod {
             get {
@@ -518,7 +518,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaRazhod");
-                this._SumaRazhod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaRazhod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaRazhod");
             }
         }
@@ -526,7 +526,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeKasa {
             get {
@@ -535,7 +535,7 @@ namespace EntityFreamwork {
             set {
                 if (this._ImeKasa != value) {
                     this.ReportPropertyChanging("ImeKasa");
-                    this._ImeKasa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeKasa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeKasa");
                 }
             }
@@ -544,7 +544,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KodValuta {
             get {
@@ -553,7 +553,7 @@ namespace EntityFreamwork {
             set {
                 if (this._KodValuta != value) {
                     this.ReportPropertyChanging("KodValuta");
-                    this._KodValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._KodValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("KodValuta");
                 }
             }
@@ -562,7 +562,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> NomerFkt {
             get {
@@ -570,7 +570,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerFkt");
-                this._NomerFkt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerFkt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerFkt");
             }
         }
@@ -578,7 +578,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImePartnior {
             get {
@@ -586,7 +586,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("ImePartnior");
-                this._ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePartnior");
             }
         }
@@ -594,7 +594,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Komentar {
             get {
@@ -602,7 +602,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Komentar");
-                this._Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Komentar");
             }
         }
@@ -610,7 +610,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string v_da {
             get {
@@ -618,7 +618,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("v_da");
-                this._v_da = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._v_da = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("v_da");
             }
         }
@@ -626,7 +626,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PayReason {
             get {
@@ -634,7 +634,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("PayReason");
-                this._PayReason = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PayReason = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PayReason");
             }
         }
@@ -645,9 +645,9 @@ namespace EntityFreamwork {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_KasovaKnigaPeriod")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_KasovaKnigaPeriod")]
     [global::System.Serializable()]
-    public class v_KasovaKnigaPeriod : global::System.Data.Objects.DataClasses.EntityObject {
+    public class v_KasovaKnigaPeriod : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new v_KasovaKnigaPeriod object.
         /// </summary>
@@ -662,7 +662,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> FromDate {
             get {
@@ -670,7 +670,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("FromDate");
-                this._FromDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FromDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FromDate");
             }
         }
@@ -678,7 +678,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> ToDate {
             get {
@@ -686,7 +686,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("ToDate");
-                this._ToDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ToDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ToDate");
             }
         }
@@ -694,7 +694,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NomerDoc {
             get {
@@ -702,7 +702,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerDoc");
-                this._NomerDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerDoc");
             }
         }
@@ -710,7 +710,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<short> Znak {
             get {
@@ -718,7 +718,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Znak");
-                this._Znak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Znak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Znak");
             }
         }
@@ -726,7 +726,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NomerPKO {
             get {
@@ -734,7 +734,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerPKO");
-                this._NomerPKO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerPKO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerPKO");
             }
         }
@@ -742,7 +742,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> NomerRKO {
             get {
@@ -750,7 +750,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerRKO");
-                this._NomerRKO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerRKO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerRKO");
             }
         }
@@ -758,7 +758,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Ord {
             get {
@@ -766,7 +766,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Ord");
-                this._Ord = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Ord = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Ord");
             }
         }
@@ -774,7 +774,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaNachalo {
             get {
@@ -782,7 +782,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaNachalo");
-                this._SumaNachalo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaNachalo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaNachalo");
             }
         }
@@ -790,7 +790,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaPrihod {
             get {
@@ -798,7 +798,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaPrihod");
-                this._SumaPrihod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaPrihod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaPrihod");
             }
         }
@@ -806,7 +806,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaRazhod {
             get {
@@ -814,7 +814,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaRazhod");
-                this._SumaRazhod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaRazhod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaRazhod");
             }
         }
@@ -822,7 +822,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaKrai {
             get {
@@ -830,7 +830,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("SumaKrai");
-                this._SumaKrai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaKrai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaKrai");
             }
         }
@@ -838,7 +838,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeKasa {
             get {
@@ -847,7 +847,7 @@ namespace EntityFreamwork {
             set {
                 if (this._ImeKasa != value) {
                     this.ReportPropertyChanging("ImeKasa");
-                    this._ImeKasa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeKasa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeKasa");
                 }
             }
@@ -856,7 +856,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KodValuta {
             get {
@@ -865,7 +865,7 @@ namespace EntityFreamwork {
             set {
                 if (this._KodValuta != value) {
                     this.ReportPropertyChanging("KodValuta");
-                    this._KodValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._KodValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("KodValuta");
                 }
             }
@@ -874,7 +874,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> NomerFkt {
             get {
@@ -882,7 +882,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("NomerFkt");
-                this._NomerFkt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NomerFkt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NomerFkt");
             }
         }
@@ -890,7 +890,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImePartnior {
             get {
@@ -898,7 +898,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("ImePartnior");
-                this._ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePartnior");
             }
         }
@@ -906,7 +906,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Komentar {
             get {
@@ -914,7 +914,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("Komentar");
-                this._Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Komentar");
             }
         }
@@ -922,7 +922,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeSystavil {
             get {
@@ -930,7 +930,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("ImeSystavil");
-                this._ImeSystavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImeSystavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeSystavil");
             }
         }
@@ -938,7 +938,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PayReason {
             get {
@@ -946,7 +946,7 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("PayReason");
-                this._PayReason = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PayReason = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PayReason");
             }
         }

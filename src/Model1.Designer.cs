@@ -6,8 +6,8 @@ namespace EntityFreamwork {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ExportStokiPALM")]
-    public class ExportStokiPALM : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ExportStokiPALM")]
+    public class ExportStokiPALM : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new ExportStokiPALM object.
         /// </summary>
@@ -37,7 +37,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 id
         {
             get
@@ -49,7 +49,7 @@ namespace EntityFreamwork {
                 if (_id != value)
                 {
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                 }
             }
@@ -60,7 +60,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String name
         {
             get
@@ -72,7 +72,7 @@ namespace EntityFreamwork {
                 if (_name != value)
                 {
                     ReportPropertyChanging("name");
-                    _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("name");
                 }
             }
@@ -83,7 +83,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String code
         {
             get
@@ -93,7 +93,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("code");
-                _code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("code");
             }
         }
@@ -103,7 +103,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String barcode
         {
             get
@@ -113,7 +113,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("barcode");
-                _barcode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _barcode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("barcode");
             }
         }
@@ -123,7 +123,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String mea
         {
             get
@@ -135,7 +135,7 @@ namespace EntityFreamwork {
                 if (_mea != value)
                 {
                     ReportPropertyChanging("mea");
-                    _mea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _mea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("mea");
                 }
             }
@@ -146,7 +146,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal qtty
         {
             get
@@ -158,7 +158,7 @@ namespace EntityFreamwork {
                 if (_qtty != value)
                 {
                     ReportPropertyChanging("qtty");
-                    _qtty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _qtty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("qtty");
                 }
             }
@@ -169,7 +169,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal price1
         {
             get
@@ -181,7 +181,7 @@ namespace EntityFreamwork {
                 if (_price1 != value)
                 {
                     ReportPropertyChanging("price1");
-                    _price1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _price1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("price1");
                 }
             }
@@ -192,7 +192,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal price2
         {
             get
@@ -204,7 +204,7 @@ namespace EntityFreamwork {
                 if (_price2 != value)
                 {
                     ReportPropertyChanging("price2");
-                    _price2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _price2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("price2");
                 }
             }
@@ -215,7 +215,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 isveryused
         {
             get
@@ -227,7 +227,7 @@ namespace EntityFreamwork {
                 if (_isveryused != value)
                 {
                     ReportPropertyChanging("isveryused");
-                    _isveryused = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _isveryused = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("isveryused");
                 }
             }
@@ -238,7 +238,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 isupdated
         {
             get
@@ -250,7 +250,7 @@ namespace EntityFreamwork {
                 if (_isupdated != value)
                 {
                     ReportPropertyChanging("isupdated");
-                    _isupdated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _isupdated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("isupdated");
                 }
             }
@@ -266,8 +266,8 @@ namespace EntityFreamwork {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ExportSystem")]
-    public class ExportSystem : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ExportSystem")]
+    public class ExportSystem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new ExportSystem object.
         /// </summary>
@@ -289,7 +289,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ExportID
         {
             get
@@ -301,7 +301,7 @@ namespace EntityFreamwork {
                 if (_ExportID != value)
                 {
                     ReportPropertyChanging("ExportID");
-                    _ExportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExportID");
                 }
             }
@@ -312,7 +312,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Name
         {
             get
@@ -322,7 +322,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
@@ -332,7 +332,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String OutDefault
         {
             get
@@ -342,7 +342,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("OutDefault");
-                _OutDefault = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OutDefault = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("OutDefault");
             }
         }
@@ -352,7 +352,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ControlOptions
         {
             get
@@ -362,7 +362,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("ControlOptions");
-                _ControlOptions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ControlOptions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ControlOptions");
             }
         }
@@ -372,7 +372,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Active
         {
             get
@@ -382,7 +382,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
             }
         }
@@ -392,7 +392,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ShowOrder
         {
             get
@@ -402,7 +402,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("ShowOrder");
-                _ShowOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ShowOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ShowOrder");
             }
         }
@@ -417,8 +417,8 @@ namespace EntityFreamwork {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FakItem")]
-    public class FakItem : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FakItem")]
+    public class FakItem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new FakItem object.
         /// </summary>
@@ -460,7 +460,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -472,7 +472,7 @@ namespace EntityFreamwork {
                 if (_N != value)
                 {
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                 }
             }
@@ -483,7 +483,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 FakNo
         {
             get
@@ -493,7 +493,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("FakNo");
-                _FakNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakNo");
             }
         }
@@ -503,7 +503,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 StokaNo
         {
             get
@@ -513,7 +513,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("StokaNo");
-                _StokaNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StokaNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StokaNo");
             }
         }
@@ -523,7 +523,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal SellPrice
         {
             get
@@ -533,7 +533,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("SellPrice");
-                _SellPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SellPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SellPrice");
             }
         }
@@ -543,7 +543,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Valuta
         {
             get
@@ -553,7 +553,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("Valuta");
-                _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Valuta");
             }
         }
@@ -563,7 +563,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Kol
         {
             get
@@ -573,7 +573,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("Kol");
-                _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kol");
             }
         }
@@ -583,7 +583,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 MiarkaBroj
         {
             get
@@ -593,7 +593,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("MiarkaBroj");
-                _MiarkaBroj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MiarkaBroj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MiarkaBroj");
             }
         }
@@ -603,7 +603,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Discount
         {
             get
@@ -613,7 +613,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("Discount");
-                _Discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Discount");
             }
         }
@@ -623,7 +623,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> StokovaNomer
         {
             get
@@ -633,7 +633,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("StokovaNomer");
-                _StokovaNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StokovaNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StokovaNomer");
             }
         }
@@ -643,7 +643,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 StokovaLine
         {
             get
@@ -653,7 +653,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("StokovaLine");
-                _StokovaLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StokovaLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StokovaLine");
             }
         }
@@ -663,7 +663,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal SkladCena
         {
             get
@@ -673,7 +673,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("SkladCena");
-                _SkladCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SkladCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SkladCena");
             }
         }
@@ -683,7 +683,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Byte IsWithDDS
         {
             get
@@ -693,7 +693,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("IsWithDDS");
-                _IsWithDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsWithDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsWithDDS");
             }
         }
@@ -703,7 +703,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal KursLev
         {
             get
@@ -713,7 +713,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("KursLev");
-                _KursLev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KursLev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KursLev");
             }
         }
@@ -723,7 +723,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String DealKind
         {
             get
@@ -733,7 +733,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("DealKind");
-                _DealKind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DealKind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DealKind");
             }
         }
@@ -743,7 +743,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal VATRate
         {
             get
@@ -753,7 +753,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("VATRate");
-                _VATRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VATRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VATRate");
             }
         }
@@ -769,16 +769,16 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_22_Valuti", "Valuti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_22_Valuti", "Valuti")]
         public Valuti Valuti
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti").Value = value;
             }
         }
         /// <summary>
@@ -786,17 +786,17 @@ namespace EntityFreamwork {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Valuti> ValutiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Valuti> ValutiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Valuti>("SaModel.FK_FakItems_22_Valuti", "Valuti", value);
                 }
             }
         }
@@ -807,16 +807,16 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_23_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_23_Stoki", "Stoki")]
         public Stoki Stoki
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -824,17 +824,17 @@ namespace EntityFreamwork {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> StokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> StokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_FakItems_23_Stoki", "Stoki", value);
                 }
             }
         }
@@ -845,16 +845,16 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_24_Fakturi", "Fakturi")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_24_Fakturi", "Fakturi")]
         public Fakturi Fakturi
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi").Value = value;
             }
         }
         /// <summary>
@@ -862,17 +862,17 @@ namespace EntityFreamwork {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Fakturi> FakturiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Fakturi> FakturiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Fakturi>("SaModel.FK_FakItems_24_Fakturi", "Fakturi", value);
                 }
             }
         }
@@ -883,16 +883,16 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_25_Merki", "Merki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_25_Merki", "Merki")]
         public Merki Merki
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki").Value = value;
             }
         }
         /// <summary>
@@ -900,17 +900,17 @@ namespace EntityFreamwork {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Merki> MerkiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Merki> MerkiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_FakItems_25_Merki", "Merki", value);
                 }
             }
         }
@@ -921,18 +921,18 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_Note_5_FakItems", "FakItems_Note")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FakItems_Note> FakItems_Note
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_Note_5_FakItems", "FakItems_Note")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FakItems_Note> FakItems_Note
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FakItems_Note>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems_Note");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FakItems_Note>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems_Note");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FakItems_Note>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems_Note", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FakItems_Note>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems_Note", value);
                 }
             }
         }
@@ -943,18 +943,18 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_4_FakItems", "SvoFRedoveStn")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SvoFRedoveStn> SvoFRedoveStns
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_4_FakItems", "SvoFRedoveStn")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SvoFRedoveStn> SvoFRedoveStns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_4_FakItems", "SvoFRedoveStn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_4_FakItems", "SvoFRedoveStn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_4_FakItems", "SvoFRedoveStn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_4_FakItems", "SvoFRedoveStn", value);
                 }
             }
         }
@@ -968,8 +968,8 @@ namespace EntityFreamwork {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FakItems_Note")]
-    public class FakItems_Note : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="FakItems_Note")]
+    public class FakItems_Note : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new FakItems_Note object.
         /// </summary>
@@ -987,7 +987,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -999,7 +999,7 @@ namespace EntityFreamwork {
                 if (_N != value)
                 {
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                 }
             }
@@ -1010,7 +1010,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 FAKITEMS_NO
         {
             get
@@ -1020,7 +1020,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("FAKITEMS_NO");
-                _FAKITEMS_NO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FAKITEMS_NO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FAKITEMS_NO");
             }
         }
@@ -1030,7 +1030,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DATE1
         {
             get
@@ -1040,7 +1040,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("DATE1");
-                _DATE1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DATE1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DATE1");
             }
         }
@@ -1050,7 +1050,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DATE2
         {
             get
@@ -1060,7 +1060,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("DATE2");
-                _DATE2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DATE2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DATE2");
             }
         }
@@ -1070,7 +1070,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Decimal> SUMA
         {
             get
@@ -1080,7 +1080,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("SUMA");
-                _SUMA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SUMA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SUMA");
             }
         }
@@ -1090,7 +1090,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NOTE
         {
             get
@@ -1100,7 +1100,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("NOTE");
-                _NOTE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NOTE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NOTE");
             }
         }
@@ -1110,7 +1110,7 @@ namespace EntityFreamwork {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> Stoka
         {
             get
@@ -1120,7 +1120,7 @@ namespace EntityFreamwork {
             set
             {
                 ReportPropertyChanging("Stoka");
-                _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Stoka");
             }
         }
@@ -1136,16 +1136,16 @@ namespace EntityFreamwork {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_Note_5_FakItems", "FakItems")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_Note_5_FakItems", "FakItems")]
         public FakItem FakItem
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems").Value = value;
             }
         }
         /// <summary>
@@ -1153,17 +1153,17 @@ namespace EntityFreamwork {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<FakItem> FakItemReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<FakItem> FakItemReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FakItem>("SaModel.FK_FakItems_Note_5_FakItems", "FakItems", value);
                 }
             }
         }

@@ -2,11 +2,11 @@ namespace EntityFreamwork
 {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
 
     [Serializable()]
     [DataContract(IsReference = true)]

@@ -5,10 +5,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Modificator")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Modificator")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Modificator : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Modificator : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int N
         {
@@ -50,7 +50,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -63,7 +63,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Menu
         {
@@ -77,7 +77,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Menu");
                 // Menu is the scalar side of FK_Modificators_4_Menu; changing it and Menu1 in the
                 // same unit of work can leave them disagreeing until changes are saved.
-                _Menu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Menu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Menu");
                 OnMenuChanged();
             }
@@ -89,7 +89,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Modificator1
         {
@@ -103,7 +103,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Modificator1");
                 // Modificator1 holds the second menu key, so a modifier row links two Menu rows; a
                 // value equal to Menu links an item to itself, and nothing here prevents it.
-                _Modificator1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Modificator1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Modificator1");
                 OnModificator1Changed();
             }
@@ -119,7 +119,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Modificators_4_Menu", "Menu")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Modificators_4_Menu", "Menu")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -130,12 +130,12 @@ namespace EntityFreamwork
                 // Menu1 and Menu2 come from two associations to the same Menu type; which one
                 // matches Menu and which Modificator1 is set by the model mapping, not by these
                 // names.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu").Value;
             }
             // Setting Menu1 to null clears the reference rather than being ignored.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu").Value = value;
             }
         }
         /// <summary>
@@ -143,11 +143,11 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Menu> Menu1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Menu> Menu1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu");
             }
             set
             {
@@ -155,7 +155,7 @@ namespace EntityFreamwork
                 // reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Menu>("SaModel.FK_Modificators_4_Menu", "Menu", value);
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Modificators_5_Menu", "Menu")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Modificators_5_Menu", "Menu")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -173,11 +173,11 @@ namespace EntityFreamwork
             {
                 // Value is null if the second menu has not been loaded; call Load on
                 // Menu2Reference when lazy loading is disabled.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu").Value = value;
             }
         }
         /// <summary>
@@ -185,17 +185,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Menu> Menu2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Menu> Menu2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Menu>("SaModel.FK_Modificators_5_Menu", "Menu", value);
                 }
             }
         }

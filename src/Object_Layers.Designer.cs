@@ -7,7 +7,7 @@
 //  </auto-generated>
 // ------------------------------------------------------------------------------
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 namespace EntityFreamwork {
     /// <summary>

@@ -8,10 +8,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartniorDiscount")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartniorDiscount")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class PartniorDiscount : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class PartniorDiscount : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -45,7 +45,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Partnior
         {
@@ -64,7 +64,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("Partnior");
                     // SetValidValue on a non-nullable Int32 passes the value through; it is called
                     // for symmetry with the nullable and string setters.
-                    _Partnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Partnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Partnior");
                     OnPartniorChanged();
                 }
@@ -77,7 +77,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GrupaStoki
         {
@@ -93,7 +93,7 @@ namespace EntityFreamwork
                 {
                     OnGrupaStokiChanging(value);
                     ReportPropertyChanging("GrupaStoki");
-                    _GrupaStoki = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GrupaStoki = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GrupaStoki");
                     OnGrupaStokiChanged();
                 }
@@ -106,7 +106,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Discount
         {
@@ -120,7 +120,7 @@ namespace EntityFreamwork
                 // raises the change events and can mark the entity Modified.
                 OnDiscountChanging(value);
                 ReportPropertyChanging("Discount");
-                _Discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Discount");
                 OnDiscountChanged();
             }
@@ -132,7 +132,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Byte> Percent
         {
@@ -146,7 +146,7 @@ namespace EntityFreamwork
                 // converted by the caller before it reaches this setter.
                 OnPercentChanging(value);
                 ReportPropertyChanging("Percent");
-                _Percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Percent");
                 OnPercentChanged();
             }
@@ -158,7 +158,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> DiscountSluj
         {
@@ -172,7 +172,7 @@ namespace EntityFreamwork
                 // consistent.
                 OnDiscountSlujChanging(value);
                 ReportPropertyChanging("DiscountSluj");
-                _DiscountSluj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountSluj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountSluj");
                 OnDiscountSlujChanged();
             }
@@ -184,7 +184,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Byte> PercentSluj
         {
@@ -197,7 +197,7 @@ namespace EntityFreamwork
                 // PercentSluj shares the 0 to 255 Byte range of Percent and may stay null.
                 OnPercentSlujChanging(value);
                 ReportPropertyChanging("PercentSluj");
-                _PercentSluj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PercentSluj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PercentSluj");
                 OnPercentSlujChanged();
             }
@@ -209,7 +209,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Limit
         {
@@ -222,7 +222,7 @@ namespace EntityFreamwork
                 // Limit is nullable; nothing here compares it with Quantity or Discount.
                 OnLimitChanging(value);
                 ReportPropertyChanging("Limit");
-                _Limit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Limit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Limit");
                 OnLimitChanged();
             }
@@ -234,7 +234,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PoslData
         {
@@ -248,7 +248,7 @@ namespace EntityFreamwork
                 // them; whoever saves the entity must set both.
                 OnPoslDataChanging(value);
                 ReportPropertyChanging("PoslData");
-                _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslData");
                 OnPoslDataChanged();
             }
@@ -260,7 +260,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PoslRedaktor
         {
@@ -274,7 +274,7 @@ namespace EntityFreamwork
                 // relationship when the model uses a foreign key association.
                 OnPoslRedaktorChanging(value);
                 ReportPropertyChanging("PoslRedaktor");
-                _PoslRedaktor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslRedaktor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslRedaktor");
                 OnPoslRedaktorChanged();
             }
@@ -286,7 +286,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Quantity
         {
@@ -303,7 +303,7 @@ namespace EntityFreamwork
                 {
                     OnQuantityChanging(value);
                     ReportPropertyChanging("Quantity");
-                    _Quantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Quantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Quantity");
                     OnQuantityChanged();
                 }
@@ -316,7 +316,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -330,7 +330,7 @@ namespace EntityFreamwork
                 // enforced by Entity Framework.
                 OnNChanging(value);
                 ReportPropertyChanging("N");
-                _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("N");
                 OnNChanged();
             }
@@ -342,7 +342,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Parent
         {
@@ -356,7 +356,7 @@ namespace EntityFreamwork
                 // the only "no parent" value this type can hold.
                 OnParentChanging(value);
                 ReportPropertyChanging("Parent");
-                _Parent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Parent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Parent");
                 OnParentChanged();
             }
@@ -374,7 +374,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDiscounts_28_Partnior", "Partnior")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDiscounts_28_Partnior", "Partnior")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Partnior Partnior1
@@ -384,11 +384,11 @@ namespace EntityFreamwork
                 // Partnior1 goes through relationship FK_PartniorDiscounts_28_Partnior; the "1"
                 // suffix only avoids a clash with the scalar Partnior key property. The two must
                 // agree or saving fails on the constraint.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior").Value = value;
             }
         }
         /// <summary>
@@ -396,11 +396,11 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior");
             }
             set
             {
@@ -409,7 +409,7 @@ namespace EntityFreamwork
                 // restored by deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartniorDiscounts_28_Partnior", "Partnior", value);
                 }
             }
         }
@@ -417,7 +417,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDiscounts_30_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDiscounts_30_Stoki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -427,11 +427,11 @@ namespace EntityFreamwork
             {
                 // The Stoki relationship is named for the goods group; it ties to the GrupaStoki
                 // key column through FK_PartniorDiscounts_30_Stoki.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -439,17 +439,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> StokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> StokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_PartniorDiscounts_30_Stoki", "Stoki", value);
                 }
             }
         }
@@ -457,7 +457,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDiscounts_40_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDiscounts_40_Users", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -466,11 +466,11 @@ namespace EntityFreamwork
             get
             {
                 // User is the editor navigation, reached through FK_PartniorDiscounts_40_Users.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -478,11 +478,11 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users");
             }
             set
             {
@@ -490,7 +490,7 @@ namespace EntityFreamwork
                 // detaching the related User.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("SaModel.FK_PartniorDiscounts_40_Users", "Users", value);
                 }
             }
         }

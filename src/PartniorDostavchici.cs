@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartniorDostavchici")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartniorDostavchici")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class PartniorDostavchici : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class PartniorDostavchici : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -36,7 +36,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -50,7 +50,7 @@ namespace EntityFreamwork
                 // change notification.
                 OnNChanging(value);
                 ReportPropertyChanging("N");
-                _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("N");
                 OnNChanged();
             }
@@ -62,7 +62,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Proizvoditel
         {
@@ -78,7 +78,7 @@ namespace EntityFreamwork
                 {
                     OnProizvoditelChanging(value);
                     ReportPropertyChanging("Proizvoditel");
-                    _Proizvoditel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Proizvoditel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Proizvoditel");
                     OnProizvoditelChanged();
                 }
@@ -91,7 +91,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Dostavchik
         {
@@ -106,7 +106,7 @@ namespace EntityFreamwork
                 {
                     OnDostavchikChanging(value);
                     ReportPropertyChanging("Dostavchik");
-                    _Dostavchik = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Dostavchik = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Dostavchik");
                     OnDostavchikChanged();
                 }
@@ -119,7 +119,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cmt
         {
@@ -132,7 +132,7 @@ namespace EntityFreamwork
                 OnCmtChanging(value);
                 ReportPropertyChanging("Cmt");
                 // The true argument allows null, matching IsNullable=true on Cmt.
-                _Cmt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Cmt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Cmt");
                 OnCmtChanged();
             }
@@ -150,7 +150,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDostavchici_33_Partnior", "Partnior")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDostavchici_33_Partnior", "Partnior")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Partnior Partnior
@@ -160,11 +160,11 @@ namespace EntityFreamwork
                 // Two relationships to Partnior exist here. FK_PartniorDostavchici_33 and
                 // FK_PartniorDostavchici_34 each map one of the two key columns, and which one is
                 // which is fixed by the model mapping, not by these names.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior").Value = value;
             }
         }
         /// <summary>
@@ -172,18 +172,18 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Partnior> PartniorReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Partnior> PartniorReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior");
             }
             set
             {
                 // A null value leaves the existing reference as it is.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_33_Partnior", "Partnior", value);
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDostavchici_34_Partnior", "Partnior")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartniorDostavchici_34_Partnior", "Partnior")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -201,11 +201,11 @@ namespace EntityFreamwork
             {
                 // Partnior1 is the second link to Partnior, through FK_PartniorDostavchici_34,
                 // distinct from the Partnior property above.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior").Value = value;
             }
         }
         /// <summary>
@@ -213,18 +213,18 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior");
             }
             set
             {
                 // A null value leaves the existing reference as it is.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartniorDostavchici_34_Partnior", "Partnior", value);
                 }
             }
         }

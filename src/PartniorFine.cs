@@ -8,10 +8,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartniorFine")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartniorFine")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class PartniorFine : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class PartniorFine : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -39,7 +39,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Partnior
         {
@@ -55,7 +55,7 @@ namespace EntityFreamwork
                 {
                     OnPartniorChanging(value);
                     ReportPropertyChanging("Partnior");
-                    _Partnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Partnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Partnior");
                     OnPartniorChanged();
                 }
@@ -68,7 +68,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Fine
         {
@@ -81,7 +81,7 @@ namespace EntityFreamwork
                 // Fine has no range check here; negative values are accepted.
                 OnFineChanging(value);
                 ReportPropertyChanging("Fine");
-                _Fine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Fine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Fine");
                 OnFineChanged();
             }
@@ -93,7 +93,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PoslData
         {
@@ -107,7 +107,7 @@ namespace EntityFreamwork
                 // PoslRedaktor.
                 OnPoslDataChanging(value);
                 ReportPropertyChanging("PoslData");
-                _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslData");
                 OnPoslDataChanged();
             }
@@ -119,7 +119,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PoslRedaktor
         {
@@ -131,7 +131,7 @@ namespace EntityFreamwork
             {
                 OnPoslRedaktorChanging(value);
                 ReportPropertyChanging("PoslRedaktor");
-                _PoslRedaktor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslRedaktor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslRedaktor");
                 OnPoslRedaktorChanged();
             }
@@ -143,7 +143,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Minutes
         {
@@ -159,7 +159,7 @@ namespace EntityFreamwork
                 {
                     OnMinutesChanging(value);
                     ReportPropertyChanging("Minutes");
-                    _Minutes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Minutes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Minutes");
                     OnMinutesChanged();
                 }
@@ -172,7 +172,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -184,7 +184,7 @@ namespace EntityFreamwork
             {
                 OnNChanging(value);
                 ReportPropertyChanging("N");
-                _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("N");
                 OnNChanged();
             }
@@ -196,7 +196,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Parent
         {
@@ -210,7 +210,7 @@ namespace EntityFreamwork
                 // distinct.
                 OnParentChanging(value);
                 ReportPropertyChanging("Parent");
-                _Parent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Parent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Parent");
                 OnParentChanged();
             }

@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartnioriSaldo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PartnioriSaldo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class PartnioriSaldo : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class PartnioriSaldo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -36,7 +36,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Sklad
         {
@@ -52,7 +52,7 @@ namespace EntityFreamwork
                 {
                     OnSkladChanging(value);
                     ReportPropertyChanging("Sklad");
-                    _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Sklad");
                     OnSkladChanged();
                 }
@@ -65,7 +65,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Partnior
         {
@@ -80,7 +80,7 @@ namespace EntityFreamwork
                 {
                     OnPartniorChanging(value);
                     ReportPropertyChanging("Partnior");
-                    _Partnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Partnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Partnior");
                     OnPartniorChanged();
                 }
@@ -93,7 +93,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal TotalSaldo
         {
@@ -107,7 +107,7 @@ namespace EntityFreamwork
                 // overwrite each other unless the caller handles concurrency.
                 OnTotalSaldoChanging(value);
                 ReportPropertyChanging("TotalSaldo");
-                _TotalSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalSaldo");
                 OnTotalSaldoChanged();
             }
@@ -127,18 +127,18 @@ namespace EntityFreamwork
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartnioriSaldo_30_GSklad", "GSklad")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartnioriSaldo_30_GSklad", "GSklad")]
         public GSklad GSklad
         {
             get
             {
                 // GSklad maps the Sklad key column through FK_PartnioriSaldo_30_GSklad; the two
                 // must refer to the same warehouse.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad").Value = value;
             }
         }
         /// <summary>
@@ -146,17 +146,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<GSklad> GSkladReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GSklad> GSkladReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GSklad>("SaModel.FK_PartnioriSaldo_30_GSklad", "GSklad", value);
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartnioriSaldo_32_Partnior", "Partnior")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PartnioriSaldo_32_Partnior", "Partnior")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -174,11 +174,11 @@ namespace EntityFreamwork
             {
                 // Partnior1 maps the Partnior key column; the "1" suffix only avoids a clash with
                 // that scalar property.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior").Value = value;
             }
         }
         /// <summary>
@@ -186,17 +186,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Partnior> Partnior1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Partnior>("SaModel.FK_PartnioriSaldo_32_Partnior", "Partnior", value);
                 }
             }
         }

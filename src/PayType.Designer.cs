@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -11,10 +11,10 @@ using System.Xml.Serialization;
 // Changes to this file may cause incorrect behavior and will be lost if
 // the code is regenerated.
 // 
-[assembly: EdmRelationshipAttribute("SaModel", "FK_DocHead_13_PayType", "PayType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "DocHead", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.DocHead))]
-[assembly: EdmRelationshipAttribute("SaModel", "FK_Fakturi_18_PayType", "PayType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "Fakturi", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Fakturi))]
-[assembly: EdmRelationshipAttribute("SaModel", "FK_Plateno_17_PayType", "PayType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "Plateno", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Plateno))]
-[assembly: EdmRelationshipAttribute("SaModel", "FK_PrintersPayCommands_19_PayType", "PayType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "PrintersPayCommands", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PrintersPayCommand))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_DocHead_13_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "DocHead", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.DocHead))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_Fakturi_18_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "Fakturi", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Fakturi))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_Plateno_17_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "Plateno", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Plateno))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_PrintersPayCommands_19_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "PrintersPayCommands", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PrintersPayCommand))]
 namespace EntityFreamwork
 {
     #region Entities

@@ -2,8 +2,8 @@ namespace EntityFreamwork
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     

@@ -5,10 +5,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PlatenoDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="PlatenoDetail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class PlatenoDetail : global::System.Data.Objects.DataClasses.EntityObject
+    public class PlatenoDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -47,7 +47,7 @@ namespace EntityFreamwork
                 if (_N != value)
                 {
                     this.ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                 }
             }
@@ -57,7 +57,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PlatenoN
         {
@@ -68,7 +68,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("PlatenoN");
-                _PlatenoN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlatenoN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlatenoN");
             }
         }
@@ -77,7 +77,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PayTypePodVid
         {
@@ -88,7 +88,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("PayTypePodVid");
-                _PayTypePodVid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PayTypePodVid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PayTypePodVid");
             }
         }
@@ -97,7 +97,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nomer
         {
@@ -108,7 +108,7 @@ namespace EntityFreamwork
             set
             {
                 ReportPropertyChanging("Nomer");
-                _Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nomer");
             }
         }
@@ -122,7 +122,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -130,11 +130,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids").Value = value;
             }
         }
         /// <summary>
@@ -142,24 +142,24 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<PayTypesVid> PayTypesVidReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<PayTypesVid> PayTypesVidReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<PayTypesVid>("SaModel.FK_PlatenoDetails_1_PayTypesVids", "PayTypesVids", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PlatenoDetails_2_Plateno", "Plateno")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_PlatenoDetails_2_Plateno", "Plateno")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -167,11 +167,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno").Value = value;
             }
         }
         /// <summary>
@@ -179,17 +179,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Plateno> PlatenoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Plateno> PlatenoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Plateno>("SaModel.FK_PlatenoDetails_2_Plateno", "Plateno", value);
                 }
             }
         }

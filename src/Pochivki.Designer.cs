@@ -2,10 +2,10 @@
 
 namespace EntityFreamwork
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Pochivki")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Pochivki")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Pochivki : global::System.Data.Objects.DataClasses.EntityObject
+    public class Pochivki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static Pochivki CreatePochivki(int userN, global::System.DateTime beginPochivka, global::System.DateTime endPochivka)
         {
@@ -18,7 +18,7 @@ namespace EntityFreamwork
 
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserN
         {
@@ -31,14 +31,14 @@ namespace EntityFreamwork
                 if (_UserN != value)
                 {
                     this.ReportPropertyChanging("UserN");
-                    _UserN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserN");
                 }
             }
         }
         private global::System.Int32 _UserN;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime BeginPochivka
         {
@@ -51,14 +51,14 @@ namespace EntityFreamwork
                 if (_BeginPochivka != value)
                 {
                     this.ReportPropertyChanging("BeginPochivka");
-                    _BeginPochivka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BeginPochivka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BeginPochivka");
                 }
             }
         }
         private global::System.DateTime _BeginPochivka;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EndPochivka
         {
@@ -71,7 +71,7 @@ namespace EntityFreamwork
                 if (_EndPochivka != value)
                 {
                     this.ReportPropertyChanging("EndPochivka");
-                    _EndPochivka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EndPochivka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("EndPochivka");
                 }
             }

@@ -1,8 +1,8 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
-[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute("SCHEMAV2")]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute("SCHEMAV2")]
 
 namespace EntityFreamwork
 {

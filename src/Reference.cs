@@ -1,9 +1,9 @@
 namespace EntityFreamwork
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Common.CommandTrees;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.Common.CommandTrees;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     

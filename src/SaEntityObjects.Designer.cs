@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DocIn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DocIn")]
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class DocIn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DocIn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new DocIn object.
@@ -59,7 +59,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -73,7 +73,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -85,7 +85,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DocNomer
         {
@@ -99,7 +99,7 @@ namespace EntityFreamwork
                 {
                     OnDocNomerChanging(value);
                     ReportPropertyChanging("DocNomer");
-                    _DocNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DocNomer");
                     OnDocNomerChanged();
                 }
@@ -112,7 +112,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Coment
         {
@@ -124,7 +124,7 @@ namespace EntityFreamwork
             {
                 OnComentChanging(value);
                 ReportPropertyChanging("Coment");
-                _Coment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Coment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Coment");
                 OnComentChanged();
             }
@@ -136,7 +136,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal expedition
         {
@@ -150,7 +150,7 @@ namespace EntityFreamwork
                 {
                     OnexpeditionChanging(value);
                     ReportPropertyChanging("expedition");
-                    _expedition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _expedition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("expedition");
                     OnexpeditionChanged();
                 }
@@ -163,7 +163,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 StokaNomer
         {
@@ -177,7 +177,7 @@ namespace EntityFreamwork
                 {
                     OnStokaNomerChanging(value);
                     ReportPropertyChanging("StokaNomer");
-                    _StokaNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StokaNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StokaNomer");
                     OnStokaNomerChanged();
                 }
@@ -190,7 +190,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal kol
         {
@@ -204,7 +204,7 @@ namespace EntityFreamwork
                 {
                     OnkolChanging(value);
                     ReportPropertyChanging("kol");
-                    _kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("kol");
                     OnkolChanged();
                 }
@@ -217,7 +217,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Cena
         {
@@ -231,7 +231,7 @@ namespace EntityFreamwork
                 {
                     OnCenaChanging(value);
                     ReportPropertyChanging("Cena");
-                    _Cena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Cena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Cena");
                     OnCenaChanged();
                 }
@@ -244,7 +244,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Valuta
         {
@@ -258,7 +258,7 @@ namespace EntityFreamwork
                 {
                     OnValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Valuta");
                     OnValutaChanged();
                 }
@@ -271,7 +271,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal KursLev
         {
@@ -285,7 +285,7 @@ namespace EntityFreamwork
                 {
                     OnKursLevChanging(value);
                     ReportPropertyChanging("KursLev");
-                    _KursLev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KursLev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KursLev");
                     OnKursLevChanged();
                 }
@@ -298,7 +298,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal FakturiranoKol
         {
@@ -312,7 +312,7 @@ namespace EntityFreamwork
                 {
                     OnFakturiranoKolChanging(value);
                     ReportPropertyChanging("FakturiranoKol");
-                    _FakturiranoKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FakturiranoKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FakturiranoKol");
                     OnFakturiranoKolChanged();
                 }
@@ -325,7 +325,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MenuCena
         {
@@ -339,7 +339,7 @@ namespace EntityFreamwork
                 {
                     OnMenuCenaChanging(value);
                     ReportPropertyChanging("MenuCena");
-                    _MenuCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MenuCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MenuCena");
                     OnMenuCenaChanged();
                 }
@@ -352,7 +352,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal discount
         {
@@ -366,7 +366,7 @@ namespace EntityFreamwork
                 {
                     OndiscountChanging(value);
                     ReportPropertyChanging("discount");
-                    _discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("discount");
                     OndiscountChanged();
                 }
@@ -379,7 +379,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte IsWithDDS
         {
@@ -393,7 +393,7 @@ namespace EntityFreamwork
                 {
                     OnIsWithDDSChanging(value);
                     ReportPropertyChanging("IsWithDDS");
-                    _IsWithDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IsWithDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IsWithDDS");
                     OnIsWithDDSChanged();
                 }
@@ -406,7 +406,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ReturnKol
         {
@@ -420,7 +420,7 @@ namespace EntityFreamwork
                 {
                     OnReturnKolChanging(value);
                     ReportPropertyChanging("ReturnKol");
-                    _ReturnKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReturnKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReturnKol");
                     OnReturnKolChanged();
                 }
@@ -433,7 +433,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocIme
         {
@@ -447,7 +447,7 @@ namespace EntityFreamwork
                 {
                     OnDocImeChanging(value);
                     ReportPropertyChanging("DocIme");
-                    _DocIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DocIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DocIme");
                     OnDocImeChanged();
                 }
@@ -460,7 +460,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PartniorNomer
         {
@@ -474,7 +474,7 @@ namespace EntityFreamwork
                 {
                     OnPartniorNomerChanging(value);
                     ReportPropertyChanging("PartniorNomer");
-                    _PartniorNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PartniorNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PartniorNomer");
                     OnPartniorNomerChanged();
                 }
@@ -487,7 +487,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartniorIme
         {
@@ -501,7 +501,7 @@ namespace EntityFreamwork
                 {
                     OnPartniorImeChanging(value);
                     ReportPropertyChanging("PartniorIme");
-                    _PartniorIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PartniorIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PartniorIme");
                     OnPartniorImeChanged();
                 }
@@ -514,7 +514,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StokaIme
         {
@@ -528,7 +528,7 @@ namespace EntityFreamwork
                 {
                     OnStokaImeChanging(value);
                     ReportPropertyChanging("StokaIme");
-                    _StokaIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _StokaIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("StokaIme");
                     OnStokaImeChanged();
                 }
@@ -541,7 +541,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -555,7 +555,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -568,7 +568,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BGNOmer
         {
@@ -580,7 +580,7 @@ namespace EntityFreamwork
             {
                 OnBGNOmerChanging(value);
                 ReportPropertyChanging("BGNOmer");
-                _BGNOmer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BGNOmer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BGNOmer");
                 OnBGNOmerChanged();
             }
@@ -592,7 +592,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExpertListNo
         {
@@ -604,7 +604,7 @@ namespace EntityFreamwork
             {
                 OnExpertListNoChanging(value);
                 ReportPropertyChanging("ExpertListNo");
-                _ExpertListNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExpertListNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExpertListNo");
                 OnExpertListNoChanged();
             }
@@ -616,7 +616,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Temperature
         {
@@ -628,7 +628,7 @@ namespace EntityFreamwork
             {
                 OnTemperatureChanging(value);
                 ReportPropertyChanging("Temperature");
-                _Temperature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Temperature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Temperature");
                 OnTemperatureChanged();
             }
@@ -640,7 +640,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NomerPartida
         {
@@ -652,7 +652,7 @@ namespace EntityFreamwork
             {
                 OnNomerPartidaChanging(value);
                 ReportPropertyChanging("NomerPartida");
-                _NomerPartida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NomerPartida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NomerPartida");
                 OnNomerPartidaChanged();
             }
@@ -664,7 +664,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Expires
         {
@@ -676,7 +676,7 @@ namespace EntityFreamwork
             {
                 OnExpiresChanging(value);
                 ReportPropertyChanging("Expires");
-                _Expires = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Expires = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Expires");
                 OnExpiresChanged();
             }
@@ -688,7 +688,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DeliveryTemp
         {
@@ -700,7 +700,7 @@ namespace EntityFreamwork
             {
                 OnDeliveryTempChanging(value);
                 ReportPropertyChanging("DeliveryTemp");
-                _DeliveryTemp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DeliveryTemp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DeliveryTemp");
                 OnDeliveryTempChanged();
             }
@@ -712,7 +712,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PackageType
         {
@@ -724,7 +724,7 @@ namespace EntityFreamwork
             {
                 OnPackageTypeChanging(value);
                 ReportPropertyChanging("PackageType");
-                _PackageType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PackageType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PackageType");
                 OnPackageTypeChanged();
             }
@@ -736,7 +736,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TransportType
         {
@@ -748,7 +748,7 @@ namespace EntityFreamwork
             {
                 OnTransportTypeChanging(value);
                 ReportPropertyChanging("TransportType");
-                _TransportType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TransportType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TransportType");
                 OnTransportTypeChanged();
             }
@@ -761,10 +761,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DocOut")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DocOut")]
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class DocOut : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DocOut : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new DocOut object.
@@ -813,7 +813,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -827,7 +827,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -839,7 +839,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DocNomer
         {
@@ -853,7 +853,7 @@ namespace EntityFreamwork
                 {
                     OnDocNomerChanging(value);
                     ReportPropertyChanging("DocNomer");
-                    _DocNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DocNomer");
                     OnDocNomerChanged();
                 }
@@ -866,7 +866,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Coment
         {
@@ -878,7 +878,7 @@ namespace EntityFreamwork
             {
                 OnComentChanging(value);
                 ReportPropertyChanging("Coment");
-                _Coment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Coment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Coment");
                 OnComentChanged();
             }
@@ -890,7 +890,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal expedition
         {
@@ -904,7 +904,7 @@ namespace EntityFreamwork
                 {
                     OnexpeditionChanging(value);
                     ReportPropertyChanging("expedition");
-                    _expedition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _expedition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("expedition");
                     OnexpeditionChanged();
                 }
@@ -917,7 +917,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 StokaNomer
         {
@@ -931,7 +931,7 @@ namespace EntityFreamwork
                 {
                     OnStokaNomerChanging(value);
                     ReportPropertyChanging("StokaNomer");
-                    _StokaNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StokaNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StokaNomer");
                     OnStokaNomerChanged();
                 }
@@ -944,7 +944,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal kol
         {
@@ -958,7 +958,7 @@ namespace EntityFreamwork
                 {
                     OnkolChanging(value);
                     ReportPropertyChanging("kol");
-                    _kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("kol");
                     OnkolChanged();
                 }
@@ -971,7 +971,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Cena
         {
@@ -985,7 +985,7 @@ namespace EntityFreamwork
                 {
                     OnCenaChanging(value);
                     ReportPropertyChanging("Cena");
-                    _Cena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Cena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Cena");
                     OnCenaChanged();
                 }
@@ -998,7 +998,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Valuta
         {
@@ -1012,7 +1012,7 @@ namespace EntityFreamwork
                 {
                     OnValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Valuta");
                     OnValutaChanged();
                 }
@@ -1025,7 +1025,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal KursLev
         {
@@ -1039,7 +1039,7 @@ namespace EntityFreamwork
                 {
                     OnKursLevChanging(value);
                     ReportPropertyChanging("KursLev");
-                    _KursLev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KursLev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KursLev");
                     OnKursLevChanged();
                 }
@@ -1052,7 +1052,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal FakturiranoKol
         {
@@ -1066,7 +1066,7 @@ namespace EntityFreamwork
                 {
                     OnFakturiranoKolChanging(value);
                     ReportPropertyChanging("FakturiranoKol");
-                    _FakturiranoKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FakturiranoKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FakturiranoKol");
                     OnFakturiranoKolChanged();
                 }
@@ -1079,7 +1079,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MenuCena
         {
@@ -1093,7 +1093,7 @@ namespace EntityFreamwork
                 {
                     OnMenuCenaChanging(value);
                     ReportPropertyChanging("MenuCena");
-                    _MenuCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MenuCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MenuCena");
                     OnMenuCenaChanged();
                 }
@@ -1106,7 +1106,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal discount
         {
@@ -1120,7 +1120,7 @@ namespace EntityFreamwork
                 {
                     OndiscountChanging(value);
                     ReportPropertyChanging("discount");
-                    _discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("discount");
                     OndiscountChanged();
                 }
@@ -1133,7 +1133,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte IsWithDDS
         {
@@ -1147,7 +1147,7 @@ namespace EntityFreamwork
                 {
                     OnIsWithDDSChanging(value);
                     ReportPropertyChanging("IsWithDDS");
-                    _IsWithDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IsWithDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IsWithDDS");
                     OnIsWithDDSChanged();
                 }
@@ -1160,7 +1160,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ReturnKol
         {
@@ -1174,7 +1174,7 @@ namespace EntityFreamwork
                 {
                     OnReturnKolChanging(value);
                     ReportPropertyChanging("ReturnKol");
-                    _ReturnKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReturnKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReturnKol");
                     OnReturnKolChanged();
                 }
@@ -1187,7 +1187,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DocIme
         {
@@ -1201,7 +1201,7 @@ namespace EntityFreamwork
                 {
                     OnDocImeChanging(value);
                     ReportPropertyChanging("DocIme");
-                    _DocIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _DocIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DocIme");
                     OnDocImeChanged();
                 }
@@ -1214,7 +1214,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PartniorNomer
         {
@@ -1228,7 +1228,7 @@ namespace EntityFreamwork
                 {
                     OnPartniorNomerChanging(value);
                     ReportPropertyChanging("PartniorNomer");
-                    _PartniorNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PartniorNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PartniorNomer");
                     OnPartniorNomerChanged();
                 }
@@ -1241,7 +1241,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartniorIme
         {
@@ -1255,7 +1255,7 @@ namespace EntityFreamwork
                 {
                     OnPartniorImeChanging(value);
                     ReportPropertyChanging("PartniorIme");
-                    _PartniorIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PartniorIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PartniorIme");
                     OnPartniorImeChanged();
                 }
@@ -1268,7 +1268,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StokaIme
         {
@@ -1282,7 +1282,7 @@ namespace EntityFreamwork
                 {
                     OnStokaImeChanging(value);
                     ReportPropertyChanging("StokaIme");
-                    _StokaIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _StokaIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("StokaIme");
                     OnStokaImeChanged();
                 }
@@ -1295,7 +1295,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -1309,7 +1309,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -1323,10 +1323,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DocRelation")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="DocRelation")]
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class DocRelation : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DocRelation : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new DocRelation object.
@@ -1353,7 +1353,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocFromHead
         {
@@ -1365,7 +1365,7 @@ namespace EntityFreamwork
             {
                 OnDocFromHeadChanging(value);
                 ReportPropertyChanging("DocFromHead");
-                _DocFromHead = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocFromHead = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocFromHead");
                 OnDocFromHeadChanged();
             }
@@ -1377,7 +1377,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocFromLine
         {
@@ -1389,7 +1389,7 @@ namespace EntityFreamwork
             {
                 OnDocFromLineChanging(value);
                 ReportPropertyChanging("DocFromLine");
-                _DocFromLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocFromLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocFromLine");
                 OnDocFromLineChanged();
             }
@@ -1401,7 +1401,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocFromType
         {
@@ -1413,7 +1413,7 @@ namespace EntityFreamwork
             {
                 OnDocFromTypeChanging(value);
                 ReportPropertyChanging("DocFromType");
-                _DocFromType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocFromType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocFromType");
                 OnDocFromTypeChanged();
             }
@@ -1425,7 +1425,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocToHead
         {
@@ -1437,7 +1437,7 @@ namespace EntityFreamwork
             {
                 OnDocToHeadChanging(value);
                 ReportPropertyChanging("DocToHead");
-                _DocToHead = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocToHead = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocToHead");
                 OnDocToHeadChanged();
             }
@@ -1449,7 +1449,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocToLine
         {
@@ -1461,7 +1461,7 @@ namespace EntityFreamwork
             {
                 OnDocToLineChanging(value);
                 ReportPropertyChanging("DocToLine");
-                _DocToLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocToLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocToLine");
                 OnDocToLineChanged();
             }
@@ -1473,7 +1473,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocToType
         {
@@ -1485,7 +1485,7 @@ namespace EntityFreamwork
             {
                 OnDocToTypeChanging(value);
                 ReportPropertyChanging("DocToType");
-                _DocToType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocToType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocToType");
                 OnDocToTypeChanged();
             }
@@ -1497,7 +1497,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -1511,7 +1511,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }

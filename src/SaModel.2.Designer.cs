@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodModif")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodModif")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class RazhodModif : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class RazhodModif : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -35,7 +35,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -49,7 +49,7 @@ namespace EntityFreamwork
                 {
                     this.NChanging(value);
                     this.ReportPropertyChanging("N");
-                    this._N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                     this.NChanged();
                 }
@@ -62,7 +62,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InStoka
         {
@@ -74,7 +74,7 @@ namespace EntityFreamwork
             {
                 this.InStokaChanging(value);
                 this.ReportPropertyChanging("InStoka");
-                this._InStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._InStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("InStoka");
                 this.InStokaChanged();
             }
@@ -86,7 +86,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OutStoka
         {
@@ -98,7 +98,7 @@ namespace EntityFreamwork
             {
                 this.OutStokaChanging(value);
                 this.ReportPropertyChanging("OutStoka");
-                this._OutStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OutStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OutStoka");
                 this.OutStokaChanged();
             }
@@ -110,7 +110,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DDN
         {
@@ -122,7 +122,7 @@ namespace EntityFreamwork
             {
                 this.DDNChanging(value);
                 this.ReportPropertyChanging("DDN");
-                this._DDN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DDN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DDN");
                 this.DDNChanged();
             }
@@ -134,7 +134,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Kol
         {
@@ -146,7 +146,7 @@ namespace EntityFreamwork
             {
                 this.KolChanging(value);
                 this.ReportPropertyChanging("Kol");
-                this._Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Kol");
                 this.KolChanged();
             }
@@ -162,7 +162,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_RazhodModif_34_DocData", "DocData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_RazhodModif_34_DocData", "DocData")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
@@ -170,11 +170,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData").Value = value;
             }
         }
         /// <summary>
@@ -182,17 +182,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DocData> DocDataReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DocData> DocDataReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DocData>("SaModel.FK_RazhodModif_34_DocData", "DocData", value);
                 }
             }
         }
@@ -200,7 +200,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_RazhodModif_33_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_RazhodModif_33_Stoki", "Stoki")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
@@ -208,11 +208,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -220,17 +220,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> StokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> StokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_RazhodModif_33_Stoki", "Stoki", value);
                 }
             }
         }
@@ -242,10 +242,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodRoloni")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodRoloni")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class RazhodRoloni : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class RazhodRoloni : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -268,7 +268,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Minuti
         {
@@ -282,7 +282,7 @@ namespace EntityFreamwork
                 {
                     this.MinutiChanging(value);
                     this.ReportPropertyChanging("Minuti");
-                    this._Minuti = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Minuti = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Minuti");
                     this.MinutiChanged();
                 }
@@ -295,7 +295,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Kaseti
         {
@@ -307,7 +307,7 @@ namespace EntityFreamwork
             {
                 this.KasetiChanging(value);
                 this.ReportPropertyChanging("Kaseti");
-                this._Kaseti = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Kaseti = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Kaseti");
                 this.KasetiChanged();
             }
@@ -319,7 +319,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Roloni
         {
@@ -331,7 +331,7 @@ namespace EntityFreamwork
             {
                 this.RoloniChanging(value);
                 this.ReportPropertyChanging("Roloni");
-                this._Roloni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Roloni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Roloni");
                 this.RoloniChanged();
             }
@@ -346,10 +346,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Razplashtane")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Razplashtane")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Razplashtane : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Razplashtane : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -388,7 +388,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PL_N
         {
@@ -402,7 +402,7 @@ namespace EntityFreamwork
                 {
                     this.PL_NChanging(value);
                     this.ReportPropertyChanging("PL_N");
-                    this._PL_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PL_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PL_N");
                     this.PL_NChanged();
                 }
@@ -415,7 +415,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NomerDok
         {
@@ -429,7 +429,7 @@ namespace EntityFreamwork
                 {
                     this.NomerDokChanging(value);
                     this.ReportPropertyChanging("NomerDok");
-                    this._NomerDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._NomerDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("NomerDok");
                     this.NomerDokChanged();
                 }
@@ -442,7 +442,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Izpylnitel
         {
@@ -454,7 +454,7 @@ namespace EntityFreamwork
             {
                 this.IzpylnitelChanging(value);
                 this.ReportPropertyChanging("Izpylnitel");
-                this._Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Izpylnitel");
                 this.IzpylnitelChanged();
             }
@@ -466,7 +466,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -480,7 +480,7 @@ namespace EntityFreamwork
                 {
                     this.ImeOtdelChanging(value);
                     this.ReportPropertyChanging("ImeOtdel");
-                    this._ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeOtdel");
                     this.ImeOtdelChanged();
                 }
@@ -493,7 +493,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -507,7 +507,7 @@ namespace EntityFreamwork
                 {
                     this.ImeSkladChanging(value);
                     this.ReportPropertyChanging("ImeSklad");
-                    this._ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeSklad");
                     this.ImeSkladChanged();
                 }
@@ -520,7 +520,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String imekasa
         {
@@ -532,7 +532,7 @@ namespace EntityFreamwork
             {
                 this.imekasaChanging(value);
                 this.ReportPropertyChanging("imekasa");
-                this._imekasa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._imekasa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("imekasa");
                 this.imekasaChanged();
             }
@@ -544,7 +544,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -558,7 +558,7 @@ namespace EntityFreamwork
                 {
                     this.DokDataChanging(value);
                     this.ReportPropertyChanging("DokData");
-                    this._DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DokData");
                     this.DokDataChanged();
                 }
@@ -571,7 +571,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Suma
         {
@@ -585,7 +585,7 @@ namespace EntityFreamwork
                 {
                     this.SumaChanging(value);
                     this.ReportPropertyChanging("Suma");
-                    this._Suma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Suma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Suma");
                     this.SumaChanged();
                 }
@@ -598,7 +598,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Valuta
         {
@@ -612,7 +612,7 @@ namespace EntityFreamwork
                 {
                     this.ValutaChanging(value);
                     this.ReportPropertyChanging("Valuta");
-                    this._Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Valuta");
                     this.ValutaChanged();
                 }
@@ -625,7 +625,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nachin
         {
@@ -639,7 +639,7 @@ namespace EntityFreamwork
                 {
                     this.NachinChanging(value);
                     this.ReportPropertyChanging("Nachin");
-                    this._Nachin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Nachin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Nachin");
                     this.NachinChanged();
                 }
@@ -652,7 +652,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PodVid
         {
@@ -664,7 +664,7 @@ namespace EntityFreamwork
             {
                 this.PodVidChanging(value);
                 this.ReportPropertyChanging("PodVid");
-                this._PodVid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PodVid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PodVid");
                 this.PodVidChanged();
             }
@@ -676,7 +676,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Podvidnumber
         {
@@ -688,7 +688,7 @@ namespace EntityFreamwork
             {
                 this.PodvidnumberChanging(value);
                 this.ReportPropertyChanging("Podvidnumber");
-                this._Podvidnumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Podvidnumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Podvidnumber");
                 this.PodvidnumberChanged();
             }
@@ -700,7 +700,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FktNomer
         {
@@ -712,7 +712,7 @@ namespace EntityFreamwork
             {
                 this.FktNomerChanging(value);
                 this.ReportPropertyChanging("FktNomer");
-                this._FktNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FktNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FktNomer");
                 this.FktNomerChanged();
             }
@@ -724,7 +724,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FktData
         {
@@ -736,7 +736,7 @@ namespace EntityFreamwork
             {
                 this.FktDataChanging(value);
                 this.ReportPropertyChanging("FktData");
-                this._FktData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FktData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FktData");
                 this.FktDataChanged();
             }
@@ -748,7 +748,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> STKNomer
         {
@@ -760,7 +760,7 @@ namespace EntityFreamwork
             {
                 this.STKNomerChanging(value);
                 this.ReportPropertyChanging("STKNomer");
-                this._STKNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._STKNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("STKNomer");
                 this.STKNomerChanged();
             }
@@ -772,7 +772,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> stkdata
         {
@@ -784,7 +784,7 @@ namespace EntityFreamwork
             {
                 this.stkdataChanging(value);
                 this.ReportPropertyChanging("stkdata");
-                this._stkdata = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._stkdata = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("stkdata");
                 this.stkdataChanged();
             }
@@ -796,7 +796,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePGrupa
         {
@@ -810,7 +810,7 @@ namespace EntityFreamwork
                 {
                     this.ImePGrupaChanging(value);
                     this.ReportPropertyChanging("ImePGrupa");
-                    this._ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImePGrupa");
                     this.ImePGrupaChanged();
                 }
@@ -823,7 +823,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePartnior
         {
@@ -835,7 +835,7 @@ namespace EntityFreamwork
             {
                 this.ImePartniorChanging(value);
                 this.ReportPropertyChanging("ImePartnior");
-                this._ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImePartnior");
                 this.ImePartniorChanged();
             }
@@ -847,7 +847,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Komentar
         {
@@ -859,7 +859,7 @@ namespace EntityFreamwork
             {
                 this.KomentarChanging(value);
                 this.ReportPropertyChanging("Komentar");
-                this._Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Komentar");
                 this.KomentarChanged();
             }
@@ -871,7 +871,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Reason
         {
@@ -883,7 +883,7 @@ namespace EntityFreamwork
             {
                 this.ReasonChanging(value);
                 this.ReportPropertyChanging("Reason");
-                this._Reason = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Reason = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Reason");
                 this.ReasonChanged();
             }
@@ -895,7 +895,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Systavil
         {
@@ -909,7 +909,7 @@ namespace EntityFreamwork
                 {
                     this.SystavilChanging(value);
                     this.ReportPropertyChanging("Systavil");
-                    this._Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Systavil");
                     this.SystavilChanged();
                 }
@@ -922,7 +922,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeCreditor
         {
@@ -934,7 +934,7 @@ namespace EntityFreamwork
             {
                 this.ImeCreditorChanging(value);
                 this.ReportPropertyChanging("ImeCreditor");
-                this._ImeCreditor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImeCreditor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeCreditor");
                 this.ImeCreditorChanged();
             }
@@ -946,7 +946,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NumberMean
         {
@@ -960,7 +960,7 @@ namespace EntityFreamwork
                 {
                     this.NumberMeanChanging(value);
                     this.ReportPropertyChanging("NumberMean");
-                    this._NumberMean = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._NumberMean = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("NumberMean");
                     this.NumberMeanChanged();
                 }
@@ -976,10 +976,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Recepti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Recepti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Recepti : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Recepti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1002,7 +1002,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Recepta
         {
@@ -1016,7 +1016,7 @@ namespace EntityFreamwork
                 {
                     this.ReceptaChanging(value);
                     this.ReportPropertyChanging("Recepta");
-                    this._Recepta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Recepta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Recepta");
                     this.ReceptaChanged();
                 }
@@ -1029,7 +1029,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Za_Kol
         {
@@ -1041,7 +1041,7 @@ namespace EntityFreamwork
             {
                 this.Za_KolChanging(value);
                 this.ReportPropertyChanging("Za_Kol");
-                this._Za_Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Za_Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Za_Kol");
                 this.Za_KolChanged();
             }
@@ -1053,7 +1053,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> NetoKol
         {
@@ -1065,7 +1065,7 @@ namespace EntityFreamwork
             {
                 this.NetoKolChanging(value);
                 this.ReportPropertyChanging("NetoKol");
-                this._NetoKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NetoKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NetoKol");
                 this.NetoKolChanged();
             }
@@ -1077,7 +1077,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Fira
         {
@@ -1089,7 +1089,7 @@ namespace EntityFreamwork
             {
                 this.FiraChanging(value);
                 this.ReportPropertyChanging("Fira");
-                this._Fira = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Fira = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Fira");
                 this.FiraChanged();
             }
@@ -1101,7 +1101,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal BrutoKol
         {
@@ -1115,7 +1115,7 @@ namespace EntityFreamwork
                 {
                     this.BrutoKolChanging(value);
                     this.ReportPropertyChanging("BrutoKol");
-                    this._BrutoKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BrutoKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BrutoKol");
                     this.BrutoKolChanged();
                 }
@@ -1128,7 +1128,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Surovina
         {
@@ -1142,7 +1142,7 @@ namespace EntityFreamwork
                 {
                     this.SurovinaChanging(value);
                     this.ReportPropertyChanging("Surovina");
-                    this._Surovina = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Surovina = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Surovina");
                     this.SurovinaChanged();
                 }
@@ -1158,10 +1158,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Register")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Register")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Register : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Register : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1184,7 +1184,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -1196,7 +1196,7 @@ namespace EntityFreamwork
             {
                 this.NameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.NameChanged();
             }
@@ -1208,7 +1208,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -1220,7 +1220,7 @@ namespace EntityFreamwork
             {
                 this.DescriptionChanging(value);
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
                 this.DescriptionChanged();
             }
@@ -1232,7 +1232,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte IsUnique
         {
@@ -1244,7 +1244,7 @@ namespace EntityFreamwork
             {
                 this.IsUniqueChanging(value);
                 this.ReportPropertyChanging("IsUnique");
-                this._IsUnique = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsUnique = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsUnique");
                 this.IsUniqueChanged();
             }
@@ -1256,7 +1256,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -1270,7 +1270,7 @@ namespace EntityFreamwork
                 {
                     this.NChanging(value);
                     this.ReportPropertyChanging("N");
-                    this._N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                     this.NChanged();
                 }
@@ -1287,21 +1287,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Registry_3_Registers", "Registry")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Registry_3_Registers", "Registry")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Registry> Registries
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Registry> Registries
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Registry>("SaModel.FK_Registry_3_Registers", "Registry");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Registry>("SaModel.FK_Registry_3_Registers", "Registry");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Registry>("SaModel.FK_Registry_3_Registers", "Registry", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Registry>("SaModel.FK_Registry_3_Registers", "Registry", value);
                 }
             }
         }
@@ -1313,10 +1313,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Registry")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Registry")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Registry : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Registry : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1339,7 +1339,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Register
         {
@@ -1353,7 +1353,7 @@ namespace EntityFreamwork
                 {
                     this.RegisterChanging(value);
                     this.ReportPropertyChanging("Register");
-                    this._Register = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Register = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Register");
                     this.RegisterChanged();
                 }
@@ -1366,7 +1366,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Owner
         {
@@ -1380,7 +1380,7 @@ namespace EntityFreamwork
                 {
                     this.OwnerChanging(value);
                     this.ReportPropertyChanging("Owner");
-                    this._Owner = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Owner = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Owner");
                     this.OwnerChanged();
                 }
@@ -1393,7 +1393,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Value
         {
@@ -1405,7 +1405,7 @@ namespace EntityFreamwork
             {
                 this.ValueChanging(value);
                 this.ReportPropertyChanging("Value");
-                this._Value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Value");
                 this.ValueChanged();
             }
@@ -1421,7 +1421,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Registry_3_Registers", "Registers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Registry_3_Registers", "Registers")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
@@ -1429,11 +1429,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers").Value = value;
             }
         }
         /// <summary>
@@ -1441,17 +1441,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Register> Register1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Register> Register1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Register>("SaModel.FK_Registry_3_Registers", "Registers", value);
                 }
             }
         }

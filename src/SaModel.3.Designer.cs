@@ -7,10 +7,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFDokumentiStn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFDokumentiStn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SvoFDokumentiStn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SvoFDokumentiStn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ”далени методи
     
@@ -33,7 +33,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Glava
         {
@@ -47,7 +47,7 @@ namespace EntityFreamwork
                 {
                     OnGlavaChanging(value);
                     ReportPropertyChanging("Glava");
-                    _Glava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Glava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Glava");
                     OnGlavaChanged();
                 }
@@ -60,7 +60,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Svoistvo
         {
@@ -74,7 +74,7 @@ namespace EntityFreamwork
                 {
                     OnSvoistvoChanging(value);
                     ReportPropertyChanging("Svoistvo");
-                    _Svoistvo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Svoistvo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Svoistvo");
                     OnSvoistvoChanged();
                 }
@@ -87,7 +87,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoinost
         {
@@ -99,7 +99,7 @@ namespace EntityFreamwork
             {
                 OnStoinostChanging(value);
                 ReportPropertyChanging("Stoinost");
-                _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Stoinost");
                 OnStoinostChanged();
             }
@@ -116,17 +116,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_25_Fakturi", "Fakturi")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_25_Fakturi", "Fakturi")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::EntityFreamwork.Fakturi Fakturi
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi").Value = value;
             }
         }
         /// <summary>
@@ -134,17 +134,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.Fakturi> FakturiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.Fakturi> FakturiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.Fakturi>("SaModel.FK_SvoFDokumentiStn_25_Fakturi", "Fakturi", value);
                 }
             }
         }
@@ -154,17 +154,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::EntityFreamwork.SvoFDokumenti SvoFDokumenti
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti").Value = value;
             }
         }
         /// <summary>
@@ -172,17 +172,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoFDokumenti> SvoFDokumentiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoFDokumenti> SvoFDokumentiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoFDokumenti>("SaModel.FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumenti", value);
                 }
             }
         }
@@ -193,10 +193,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFRedove")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFRedove")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SvoFRedove : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SvoFRedove : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
 		#region ”далени методи
     
@@ -221,7 +221,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -235,7 +235,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -248,7 +248,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -260,7 +260,7 @@ namespace EntityFreamwork
             {
                 OnImeChanging(value);
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
                 OnImeChanged();
             }
@@ -272,7 +272,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Opisanie
         {
@@ -284,7 +284,7 @@ namespace EntityFreamwork
             {
                 OnOpisanieChanging(value);
                 ReportPropertyChanging("Opisanie");
-                _Opisanie = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Opisanie = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Opisanie");
                 OnOpisanieChanged();
             }
@@ -296,7 +296,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DanTip
         {
@@ -308,7 +308,7 @@ namespace EntityFreamwork
             {
                 OnDanTipChanging(value);
                 ReportPropertyChanging("DanTip");
-                _DanTip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DanTip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DanTip");
                 OnDanTipChanged();
             }
@@ -320,7 +320,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nachalo
         {
@@ -332,7 +332,7 @@ namespace EntityFreamwork
             {
                 OnNachaloChanging(value);
                 ReportPropertyChanging("Nachalo");
-                _Nachalo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nachalo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nachalo");
                 OnNachaloChanged();
             }
@@ -344,7 +344,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Syzdatel
         {
@@ -356,7 +356,7 @@ namespace EntityFreamwork
             {
                 OnSyzdatelChanging(value);
                 ReportPropertyChanging("Syzdatel");
-                _Syzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Syzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Syzdatel");
                 OnSyzdatelChanged();
             }
@@ -368,7 +368,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Byte> Zadyljitelno
         {
@@ -380,7 +380,7 @@ namespace EntityFreamwork
             {
                 OnZadyljitelnoChanging(value);
                 ReportPropertyChanging("Zadyljitelno");
-                _Zadyljitelno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Zadyljitelno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Zadyljitelno");
                 OnZadyljitelnoChanged();
             }
@@ -392,7 +392,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PickList
         {
@@ -404,7 +404,7 @@ namespace EntityFreamwork
             {
                 OnPickListChanging(value);
                 ReportPropertyChanging("PickList");
-                _PickList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PickList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PickList");
                 OnPickListChanged();
             }
@@ -416,7 +416,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpTable
         {
@@ -428,7 +428,7 @@ namespace EntityFreamwork
             {
                 OnLookUpTableChanging(value);
                 ReportPropertyChanging("LookUpTable");
-                _LookUpTable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpTable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpTable");
                 OnLookUpTableChanged();
             }
@@ -440,7 +440,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpKeyField
         {
@@ -452,7 +452,7 @@ namespace EntityFreamwork
             {
                 OnLookUpKeyFieldChanging(value);
                 ReportPropertyChanging("LookUpKeyField");
-                _LookUpKeyField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpKeyField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpKeyField");
                 OnLookUpKeyFieldChanged();
             }
@@ -464,7 +464,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpResultField
         {
@@ -476,7 +476,7 @@ namespace EntityFreamwork
             {
                 OnLookUpResultFieldChanging(value);
                 ReportPropertyChanging("LookUpResultField");
-                _LookUpResultField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpResultField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpResultField");
                 OnLookUpResultFieldChanged();
             }
@@ -488,7 +488,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Active
         {
@@ -500,7 +500,7 @@ namespace EntityFreamwork
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -512,7 +512,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GetValue
         {
@@ -524,7 +524,7 @@ namespace EntityFreamwork
             {
                 OnGetValueChanging(value);
                 ReportPropertyChanging("GetValue");
-                _GetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GetValue");
                 OnGetValueChanged();
             }
@@ -536,7 +536,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetValue
         {
@@ -548,7 +548,7 @@ namespace EntityFreamwork
             {
                 OnSetValueChanging(value);
                 ReportPropertyChanging("SetValue");
-                _SetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetValue");
                 OnSetValueChanged();
             }
@@ -565,17 +565,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedove_36_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedove_36_Users", "Users")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::EntityFreamwork.User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -583,17 +583,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.User>("SaModel.FK_SvoFRedove_36_Users", "Users", value);
                 }
             }
         }
@@ -603,17 +603,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedove_37_SvoTipove", "SvoTipove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedove_37_SvoTipove", "SvoTipove")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::EntityFreamwork.SvoTipove SvoTipove
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove").Value = value;
             }
         }
         /// <summary>
@@ -621,17 +621,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoTipove> SvoTipoveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoTipove> SvoTipoveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoTipove>("SaModel.FK_SvoFRedove_37_SvoTipove", "SvoTipove", value);
                 }
             }
         }
@@ -641,19 +641,19 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.SvoFRedoveStn> SvoFRedoveStns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.SvoFRedoveStn> SvoFRedoveStns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.SvoFRedoveStn>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn", value);
                 }
             }
         }
@@ -664,10 +664,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFRedoveStn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoFRedoveStn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SvoFRedoveStn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SvoFRedoveStn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
 		#region ”далени методи
     
@@ -690,7 +690,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Glava
         {
@@ -704,7 +704,7 @@ namespace EntityFreamwork
                 {
                     OnGlavaChanging(value);
                     ReportPropertyChanging("Glava");
-                    _Glava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Glava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Glava");
                     OnGlavaChanged();
                 }
@@ -717,7 +717,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Svoistvo
         {
@@ -731,7 +731,7 @@ namespace EntityFreamwork
                 {
                     OnSvoistvoChanging(value);
                     ReportPropertyChanging("Svoistvo");
-                    _Svoistvo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Svoistvo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Svoistvo");
                     OnSvoistvoChanged();
                 }
@@ -744,7 +744,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoinost
         {
@@ -756,7 +756,7 @@ namespace EntityFreamwork
             {
                 OnStoinostChanging(value);
                 ReportPropertyChanging("Stoinost");
-                _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Stoinost");
                 OnStoinostChanged();
             }
@@ -773,17 +773,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_4_FakItems", "FakItems")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_4_FakItems", "FakItems")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::EntityFreamwork.FakItem FakItem
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems").Value = value;
             }
         }
         /// <summary>
@@ -791,17 +791,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.FakItem> FakItemReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.FakItem> FakItemReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.FakItem>("SaModel.FK_SvoFRedoveStn_4_FakItems", "FakItems", value);
                 }
             }
         }
@@ -811,17 +811,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::EntityFreamwork.SvoFRedove SvoFRedove
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove").Value = value;
             }
         }
         /// <summary>
@@ -829,17 +829,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoFRedove> SvoFRedoveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.SvoFRedove> SvoFRedoveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.SvoFRedove>("SaModel.FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedove", value);
                 }
             }
         }

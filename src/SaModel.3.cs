@@ -9,9 +9,9 @@ namespace EntityFreamwork
     /// Grupa, GS, Ime, Kod, CreateDate, Miarka, Miarka2, Syzdatel, PoslRedaktor, PoslData, Nadcenka, VATBuy, VATSell, Expires, N, Zamestitel
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_StokiFull")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_StokiFull")]
     [global::System.Serializable()]
-    public partial class v_StokiFull : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_StokiFull : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_StokiFull object.
@@ -47,7 +47,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Grupa
         {
             get
@@ -71,7 +71,7 @@ namespace EntityFreamwork
                     // Passing false marks the string as non-nullable. SetValidValue throws on
                     // null, which matches IsNullable=false in the attribute above. Keep the two in
                     // step if the column's nullability ever changes.
-                    _Grupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Grupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Grupa");
                     OnGrupaChanged();
                 }
@@ -85,7 +85,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FullName
         {
             get
@@ -100,7 +100,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("FullName");
                 // Passing true allows null, matching IsNullable=true. A null FullName is stored as
                 // is.
-                _FullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FullName");
                 OnFullNameChanged();
             }
@@ -113,7 +113,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -131,7 +131,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("N");
                     // For a non-nullable Int32 the single-argument SetValidValue only returns the
                     // value, so zero and negative numbers are accepted.
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -145,7 +145,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 GS
         {
             get
@@ -158,7 +158,7 @@ namespace EntityFreamwork
                 {
                     OnGSChanging(value);
                     ReportPropertyChanging("GS");
-                    _GS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GS");
                     OnGSChanged();
                 }
@@ -172,7 +172,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -185,7 +185,7 @@ namespace EntityFreamwork
                 {
                     OnImeChanging(value);
                     ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Ime");
                     OnImeChanged();
                 }
@@ -199,7 +199,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Miarka
         {
             get
@@ -212,7 +212,7 @@ namespace EntityFreamwork
                 {
                     OnMiarkaChanging(value);
                     ReportPropertyChanging("Miarka");
-                    _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Miarka");
                     OnMiarkaChanged();
                 }
@@ -226,7 +226,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> Razhod
         {
             get
@@ -239,7 +239,7 @@ namespace EntityFreamwork
                 // like any other value.
                 OnRazhodChanging(value);
                 ReportPropertyChanging("Razhod");
-                _Razhod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Razhod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Razhod");
                 OnRazhodChanged();
             }
@@ -252,7 +252,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Kod
         {
             get
@@ -265,7 +265,7 @@ namespace EntityFreamwork
                 {
                     OnKodChanging(value);
                     ReportPropertyChanging("Kod");
-                    _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Kod");
                     OnKodChanged();
                 }
@@ -279,7 +279,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Decimal> DefaultCena
         {
             get
@@ -290,7 +290,7 @@ namespace EntityFreamwork
             {
                 OnDefaultCenaChanging(value);
                 ReportPropertyChanging("DefaultCena");
-                _DefaultCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefaultCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefaultCena");
                 OnDefaultCenaChanged();
             }
@@ -303,7 +303,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> HaveSerNo
         {
             get
@@ -314,7 +314,7 @@ namespace EntityFreamwork
             {
                 OnHaveSerNoChanging(value);
                 ReportPropertyChanging("HaveSerNo");
-                _HaveSerNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HaveSerNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HaveSerNo");
                 OnHaveSerNoChanged();
             }
@@ -327,7 +327,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ShortName
         {
             get
@@ -338,7 +338,7 @@ namespace EntityFreamwork
             {
                 OnShortNameChanging(value);
                 ReportPropertyChanging("ShortName");
-                _ShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ShortName");
                 OnShortNameChanged();
             }
@@ -351,7 +351,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> Valuta
         {
             get
@@ -362,7 +362,7 @@ namespace EntityFreamwork
             {
                 OnValutaChanging(value);
                 ReportPropertyChanging("Valuta");
-                _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Valuta");
                 OnValutaChanged();
             }
@@ -375,7 +375,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> Garantee
         {
             get
@@ -386,7 +386,7 @@ namespace EntityFreamwork
             {
                 OnGaranteeChanging(value);
                 ReportPropertyChanging("Garantee");
-                _Garantee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Garantee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Garantee");
                 OnGaranteeChanged();
             }
@@ -399,7 +399,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> LavelBack
         {
             get
@@ -410,7 +410,7 @@ namespace EntityFreamwork
             {
                 OnLavelBackChanging(value);
                 ReportPropertyChanging("LavelBack");
-                _LavelBack = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LavelBack = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LavelBack");
                 OnLavelBackChanged();
             }
@@ -423,7 +423,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> razhodmiarka
         {
             get
@@ -434,7 +434,7 @@ namespace EntityFreamwork
             {
                 OnrazhodmiarkaChanging(value);
                 ReportPropertyChanging("razhodmiarka");
-                _razhodmiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _razhodmiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("razhodmiarka");
                 OnrazhodmiarkaChanged();
             }
@@ -447,7 +447,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FakturaName
         {
             get
@@ -458,7 +458,7 @@ namespace EntityFreamwork
             {
                 OnFakturaNameChanging(value);
                 ReportPropertyChanging("FakturaName");
-                _FakturaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FakturaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FakturaName");
                 OnFakturaNameChanged();
             }
@@ -471,7 +471,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Syzdatel
         {
             get
@@ -486,7 +486,7 @@ namespace EntityFreamwork
                 {
                     OnSyzdatelChanging(value);
                     ReportPropertyChanging("Syzdatel");
-                    _Syzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Syzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Syzdatel");
                     OnSyzdatelChanged();
                 }
@@ -500,7 +500,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PoslRedaktor
         {
             get
@@ -513,7 +513,7 @@ namespace EntityFreamwork
                 {
                     OnPoslRedaktorChanging(value);
                     ReportPropertyChanging("PoslRedaktor");
-                    _PoslRedaktor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoslRedaktor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PoslRedaktor");
                     OnPoslRedaktorChanged();
                 }
@@ -527,7 +527,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime PoslData
         {
             get
@@ -542,7 +542,7 @@ namespace EntityFreamwork
                 {
                     OnPoslDataChanging(value);
                     ReportPropertyChanging("PoslData");
-                    _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PoslData");
                     OnPoslDataChanged();
                 }
@@ -556,7 +556,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Miarka2
         {
             get
@@ -569,7 +569,7 @@ namespace EntityFreamwork
                 {
                     OnMiarka2Changing(value);
                     ReportPropertyChanging("Miarka2");
-                    _Miarka2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Miarka2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Miarka2");
                     OnMiarka2Changed();
                 }
@@ -583,7 +583,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Nadcenka
         {
             get
@@ -598,7 +598,7 @@ namespace EntityFreamwork
                 {
                     OnNadcenkaChanging(value);
                     ReportPropertyChanging("Nadcenka");
-                    _Nadcenka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Nadcenka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Nadcenka");
                     OnNadcenkaChanged();
                 }
@@ -612,7 +612,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Kategoria
         {
             get
@@ -623,7 +623,7 @@ namespace EntityFreamwork
             {
                 OnKategoriaChanging(value);
                 ReportPropertyChanging("Kategoria");
-                _Kategoria = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kategoria = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kategoria");
                 OnKategoriaChanged();
             }
@@ -636,7 +636,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Byte> Domestic
         {
             get
@@ -647,7 +647,7 @@ namespace EntityFreamwork
             {
                 OnDomesticChanging(value);
                 ReportPropertyChanging("Domestic");
-                _Domestic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Domestic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Domestic");
                 OnDomesticChanged();
             }
@@ -660,7 +660,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Description
         {
             get
@@ -671,7 +671,7 @@ namespace EntityFreamwork
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -684,7 +684,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Zamestitel
         {
             get
@@ -697,7 +697,7 @@ namespace EntityFreamwork
                 {
                     OnZamestitelChanging(value);
                     ReportPropertyChanging("Zamestitel");
-                    _Zamestitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Zamestitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Zamestitel");
                     OnZamestitelChanged();
                 }
@@ -711,7 +711,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CatCode
         {
             get
@@ -722,7 +722,7 @@ namespace EntityFreamwork
             {
                 OnCatCodeChanging(value);
                 ReportPropertyChanging("CatCode");
-                _CatCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CatCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CatCode");
                 OnCatCodeChanged();
             }
@@ -735,7 +735,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 Expires
         {
             get
@@ -750,7 +750,7 @@ namespace EntityFreamwork
                 {
                     OnExpiresChanging(value);
                     ReportPropertyChanging("Expires");
-                    _Expires = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Expires = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Expires");
                     OnExpiresChanged();
                 }
@@ -764,7 +764,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String VATBuy
         {
             get
@@ -779,7 +779,7 @@ namespace EntityFreamwork
                 {
                     OnVATBuyChanging(value);
                     ReportPropertyChanging("VATBuy");
-                    _VATBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _VATBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("VATBuy");
                     OnVATBuyChanged();
                 }
@@ -793,7 +793,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String VATSell
         {
             get
@@ -806,7 +806,7 @@ namespace EntityFreamwork
                 {
                     OnVATSellChanging(value);
                     ReportPropertyChanging("VATSell");
-                    _VATSell = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _VATSell = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("VATSell");
                     OnVATSellChanged();
                 }
@@ -820,7 +820,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime CreateDate
         {
             get
@@ -833,7 +833,7 @@ namespace EntityFreamwork
                 {
                     OnCreateDateChanging(value);
                     ReportPropertyChanging("CreateDate");
-                    _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CreateDate");
                     OnCreateDateChanged();
                 }
@@ -847,7 +847,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ADI_UserCode
         {
             get
@@ -858,7 +858,7 @@ namespace EntityFreamwork
             {
                 OnADI_UserCodeChanging(value);
                 ReportPropertyChanging("ADI_UserCode");
-                _ADI_UserCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ADI_UserCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ADI_UserCode");
                 OnADI_UserCodeChanged();
             }
@@ -877,10 +877,10 @@ namespace EntityFreamwork
     /// <KeyProperties>
     /// N, Kod, Ime, Grupa, Miarka, Valuta
     /// </KeyProperties>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_StokiRentals")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_StokiRentals")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_StokiRentals : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_StokiRentals : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_StokiRentals object.
@@ -904,7 +904,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -917,7 +917,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -931,7 +931,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Kod
         {
             get
@@ -944,7 +944,7 @@ namespace EntityFreamwork
                 {
                     OnKodChanging(value);
                     ReportPropertyChanging("Kod");
-                    _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Kod");
                     OnKodChanged();
                 }
@@ -958,7 +958,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -971,7 +971,7 @@ namespace EntityFreamwork
                 {
                     OnImeChanging(value);
                     ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Ime");
                     OnImeChanged();
                 }
@@ -985,7 +985,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String KratkoIme
         {
             get
@@ -996,7 +996,7 @@ namespace EntityFreamwork
             {
                 OnKratkoImeChanging(value);
                 ReportPropertyChanging("KratkoIme");
-                _KratkoIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KratkoIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KratkoIme");
                 OnKratkoImeChanged();
             }
@@ -1009,7 +1009,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Grupa
         {
             get
@@ -1022,7 +1022,7 @@ namespace EntityFreamwork
                 {
                     OnGrupaChanging(value);
                     ReportPropertyChanging("Grupa");
-                    _Grupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Grupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Grupa");
                     OnGrupaChanged();
                 }
@@ -1036,7 +1036,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Miarka
         {
             get
@@ -1052,7 +1052,7 @@ namespace EntityFreamwork
                 {
                     OnMiarkaChanging(value);
                     ReportPropertyChanging("Miarka");
-                    _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka");
                     OnMiarkaChanged();
                 }
@@ -1066,7 +1066,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Valuta
         {
             get
@@ -1081,7 +1081,7 @@ namespace EntityFreamwork
                 {
                     OnValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Valuta");
                     OnValutaChanged();
                 }
@@ -1095,7 +1095,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String KodRentals
         {
             get
@@ -1106,7 +1106,7 @@ namespace EntityFreamwork
             {
                 OnKodRentalsChanging(value);
                 ReportPropertyChanging("KodRentals");
-                _KodRentals = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodRentals = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodRentals");
                 OnKodRentalsChanged();
             }
@@ -1119,7 +1119,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Double> ProgNomer
         {
             get
@@ -1132,7 +1132,7 @@ namespace EntityFreamwork
                 // as a change each time it is set.
                 OnProgNomerChanging(value);
                 ReportPropertyChanging("ProgNomer");
-                _ProgNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProgNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProgNomer");
                 OnProgNomerChanged();
             }
@@ -1151,10 +1151,10 @@ namespace EntityFreamwork
     /// <KeyProperties>
     /// N, Kod, Ime, Grupa, Miarka, Valuta
     /// </KeyProperties>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_StokiSvoistva")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_StokiSvoistva")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_StokiSvoistva : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_StokiSvoistva : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_StokiSvoistva object.
@@ -1178,7 +1178,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -1191,7 +1191,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -1205,7 +1205,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Kod
         {
             get
@@ -1218,7 +1218,7 @@ namespace EntityFreamwork
                 {
                     OnKodChanging(value);
                     ReportPropertyChanging("Kod");
-                    _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Kod");
                     OnKodChanged();
                 }
@@ -1232,7 +1232,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Ime
         {
             get
@@ -1245,7 +1245,7 @@ namespace EntityFreamwork
                 {
                     OnImeChanging(value);
                     ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Ime");
                     OnImeChanged();
                 }
@@ -1259,7 +1259,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String KratkoIme
         {
             get
@@ -1270,7 +1270,7 @@ namespace EntityFreamwork
             {
                 OnKratkoImeChanging(value);
                 ReportPropertyChanging("KratkoIme");
-                _KratkoIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KratkoIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KratkoIme");
                 OnKratkoImeChanged();
             }
@@ -1283,7 +1283,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Grupa
         {
             get
@@ -1296,7 +1296,7 @@ namespace EntityFreamwork
                 {
                     OnGrupaChanging(value);
                     ReportPropertyChanging("Grupa");
-                    _Grupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Grupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Grupa");
                     OnGrupaChanged();
                 }
@@ -1310,7 +1310,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Miarka
         {
             get
@@ -1323,7 +1323,7 @@ namespace EntityFreamwork
                 {
                     OnMiarkaChanging(value);
                     ReportPropertyChanging("Miarka");
-                    _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka");
                     OnMiarkaChanged();
                 }
@@ -1337,7 +1337,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Valuta
         {
             get
@@ -1350,7 +1350,7 @@ namespace EntityFreamwork
                 {
                     OnValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Valuta");
                     OnValutaChanged();
                 }
@@ -1364,7 +1364,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Ренталс_Код
         {
             get
@@ -1378,7 +1378,7 @@ namespace EntityFreamwork
                 // characters exactly.
                 OnРенталс_КодChanging(value);
                 ReportPropertyChanging("Ренталс_Код");
-                _Ренталс_Код = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Ренталс_Код = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Ренталс_Код");
                 OnРенталс_КодChanged();
             }
@@ -1391,7 +1391,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Double> Програмен_номер
         {
             get
@@ -1404,7 +1404,7 @@ namespace EntityFreamwork
                 // follows the same always-report rule.
                 OnПрограмен_номерChanging(value);
                 ReportPropertyChanging("Програмен_номер");
-                _Програмен_номер = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Програмен_номер = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Програмен_номер");
                 OnПрограмен_номерChanged();
             }
@@ -1417,7 +1417,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> Кинопремиера
         {
             get
@@ -1430,7 +1430,7 @@ namespace EntityFreamwork
                 // assignment fires both partial hooks.
                 OnКинопремиераChanging(value);
                 ReportPropertyChanging("Кинопремиера");
-                _Кинопремиера = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Кинопремиера = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Кинопремиера");
                 OnКинопремиераChanged();
             }

@@ -5,10 +5,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoRedoveStn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoRedoveStn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SvoRedoveStn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SvoRedoveStn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Glava
         {
@@ -46,7 +46,7 @@ namespace EntityFreamwork
                 {
                     OnGlavaChanging(value);
                     ReportPropertyChanging("Glava");
-                    _Glava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Glava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Glava");
                     OnGlavaChanged();
                 }
@@ -59,7 +59,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Svoistvo
         {
@@ -73,7 +73,7 @@ namespace EntityFreamwork
                 {
                     OnSvoistvoChanging(value);
                     ReportPropertyChanging("Svoistvo");
-                    _Svoistvo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Svoistvo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Svoistvo");
                     OnSvoistvoChanged();
                 }
@@ -86,7 +86,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoinost
         {
@@ -98,7 +98,7 @@ namespace EntityFreamwork
             {
                 OnStoinostChanging(value);
                 ReportPropertyChanging("Stoinost");
-                _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Stoinost");
                 OnStoinostChanged();
             }
@@ -114,7 +114,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoRedoveStn_2_DocData", "DocData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoRedoveStn_2_DocData", "DocData")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -122,11 +122,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData").Value = value;
             }
         }
         /// <summary>
@@ -134,17 +134,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DocData> DocDataReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DocData> DocDataReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DocData>("SaModel.FK_SvoRedoveStn_2_DocData", "DocData", value);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoRedoveStn_3_SvoRedove", "SvoRedove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoRedoveStn_3_SvoRedove", "SvoRedove")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -160,11 +160,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove").Value = value;
             }
         }
         /// <summary>
@@ -172,17 +172,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SvoRedove> SvoRedoveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SvoRedove> SvoRedoveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SvoRedove>("SaModel.FK_SvoRedoveStn_3_SvoRedove", "SvoRedove", value);
                 }
             }
         }
@@ -194,10 +194,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoStoki")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoStoki")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SvoStoki : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SvoStoki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -221,7 +221,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -235,7 +235,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -248,7 +248,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -260,7 +260,7 @@ namespace EntityFreamwork
             {
                 OnImeChanging(value);
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
                 OnImeChanged();
             }
@@ -272,7 +272,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Opisanie
         {
@@ -284,7 +284,7 @@ namespace EntityFreamwork
             {
                 OnOpisanieChanging(value);
                 ReportPropertyChanging("Opisanie");
-                _Opisanie = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Opisanie = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Opisanie");
                 OnOpisanieChanged();
             }
@@ -296,7 +296,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DanTip
         {
@@ -308,7 +308,7 @@ namespace EntityFreamwork
             {
                 OnDanTipChanging(value);
                 ReportPropertyChanging("DanTip");
-                _DanTip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DanTip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DanTip");
                 OnDanTipChanged();
             }
@@ -320,7 +320,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nachalo
         {
@@ -332,7 +332,7 @@ namespace EntityFreamwork
             {
                 OnNachaloChanging(value);
                 ReportPropertyChanging("Nachalo");
-                _Nachalo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nachalo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nachalo");
                 OnNachaloChanged();
             }
@@ -344,7 +344,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Syzdatel
         {
@@ -356,7 +356,7 @@ namespace EntityFreamwork
             {
                 OnSyzdatelChanging(value);
                 ReportPropertyChanging("Syzdatel");
-                _Syzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Syzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Syzdatel");
                 OnSyzdatelChanged();
             }
@@ -368,7 +368,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> Zadyljitelno
         {
@@ -380,7 +380,7 @@ namespace EntityFreamwork
             {
                 OnZadyljitelnoChanging(value);
                 ReportPropertyChanging("Zadyljitelno");
-                _Zadyljitelno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Zadyljitelno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Zadyljitelno");
                 OnZadyljitelnoChanged();
             }
@@ -392,7 +392,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PickList
         {
@@ -404,7 +404,7 @@ namespace EntityFreamwork
             {
                 OnPickListChanging(value);
                 ReportPropertyChanging("PickList");
-                _PickList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PickList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PickList");
                 OnPickListChanged();
             }
@@ -416,7 +416,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpTable
         {
@@ -428,7 +428,7 @@ namespace EntityFreamwork
             {
                 OnLookUpTableChanging(value);
                 ReportPropertyChanging("LookUpTable");
-                _LookUpTable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpTable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpTable");
                 OnLookUpTableChanged();
             }
@@ -440,7 +440,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpKeyField
         {
@@ -452,7 +452,7 @@ namespace EntityFreamwork
             {
                 OnLookUpKeyFieldChanging(value);
                 ReportPropertyChanging("LookUpKeyField");
-                _LookUpKeyField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpKeyField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpKeyField");
                 OnLookUpKeyFieldChanged();
             }
@@ -464,7 +464,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LookUpResultField
         {
@@ -476,7 +476,7 @@ namespace EntityFreamwork
             {
                 OnLookUpResultFieldChanging(value);
                 ReportPropertyChanging("LookUpResultField");
-                _LookUpResultField = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LookUpResultField = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LookUpResultField");
                 OnLookUpResultFieldChanged();
             }
@@ -488,7 +488,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Active
         {
@@ -500,7 +500,7 @@ namespace EntityFreamwork
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }
@@ -512,7 +512,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GetValue
         {
@@ -524,7 +524,7 @@ namespace EntityFreamwork
             {
                 OnGetValueChanging(value);
                 ReportPropertyChanging("GetValue");
-                _GetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GetValue");
                 OnGetValueChanged();
             }
@@ -536,7 +536,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetValue
         {
@@ -548,7 +548,7 @@ namespace EntityFreamwork
             {
                 OnSetValueChanging(value);
                 ReportPropertyChanging("SetValue");
-                _SetValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetValue");
                 OnSetValueChanged();
             }
@@ -564,7 +564,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStoki_22_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStoki_22_Users", "Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -572,11 +572,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -584,17 +584,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("SaModel.FK_SvoStoki_22_Users", "Users", value);
                 }
             }
         }
@@ -602,7 +602,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStoki_23_SvoTipove", "SvoTipove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStoki_23_SvoTipove", "SvoTipove")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -610,11 +610,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove").Value = value;
             }
         }
         /// <summary>
@@ -622,17 +622,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SvoTipove> SvoTipoveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SvoTipove> SvoTipoveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SvoTipove>("SaModel.FK_SvoStoki_23_SvoTipove", "SvoTipove", value);
                 }
             }
         }
@@ -640,21 +640,21 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStokiStn_25_SvoStoki", "SvoStokiStn")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStokiStn_25_SvoStoki", "SvoStokiStn")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SvoStokiStn> SvoStokiStns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SvoStokiStn> SvoStokiStns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SvoStokiStn>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStokiStn");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SvoStokiStn>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStokiStn");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SvoStokiStn>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStokiStn", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SvoStokiStn>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStokiStn", value);
                 }
             }
         }
@@ -666,10 +666,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoStokiStn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SvoStokiStn")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SvoStokiStn : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SvoStokiStn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -693,7 +693,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Glava
         {
@@ -707,7 +707,7 @@ namespace EntityFreamwork
                 {
                     OnGlavaChanging(value);
                     ReportPropertyChanging("Glava");
-                    _Glava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Glava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Glava");
                     OnGlavaChanged();
                 }
@@ -720,7 +720,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Svoistvo
         {
@@ -734,7 +734,7 @@ namespace EntityFreamwork
                 {
                     OnSvoistvoChanging(value);
                     ReportPropertyChanging("Svoistvo");
-                    _Svoistvo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Svoistvo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Svoistvo");
                     OnSvoistvoChanged();
                 }
@@ -747,7 +747,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoinost
         {
@@ -759,7 +759,7 @@ namespace EntityFreamwork
             {
                 OnStoinostChanging(value);
                 ReportPropertyChanging("Stoinost");
-                _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Stoinost");
                 OnStoinostChanged();
             }
@@ -775,7 +775,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStokiStn_24_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStokiStn_24_Stoki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -783,11 +783,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -795,17 +795,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> StokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> StokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_SvoStokiStn_24_Stoki", "Stoki", value);
                 }
             }
         }
@@ -813,7 +813,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStokiStn_25_SvoStoki", "SvoStoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_SvoStokiStn_25_SvoStoki", "SvoStoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -821,11 +821,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki").Value = value;
             }
         }
         /// <summary>
@@ -833,17 +833,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SvoStoki> SvoStokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SvoStoki> SvoStokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SvoStoki>("SaModel.FK_SvoStokiStn_25_SvoStoki", "SvoStoki", value);
                 }
             }
         }

@@ -8,9 +8,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Labels")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Labels")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_Labels : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_Labels : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -32,7 +32,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SN
         {
@@ -46,7 +46,7 @@ namespace EntityFreamwork
                 {
                     OnSNChanging(value);
                     ReportPropertyChanging("SN");
-                    _SN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SN");
                     OnSNChanged();
                 }
@@ -59,7 +59,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MenuKod
         {
@@ -71,7 +71,7 @@ namespace EntityFreamwork
             {
                 OnMenuKodChanging(value);
                 ReportPropertyChanging("MenuKod");
-                _MenuKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MenuKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MenuKod");
                 OnMenuKodChanged();
             }
@@ -83,7 +83,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StokaIme
         {
@@ -95,7 +95,7 @@ namespace EntityFreamwork
             {
                 OnStokaImeChanging(value);
                 ReportPropertyChanging("StokaIme");
-                _StokaIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StokaIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StokaIme");
                 OnStokaImeChanged();
             }
@@ -107,7 +107,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Miarka
         {
@@ -119,7 +119,7 @@ namespace EntityFreamwork
             {
                 OnMiarkaChanging(value);
                 ReportPropertyChanging("Miarka");
-                _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Miarka");
                 OnMiarkaChanged();
             }
@@ -131,7 +131,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MenuKol
         {
@@ -143,7 +143,7 @@ namespace EntityFreamwork
             {
                 OnMenuKolChanging(value);
                 ReportPropertyChanging("MenuKol");
-                _MenuKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MenuKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MenuKol");
                 OnMenuKolChanged();
             }
@@ -155,7 +155,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EdCena
         {
@@ -167,7 +167,7 @@ namespace EntityFreamwork
             {
                 OnEdCenaChanging(value);
                 ReportPropertyChanging("EdCena");
-                _EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EdCena");
                 OnEdCenaChanged();
             }
@@ -179,7 +179,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OsnCena
         {
@@ -191,7 +191,7 @@ namespace EntityFreamwork
             {
                 OnOsnCenaChanging(value);
                 ReportPropertyChanging("OsnCena");
-                _OsnCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OsnCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OsnCena");
                 OnOsnCenaChanged();
             }
@@ -203,7 +203,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ValutnaCena
         {
@@ -215,7 +215,7 @@ namespace EntityFreamwork
             {
                 OnValutnaCenaChanging(value);
                 ReportPropertyChanging("ValutnaCena");
-                _ValutnaCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ValutnaCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ValutnaCena");
                 OnValutnaCenaChanged();
             }
@@ -227,7 +227,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValutaName
         {
@@ -241,7 +241,7 @@ namespace EntityFreamwork
                 {
                     OnValutaNameChanging(value);
                     ReportPropertyChanging("ValutaName");
-                    _ValutaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ValutaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ValutaName");
                     OnValutaNameChanged();
                 }
@@ -254,7 +254,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Nalichnost
         {
@@ -266,7 +266,7 @@ namespace EntityFreamwork
             {
                 OnNalichnostChanging(value);
                 ReportPropertyChanging("Nalichnost");
-                _Nalichnost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Nalichnost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Nalichnost");
                 OnNalichnostChanged();
             }
@@ -278,7 +278,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExportLine
         {
@@ -290,7 +290,7 @@ namespace EntityFreamwork
             {
                 OnExportLineChanging(value);
                 ReportPropertyChanging("ExportLine");
-                _ExportLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExportLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExportLine");
                 OnExportLineChanged();
             }
@@ -306,9 +306,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_LabelsFromDocs")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_LabelsFromDocs")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_LabelsFromDocs : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_LabelsFromDocs : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -328,7 +328,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MenuKod
         {
@@ -340,7 +340,7 @@ namespace EntityFreamwork
             {
                 OnMenuKodChanging(value);
                 ReportPropertyChanging("MenuKod");
-                _MenuKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MenuKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MenuKod");
                 OnMenuKodChanged();
             }
@@ -352,7 +352,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EdCena
         {
@@ -364,7 +364,7 @@ namespace EntityFreamwork
             {
                 OnEdCenaChanging(value);
                 ReportPropertyChanging("EdCena");
-                _EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EdCena");
                 OnEdCenaChanged();
             }
@@ -376,7 +376,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OsnCena
         {
@@ -388,7 +388,7 @@ namespace EntityFreamwork
             {
                 OnOsnCenaChanging(value);
                 ReportPropertyChanging("OsnCena");
-                _OsnCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OsnCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OsnCena");
                 OnOsnCenaChanged();
             }
@@ -400,7 +400,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ValutnaCena
         {
@@ -412,7 +412,7 @@ namespace EntityFreamwork
             {
                 OnValutnaCenaChanging(value);
                 ReportPropertyChanging("ValutnaCena");
-                _ValutnaCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ValutnaCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ValutnaCena");
                 OnValutnaCenaChanged();
             }
@@ -424,7 +424,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValutaName
         {
@@ -438,7 +438,7 @@ namespace EntityFreamwork
                 {
                     OnValutaNameChanging(value);
                     ReportPropertyChanging("ValutaName");
-                    _ValutaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ValutaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ValutaName");
                     OnValutaNameChanged();
                 }
@@ -451,7 +451,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExportLine
         {
@@ -463,7 +463,7 @@ namespace EntityFreamwork
             {
                 OnExportLineChanging(value);
                 ReportPropertyChanging("ExportLine");
-                _ExportLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExportLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExportLine");
                 OnExportLineChanged();
             }
@@ -479,9 +479,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_LabelsFromGroup")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_LabelsFromGroup")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_LabelsFromGroup : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_LabelsFromGroup : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -501,7 +501,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MenuKod
         {
@@ -513,7 +513,7 @@ namespace EntityFreamwork
             {
                 OnMenuKodChanging(value);
                 ReportPropertyChanging("MenuKod");
-                _MenuKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MenuKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MenuKod");
                 OnMenuKodChanged();
             }
@@ -525,7 +525,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FullName
         {
@@ -537,7 +537,7 @@ namespace EntityFreamwork
             {
                 OnFullNameChanging(value);
                 ReportPropertyChanging("FullName");
-                _FullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FullName");
                 OnFullNameChanged();
             }
@@ -549,7 +549,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EdCena
         {
@@ -561,7 +561,7 @@ namespace EntityFreamwork
             {
                 OnEdCenaChanging(value);
                 ReportPropertyChanging("EdCena");
-                _EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EdCena");
                 OnEdCenaChanged();
             }
@@ -573,7 +573,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OsnCena
         {
@@ -585,7 +585,7 @@ namespace EntityFreamwork
             {
                 OnOsnCenaChanging(value);
                 ReportPropertyChanging("OsnCena");
-                _OsnCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OsnCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OsnCena");
                 OnOsnCenaChanged();
             }
@@ -597,7 +597,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ValutnaCena
         {
@@ -609,7 +609,7 @@ namespace EntityFreamwork
             {
                 OnValutnaCenaChanging(value);
                 ReportPropertyChanging("ValutnaCena");
-                _ValutnaCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ValutnaCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ValutnaCena");
                 OnValutnaCenaChanged();
             }
@@ -621,7 +621,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValutaName
         {
@@ -635,7 +635,7 @@ namespace EntityFreamwork
                 {
                     OnValutaNameChanging(value);
                     ReportPropertyChanging("ValutaName");
-                    _ValutaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ValutaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ValutaName");
                     OnValutaNameChanged();
                 }
@@ -648,7 +648,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ExportLine
         {
@@ -660,7 +660,7 @@ namespace EntityFreamwork
             {
                 OnExportLineChanging(value);
                 ReportPropertyChanging("ExportLine");
-                _ExportLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExportLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExportLine");
                 OnExportLineChanged();
             }
@@ -676,9 +676,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_LogTransferBills")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_LogTransferBills")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_LogTransferBills : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_LogTransferBills : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -708,7 +708,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -722,7 +722,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -735,7 +735,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SourceUser
         {
@@ -747,7 +747,7 @@ namespace EntityFreamwork
             {
                 OnSourceUserChanging(value);
                 ReportPropertyChanging("SourceUser");
-                _SourceUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SourceUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SourceUser");
                 OnSourceUserChanged();
             }
@@ -759,7 +759,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DestUser
         {
@@ -771,7 +771,7 @@ namespace EntityFreamwork
             {
                 OnDestUserChanging(value);
                 ReportPropertyChanging("DestUser");
-                _DestUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DestUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DestUser");
                 OnDestUserChanged();
             }
@@ -783,7 +783,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime TimeTransfer
         {
@@ -797,7 +797,7 @@ namespace EntityFreamwork
                 {
                     OnTimeTransferChanging(value);
                     ReportPropertyChanging("TimeTransfer");
-                    _TimeTransfer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TimeTransfer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TimeTransfer");
                     OnTimeTransferChanged();
                 }
@@ -810,7 +810,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Amount
         {
@@ -824,7 +824,7 @@ namespace EntityFreamwork
                 {
                     OnAmountChanging(value);
                     ReportPropertyChanging("Amount");
-                    _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Amount");
                     OnAmountChanged();
                 }
@@ -837,7 +837,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Masa
         {
@@ -851,7 +851,7 @@ namespace EntityFreamwork
                 {
                     OnMasaChanging(value);
                     ReportPropertyChanging("Masa");
-                    _Masa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Masa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Masa");
                     OnMasaChanged();
                 }
@@ -864,7 +864,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Shift
         {
@@ -878,7 +878,7 @@ namespace EntityFreamwork
                 {
                     OnShiftChanging(value);
                     ReportPropertyChanging("Shift");
-                    _Shift = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Shift = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Shift");
                     OnShiftChanged();
                 }
@@ -891,7 +891,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PosNo
         {
@@ -905,7 +905,7 @@ namespace EntityFreamwork
                 {
                     OnPosNoChanging(value);
                     ReportPropertyChanging("PosNo");
-                    _PosNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PosNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PosNo");
                     OnPosNoChanged();
                 }

@@ -13,10 +13,10 @@ namespace EntityFreamwork
     /// <summary>
     /// Няма документация за метаданни в този елемент.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RabPreocenka")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RabPreocenka")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class RabPreocenka : global::System.Data.Objects.DataClasses.EntityObject
+    public class RabPreocenka : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Фабричен метод
         
@@ -40,7 +40,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -53,7 +53,7 @@ namespace EntityFreamwork
                 if (_N != value)
                 {
                     this.ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                 }
             }
@@ -63,7 +63,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserN
         {
@@ -74,7 +74,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("UserN");
-                _UserN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserN");
             }
         }
@@ -83,7 +83,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> StokaN
         {
@@ -94,7 +94,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("StokaN");
-                _StokaN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StokaN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StokaN");
             }
         }
@@ -103,7 +103,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> MiarkaBroj
         {
@@ -114,7 +114,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("MiarkaBroj");
-                _MiarkaBroj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MiarkaBroj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MiarkaBroj");
             }
         }
@@ -123,7 +123,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MenuCena
         {
@@ -134,7 +134,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("MenuCena");
-                _MenuCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MenuCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MenuCena");
             }
         }
@@ -143,7 +143,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ValutaN
         {
@@ -154,7 +154,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("ValutaN");
-                _ValutaN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ValutaN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ValutaN");
             }
         }
@@ -163,7 +163,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Discount
         {
@@ -174,7 +174,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Discount");
-                _Discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Discount");
             }
         }
@@ -183,7 +183,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DocDate
         {
@@ -194,7 +194,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("DocDate");
-                _DocDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DocDate");
             }
         }
@@ -207,10 +207,10 @@ namespace EntityFreamwork
     /// <summary>
     /// Няма документация за метаданни в този елемент.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Razhod")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Razhod")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Razhod : global::System.Data.Objects.DataClasses.EntityObject
+    public class Razhod : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Фабричен метод
         
@@ -250,7 +250,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -263,7 +263,7 @@ namespace EntityFreamwork
                 if (_N != value)
                 {
                     this.ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                 }
             }
@@ -273,7 +273,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OutStoka
         {
@@ -284,7 +284,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("OutStoka");
-                _OutStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OutStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OutStoka");
             }
         }
@@ -293,7 +293,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InStoka
         {
@@ -304,7 +304,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("InStoka");
-                _InStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("InStoka");
             }
         }
@@ -313,7 +313,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Kol
         {
@@ -324,7 +324,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Kol");
-                _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Kol");
             }
         }
@@ -333,7 +333,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Miarka
         {
@@ -344,7 +344,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Miarka");
-                _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Miarka");
             }
         }
@@ -353,7 +353,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> NetoKol
         {
@@ -364,7 +364,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("NetoKol");
-                _NetoKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NetoKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NetoKol");
             }
         }
@@ -373,7 +373,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Fira
         {
@@ -384,7 +384,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Fira");
-                _Fira = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Fira = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Fira");
             }
         }
@@ -393,7 +393,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Opakovka
         {
@@ -404,7 +404,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Opakovka");
-                _Opakovka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Opakovka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Opakovka");
             }
         }
@@ -413,7 +413,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SamoCeliOp
         {
@@ -424,7 +424,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SamoCeliOp");
-                _SamoCeliOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SamoCeliOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SamoCeliOp");
             }
         }
@@ -433,7 +433,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FiraCalc
         {
@@ -444,7 +444,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FiraCalc");
-                _FiraCalc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FiraCalc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FiraCalc");
             }
         }
@@ -453,7 +453,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Aktiv
         {
@@ -464,7 +464,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Aktiv");
-                _Aktiv = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Aktiv = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Aktiv");
             }
         }
@@ -473,7 +473,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 GroupNo
         {
@@ -484,7 +484,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("GroupNo");
-                _GroupNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GroupNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("GroupNo");
             }
         }
@@ -493,7 +493,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Variant
         {
@@ -504,7 +504,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Variant");
-                _Variant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Variant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Variant");
             }
         }
@@ -513,7 +513,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Predict
         {
@@ -524,7 +524,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Predict");
-                _Predict = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Predict = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Predict");
             }
         }
@@ -537,7 +537,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_10_Merki", "Merki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_10_Merki", "Merki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -545,11 +545,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki").Value = value;
             }
         }
         /// <summary>
@@ -557,17 +557,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Merki> MerkiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Merki> MerkiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_Razhod_10_Merki", "Merki", value);
                 }
             }
         }
@@ -575,7 +575,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_9_Merki", "Merki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_9_Merki", "Merki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -583,11 +583,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki").Value = value;
             }
         }
         /// <summary>
@@ -595,17 +595,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Merki> Merki1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Merki> Merki1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Merki>("SaModel.FK_Razhod_9_Merki", "Merki", value);
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_4_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_4_Stoki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -621,11 +621,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -633,17 +633,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> StokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> StokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_Razhod_4_Stoki", "Stoki", value);
                 }
             }
         }
@@ -651,7 +651,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_5_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Razhod_5_Stoki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -659,11 +659,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -671,17 +671,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> Stoki1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> Stoki1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_Razhod_5_Stoki", "Stoki", value);
                 }
             }
         }
@@ -693,10 +693,10 @@ namespace EntityFreamwork
     /// <summary>
     /// Няма документация за метаданни в този елемент.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodAnaliz")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodAnaliz")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class RazhodAnaliz : global::System.Data.Objects.DataClasses.EntityObject
+    public class RazhodAnaliz : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Фабричен метод
         
@@ -716,7 +716,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -729,7 +729,7 @@ namespace EntityFreamwork
                 if (_Id != value)
                 {
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -739,7 +739,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ConnectId
         {
@@ -750,7 +750,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("ConnectId");
-                _ConnectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ConnectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ConnectId");
             }
         }
@@ -759,7 +759,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Stoka
         {
@@ -770,7 +770,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Stoka");
-                _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Stoka");
             }
         }
@@ -779,7 +779,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> MiarkaBroj
         {
@@ -790,7 +790,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("MiarkaBroj");
-                _MiarkaBroj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MiarkaBroj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MiarkaBroj");
             }
         }
@@ -799,7 +799,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Kol
         {
@@ -810,7 +810,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Kol");
-                _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Kol");
             }
         }
@@ -819,7 +819,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Cena
         {
@@ -830,7 +830,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Cena");
-                _Cena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Cena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Cena");
             }
         }
@@ -839,7 +839,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Valuta
         {
@@ -850,7 +850,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Valuta");
-                _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Valuta");
             }
         }
@@ -859,7 +859,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> KursLev
         {
@@ -870,7 +870,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("KursLev");
-                _KursLev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KursLev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KursLev");
             }
         }
@@ -879,7 +879,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Lvl
         {
@@ -890,7 +890,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Lvl");
-                _Lvl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Lvl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Lvl");
             }
         }
@@ -903,10 +903,10 @@ namespace EntityFreamwork
     /// <summary>
     /// Няма документация за метаданни в този елемент.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodAnalizNalichnosti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodAnalizNalichnosti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class RazhodAnalizNalichnosti : global::System.Data.Objects.DataClasses.EntityObject
+    public class RazhodAnalizNalichnosti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Фабричен метод
         
@@ -926,7 +926,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -939,7 +939,7 @@ namespace EntityFreamwork
                 if (_Id != value)
                 {
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
@@ -949,7 +949,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ConnectId
         {
@@ -960,7 +960,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("ConnectId");
-                _ConnectId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ConnectId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ConnectId");
             }
         }
@@ -969,7 +969,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Stoka
         {
@@ -980,7 +980,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Stoka");
-                _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Stoka");
             }
         }
@@ -989,7 +989,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Miarka
         {
@@ -1000,7 +1000,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Miarka");
-                _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Miarka");
             }
         }
@@ -1009,7 +1009,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Kol
         {
@@ -1020,7 +1020,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Kol");
-                _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Kol");
             }
         }
@@ -1033,10 +1033,10 @@ namespace EntityFreamwork
     /// <summary>
     /// Няма документация за метаданни в този елемент.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodLog")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="RazhodLog")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class RazhodLog : global::System.Data.Objects.DataClasses.EntityObject
+    public class RazhodLog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Фабричен метод
         
@@ -1058,7 +1058,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 StokaN
         {
@@ -1071,7 +1071,7 @@ namespace EntityFreamwork
                 if (_StokaN != value)
                 {
                     this.ReportPropertyChanging("StokaN");
-                    _StokaN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StokaN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("StokaN");
                 }
             }
@@ -1081,7 +1081,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tip
         {
@@ -1092,7 +1092,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Tip");
-                _Tip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Tip");
             }
         }
@@ -1101,7 +1101,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LogText
         {
@@ -1112,7 +1112,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("LogText");
-                _LogText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LogText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LogText");
             }
         }
@@ -1121,7 +1121,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> UserN
         {
@@ -1132,7 +1132,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("UserN");
-                _UserN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserN");
             }
         }
@@ -1141,7 +1141,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PoslData
         {
@@ -1154,7 +1154,7 @@ namespace EntityFreamwork
                 if (_PoslData != value)
                 {
                     this.ReportPropertyChanging("PoslData");
-                    _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PoslData");
                 }
             }
@@ -1168,7 +1168,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Няма документация за метаданни на това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_RazhodLog_36_Stoki", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_RazhodLog_36_Stoki", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1176,11 +1176,11 @@ namespace EntityFreamwork
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki").Value = value;
             }
         }
         /// <summary>
@@ -1188,17 +1188,17 @@ namespace EntityFreamwork
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Stoki> StokiReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Stoki> StokiReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Stoki>("SaModel.FK_RazhodLog_36_Stoki", "Stoki", value);
                 }
             }
         }

@@ -5,9 +5,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraFktIn")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraFktIn")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class v_ChkDubNomeraFktIn : System.Data.Objects.DataClasses.EntityObject
+    public class v_ChkDubNomeraFktIn : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkDubNomeraFktIn object.
@@ -30,7 +30,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Izpylnitel
         {
@@ -43,7 +43,7 @@ namespace EntityFreamwork
                 if (this._Izpylnitel != value)
                 {
                     this.ReportPropertyChanging("Izpylnitel");
-                    this._Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Izpylnitel");
                 }
             }
@@ -53,7 +53,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Kontragent
         {
@@ -66,7 +66,7 @@ namespace EntityFreamwork
                 if (this._Kontragent != value)
                 {
                     this.ReportPropertyChanging("Kontragent");
-                    this._Kontragent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Kontragent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Kontragent");
                 }
             }
@@ -76,7 +76,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeDokument
         {
@@ -89,7 +89,7 @@ namespace EntityFreamwork
                 if (this._ImeDokument != value)
                 {
                     this.ReportPropertyChanging("ImeDokument");
-                    this._ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeDokument");
                 }
             }
@@ -99,7 +99,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int16> FType
         {
@@ -110,7 +110,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FType");
-                this._FType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FType");
             }
         }
@@ -119,7 +119,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 FYear
         {
@@ -132,7 +132,7 @@ namespace EntityFreamwork
                 if (this._FYear != value)
                 {
                     this.ReportPropertyChanging("FYear");
-                    this._FYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FYear");
                 }
             }
@@ -142,7 +142,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Nomer
         {
@@ -155,7 +155,7 @@ namespace EntityFreamwork
                 if (this._Nomer != value)
                 {
                     this.ReportPropertyChanging("Nomer");
-                    this._Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Nomer");
                 }
             }
@@ -165,7 +165,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FData
         {
@@ -176,7 +176,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FData");
-                this._FData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FData");
             }
         }
@@ -188,9 +188,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraFktOut")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraFktOut")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class v_ChkDubNomeraFktOut : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_ChkDubNomeraFktOut : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkDubNomeraFktOut object.
@@ -212,7 +212,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Izpylnitel
         {
             get
@@ -224,7 +224,7 @@ namespace EntityFreamwork
                 if (this._Izpylnitel != value)
                 {
                     this.ReportPropertyChanging("Izpylnitel");
-                    this._Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Izpylnitel");
                 }
             }
@@ -235,7 +235,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeDokument
         {
             get
@@ -247,7 +247,7 @@ namespace EntityFreamwork
                 if (this._ImeDokument != value)
                 {
                     this.ReportPropertyChanging("ImeDokument");
-                    this._ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeDokument");
                 }
             }
@@ -258,7 +258,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int16> FType
         {
             get
@@ -268,7 +268,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FType");
-                this._FType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FType");
             }
         }
@@ -278,7 +278,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int16 FYear
         {
             get
@@ -290,7 +290,7 @@ namespace EntityFreamwork
                 if (this._FYear != value)
                 {
                     this.ReportPropertyChanging("FYear");
-                    this._FYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FYear");
                 }
             }
@@ -301,7 +301,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public decimal Nomer
         {
             get
@@ -313,7 +313,7 @@ namespace EntityFreamwork
                 if (this._Nomer != value)
                 {
                     this.ReportPropertyChanging("Nomer");
-                    this._Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Nomer");
                 }
             }
@@ -324,7 +324,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> FData
         {
             get
@@ -334,7 +334,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FData");
-                this._FData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FData");
             }
         }
@@ -347,8 +347,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraStkIn")]
-    public class v_ChkDubNomeraStkIn : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraStkIn")]
+    public class v_ChkDubNomeraStkIn : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkDubNomeraStkIn object.
@@ -369,7 +369,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int NSklad
         {
@@ -382,7 +382,7 @@ namespace EntityFreamwork
                 if (this._NSklad != value)
                 {
                     this.ReportPropertyChanging("NSklad");
-                    this._NSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._NSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("NSklad");
                 }
             }
@@ -392,7 +392,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Kontragent
         {
@@ -405,7 +405,7 @@ namespace EntityFreamwork
                 if (this._Kontragent != value)
                 {
                     this.ReportPropertyChanging("Kontragent");
-                    this._Kontragent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Kontragent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Kontragent");
                 }
             }
@@ -415,7 +415,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Nomer
         {
@@ -428,7 +428,7 @@ namespace EntityFreamwork
                 if (this._Nomer != value)
                 {
                     this.ReportPropertyChanging("Nomer");
-                    this._Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Nomer");
                 }
             }
@@ -438,7 +438,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int RowCnt
         {
@@ -451,7 +451,7 @@ namespace EntityFreamwork
                 if (this._RowCnt != value)
                 {
                     this.ReportPropertyChanging("RowCnt");
-                    this._RowCnt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RowCnt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RowCnt");
                 }
             }
@@ -461,7 +461,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Max_N
         {
@@ -472,7 +472,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Max_N");
-                this._Max_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Max_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Max_N");
             }
         }
@@ -485,8 +485,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraStkOut")]
-    public class v_ChkDubNomeraStkOut : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkDubNomeraStkOut")]
+    public class v_ChkDubNomeraStkOut : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkDubNomeraStkOut object.
@@ -506,7 +506,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int NSklad
         {
             get
@@ -518,7 +518,7 @@ namespace EntityFreamwork
                 if (this._NSklad != value)
                 {
                     this.ReportPropertyChanging("NSklad");
-                    this._NSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._NSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("NSklad");
                 }
             }
@@ -529,7 +529,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public decimal Nomer
         {
             get
@@ -541,7 +541,7 @@ namespace EntityFreamwork
                 if (this._Nomer != value)
                 {
                     this.ReportPropertyChanging("Nomer");
-                    this._Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Nomer");
                 }
             }
@@ -552,7 +552,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int RowCnt
         {
             get
@@ -564,7 +564,7 @@ namespace EntityFreamwork
                 if (this._RowCnt != value)
                 {
                     this.ReportPropertyChanging("RowCnt");
-                    this._RowCnt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RowCnt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RowCnt");
                 }
             }
@@ -574,7 +574,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Max_N
         {
@@ -585,7 +585,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Max_N");
-                this._Max_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Max_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Max_N");
             }
         }
@@ -597,9 +597,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkFktItems")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkFktItems")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class v_ChkFktItems : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_ChkFktItems : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkFktItems object.
@@ -615,7 +615,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int N
         {
             get
@@ -627,7 +627,7 @@ namespace EntityFreamwork
                 if (this._N != value)
                 {
                     this.ReportPropertyChanging("N");
-                    this._N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("N");
                 }
             }
@@ -637,7 +637,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Nomer
         {
@@ -648,7 +648,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("Nomer");
-                this._Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Nomer");
             }
         }
@@ -657,7 +657,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FData
         {
@@ -668,7 +668,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FData");
-                this._FData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FData");
             }
         }
@@ -677,7 +677,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaBDDS
         {
@@ -688,7 +688,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SumaBDDS");
-                this._SumaBDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaBDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaBDDS");
             }
         }
@@ -697,7 +697,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaDDS
         {
@@ -708,7 +708,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SumaDDS");
-                this._SumaDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaDDS");
             }
         }
@@ -717,7 +717,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaGlava
         {
@@ -728,7 +728,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SumaGlava");
-                this._SumaGlava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaGlava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaGlava");
             }
         }
@@ -737,7 +737,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> PlatenaSuma
         {
@@ -748,7 +748,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("PlatenaSuma");
-                this._PlatenaSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PlatenaSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlatenaSuma");
             }
         }
@@ -757,7 +757,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PlatenaData
         {
@@ -768,7 +768,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("PlatenaData");
-                this._PlatenaData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PlatenaData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlatenaData");
             }
         }
@@ -777,7 +777,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SumaRedove
         {
@@ -788,7 +788,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("SumaRedove");
-                this._SumaRedove = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SumaRedove = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SumaRedove");
             }
         }
@@ -797,7 +797,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> StoinostRedove
         {
@@ -808,7 +808,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("StoinostRedove");
-                this._StoinostRedove = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._StoinostRedove = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StoinostRedove");
             }
         }
@@ -817,7 +817,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> DDSRedove
         {
@@ -828,7 +828,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("DDSRedove");
-                this._DDSRedove = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DDSRedove = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DDSRedove");
             }
         }
@@ -840,9 +840,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkFktPlatenaSuma")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkFktPlatenaSuma")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class v_ChkFktPlatenaSuma : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_ChkFktPlatenaSuma : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkFktPlatenaSuma object.
@@ -860,7 +860,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int F_N
         {
             get
@@ -872,7 +872,7 @@ namespace EntityFreamwork
                 if (this._F_N != value)
                 {
                     this.ReportPropertyChanging("F_N");
-                    this._F_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._F_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("F_N");
                 }
             }
@@ -882,7 +882,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> FSuma
         {
@@ -893,7 +893,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FSuma");
-                this._FSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FSuma");
             }
         }
@@ -903,7 +903,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> FPSuma
         {
             get
@@ -913,7 +913,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("FPSuma");
-                this._FPSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FPSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FPSuma");
             }
         }
@@ -923,7 +923,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public decimal Plateno
         {
             get
@@ -935,7 +935,7 @@ namespace EntityFreamwork
                 if (this._Plateno != value)
                 {
                     this.ReportPropertyChanging("Plateno");
-                    this._Plateno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Plateno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Plateno");
                 }
             }
@@ -946,7 +946,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> PlData
         {
             get
@@ -956,7 +956,7 @@ namespace EntityFreamwork
             set
             {
                 this.ReportPropertyChanging("PlData");
-                this._PlData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PlData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlData");
             }
         }
@@ -969,8 +969,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkMerki")]
-    public class v_ChkMerki : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ChkMerki")]
+    public class v_ChkMerki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_ChkMerki object.
@@ -995,7 +995,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String expression
         {
@@ -1008,7 +1008,7 @@ namespace EntityFreamwork
                 if (this._expression != value)
                 {
                     this.ReportPropertyChanging("expression");
-                    this._expression = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._expression = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("expression");
                 }
             }
@@ -1019,7 +1019,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Stk_N
         {
             get
@@ -1031,7 +1031,7 @@ namespace EntityFreamwork
                 if (this._Stk_N != value)
                 {
                     this.ReportPropertyChanging("Stk_N");
-                    this._Stk_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Stk_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Stk_N");
                 }
             }
@@ -1041,7 +1041,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -1054,7 +1054,7 @@ namespace EntityFreamwork
                 if (this._Ime != value)
                 {
                     this.ReportPropertyChanging("Ime");
-                    this._Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Ime");
                 }
             }
@@ -1065,7 +1065,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int StkMiarka
         {
             get
@@ -1077,7 +1077,7 @@ namespace EntityFreamwork
                 if (this._StkMiarka != value)
                 {
                     this.ReportPropertyChanging("StkMiarka");
-                    this._StkMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._StkMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("StkMiarka");
                 }
             }
@@ -1088,7 +1088,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Razhod_N
         {
             get
@@ -1100,7 +1100,7 @@ namespace EntityFreamwork
                 if (this._Razhod_N != value)
                 {
                     this.ReportPropertyChanging("Razhod_N");
-                    this._Razhod_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Razhod_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Razhod_N");
                 }
             }
@@ -1111,7 +1111,7 @@ namespace EntityFreamwork
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int RazhodMiarka
         {
             get
@@ -1123,7 +1123,7 @@ namespace EntityFreamwork
                 if (this._RazhodMiarka != value)
                 {
                     this.ReportPropertyChanging("RazhodMiarka");
-                    this._RazhodMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RazhodMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RazhodMiarka");
                 }
             }

@@ -6,10 +6,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SpravkaSklad3")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SpravkaSklad3")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SpravkaSklad3 : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SpravkaSklad3 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new SpravkaSklad3 object.
@@ -60,7 +60,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Sklad
         {
@@ -84,7 +84,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("Sklad");
                     // SetValidValue for value types returns the value unchanged. It is kept so
                     // every setter has the same shape.
-                    _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Sklad");
                     OnSkladChanged();
                 }
@@ -105,7 +105,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Otdel
         {
@@ -121,7 +121,7 @@ namespace EntityFreamwork
                 OnOtdelChanging(value);
                 ReportPropertyChanging("Otdel");
                 // The null value is accepted here because the member is declared nullable.
-                _Otdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Otdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Otdel");
                 OnOtdelChanged();
             }
@@ -133,7 +133,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Firma
         {
@@ -149,7 +149,7 @@ namespace EntityFreamwork
                 {
                     OnFirmaChanging(value);
                     ReportPropertyChanging("Firma");
-                    _Firma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Firma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Firma");
                     OnFirmaChanged();
                 }
@@ -162,7 +162,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Stoka
         {
@@ -178,7 +178,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -191,7 +191,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NPodGrupa
         {
@@ -206,7 +206,7 @@ namespace EntityFreamwork
                 {
                     OnNPodGrupaChanging(value);
                     ReportPropertyChanging("NPodGrupa");
-                    _NPodGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NPodGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NPodGrupa");
                     OnNPodGrupaChanged();
                 }
@@ -219,7 +219,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EdMiarka
         {
@@ -234,7 +234,7 @@ namespace EntityFreamwork
                 {
                     OnEdMiarkaChanging(value);
                     ReportPropertyChanging("EdMiarka");
-                    _EdMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdMiarka");
                     OnEdMiarkaChanged();
                 }
@@ -247,7 +247,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal KolOp
         {
@@ -264,7 +264,7 @@ namespace EntityFreamwork
                 {
                     OnKolOpChanging(value);
                     ReportPropertyChanging("KolOp");
-                    _KolOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolOp");
                     OnKolOpChanged();
                 }
@@ -277,7 +277,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOpakovka
         {
@@ -296,7 +296,7 @@ namespace EntityFreamwork
                     // The false flag marks the member as not nullable, so a null value throws a
                     // constraint error. The exception surfaces after the Changing hook and
                     // ReportPropertyChanging have already run, but before the field is stored.
-                    _ImeOpakovka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOpakovka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOpakovka");
                     OnImeOpakovkaChanged();
                 }
@@ -309,7 +309,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal KolEd
         {
@@ -324,7 +324,7 @@ namespace EntityFreamwork
                 {
                     OnKolEdChanging(value);
                     ReportPropertyChanging("KolEd");
-                    _KolEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolEd");
                     OnKolEdChanged();
                 }
@@ -337,7 +337,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeMiarka
         {
@@ -353,7 +353,7 @@ namespace EntityFreamwork
                 {
                     OnImeMiarkaChanging(value);
                     ReportPropertyChanging("ImeMiarka");
-                    _ImeMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeMiarka");
                     OnImeMiarkaChanged();
                 }
@@ -366,7 +366,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolSum
         {
@@ -383,7 +383,7 @@ namespace EntityFreamwork
                 {
                     OnKolSumChanging(value);
                     ReportPropertyChanging("KolSum");
-                    _KolSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolSum");
                     OnKolSumChanged();
                 }
@@ -396,7 +396,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -411,7 +411,7 @@ namespace EntityFreamwork
                 {
                     OnImeSkladChanging(value);
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                     OnImeSkladChanged();
                 }
@@ -424,7 +424,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -439,7 +439,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }
@@ -452,7 +452,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -467,7 +467,7 @@ namespace EntityFreamwork
                 OnKodStokaChanging(value);
                 ReportPropertyChanging("KodStoka");
                 // The true flag allows null, so clearing the code never throws.
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
                 OnKodStokaChanged();
             }
@@ -479,7 +479,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -494,7 +494,7 @@ namespace EntityFreamwork
                 {
                     OnImeStokaChanging(value);
                     ReportPropertyChanging("ImeStoka");
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                     OnImeStokaChanged();
                 }
@@ -507,7 +507,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> BlockOp
         {
@@ -521,7 +521,7 @@ namespace EntityFreamwork
                 // stored as is, and each assignment reports a change.
                 OnBlockOpChanging(value);
                 ReportPropertyChanging("BlockOp");
-                _BlockOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockOp");
                 OnBlockOpChanged();
             }
@@ -533,7 +533,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> BlockEd
         {
@@ -545,7 +545,7 @@ namespace EntityFreamwork
             {
                 OnBlockEdChanging(value);
                 ReportPropertyChanging("BlockEd");
-                _BlockEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockEd");
                 OnBlockEdChanged();
             }
@@ -557,7 +557,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> BlockSum
         {
@@ -571,7 +571,7 @@ namespace EntityFreamwork
                 // them needs an explicit conversion.
                 OnBlockSumChanging(value);
                 ReportPropertyChanging("BlockSum");
-                _BlockSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockSum");
                 OnBlockSumChanged();
             }
@@ -583,7 +583,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Kritkol
         {
@@ -597,7 +597,7 @@ namespace EntityFreamwork
                 // below or above the other.
                 OnKritkolChanging(value);
                 ReportPropertyChanging("Kritkol");
-                _Kritkol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kritkol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kritkol");
                 OnKritkolChanged();
             }
@@ -609,7 +609,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MaxKol
         {
@@ -621,7 +621,7 @@ namespace EntityFreamwork
             {
                 OnMaxKolChanging(value);
                 ReportPropertyChanging("MaxKol");
-                _MaxKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaxKol");
                 OnMaxKolChanged();
             }
@@ -633,7 +633,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FakKolOp
         {
@@ -647,7 +647,7 @@ namespace EntityFreamwork
                 // they can be null and are not part of the key.
                 OnFakKolOpChanging(value);
                 ReportPropertyChanging("FakKolOp");
-                _FakKolOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakKolOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakKolOp");
                 OnFakKolOpChanged();
             }
@@ -659,7 +659,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FakKolEd
         {
@@ -671,7 +671,7 @@ namespace EntityFreamwork
             {
                 OnFakKolEdChanging(value);
                 ReportPropertyChanging("FakKolEd");
-                _FakKolEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakKolEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakKolEd");
                 OnFakKolEdChanged();
             }
@@ -683,7 +683,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> FakKolSum
         {
@@ -695,7 +695,7 @@ namespace EntityFreamwork
             {
                 OnFakKolSumChanging(value);
                 ReportPropertyChanging("FakKolSum");
-                _FakKolSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakKolSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakKolSum");
                 OnFakKolSumChanged();
             }
@@ -707,7 +707,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> valuta
         {
@@ -722,7 +722,7 @@ namespace EntityFreamwork
                 // mapping.
                 OnvalutaChanging(value);
                 ReportPropertyChanging("valuta");
-                _valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("valuta");
                 OnvalutaChanged();
             }

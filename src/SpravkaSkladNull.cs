@@ -6,10 +6,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SpravkaSkladNull")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="SpravkaSkladNull")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class SpravkaSkladNull : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SpravkaSkladNull : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new SpravkaSkladNull object.
@@ -36,7 +36,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 stoka
         {
@@ -52,7 +52,7 @@ namespace EntityFreamwork
                 {
                     OnstokaChanging(value);
                     ReportPropertyChanging("stoka");
-                    _stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("stoka");
                     OnstokaChanged();
                 }
@@ -65,7 +65,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> expression
         {
@@ -81,7 +81,7 @@ namespace EntityFreamwork
                 // The hook receives the incoming value before it is reported or stored.
                 Onexpression1Changing(value);
                 ReportPropertyChanging("expression");
-                _expression = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _expression = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("expression");
                 Onexpression1Changed();
             }
@@ -93,7 +93,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String expression1
         {
@@ -109,7 +109,7 @@ namespace EntityFreamwork
                 Onexpression2Changing(value);
                 ReportPropertyChanging("expression1");
                 // Null is allowed for expression1, so clearing it does not throw.
-                _expression1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _expression1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("expression1");
                 Onexpression2Changed();
             }
@@ -121,7 +121,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> Akol
         {
@@ -135,7 +135,7 @@ namespace EntityFreamwork
                 // key, and every assignment reports a change.
                 OnAkolChanging(value);
                 ReportPropertyChanging("Akol");
-                _Akol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Akol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Akol");
                 OnAkolChanged();
             }
@@ -147,7 +147,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Akolcasa
         {
@@ -159,7 +159,7 @@ namespace EntityFreamwork
             {
                 OnAkolcasaChanging(value);
                 ReportPropertyChanging("Akolcasa");
-                _Akolcasa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Akolcasa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Akolcasa");
                 OnAkolcasaChanged();
             }
@@ -171,7 +171,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MiarkaBrojIme
         {
@@ -184,7 +184,7 @@ namespace EntityFreamwork
                 OnMiarkaBrojImeChanging(value);
                 ReportPropertyChanging("MiarkaBrojIme");
                 // MiarkaBrojIme accepts null and has no equality guard.
-                _MiarkaBrojIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MiarkaBrojIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MiarkaBrojIme");
                 OnMiarkaBrojImeChanged();
             }
@@ -196,7 +196,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MEdIme
         {
@@ -212,7 +212,7 @@ namespace EntityFreamwork
                 {
                     OnMEdImeChanging(value);
                     ReportPropertyChanging("MEdIme");
-                    _MEdIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MEdIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MEdIme");
                     OnMEdImeChanged();
                 }
@@ -225,7 +225,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> kolsumbeforeround
         {
@@ -239,7 +239,7 @@ namespace EntityFreamwork
                 // derives one from the other.
                 OnkolsumbeforeroundChanging(value);
                 ReportPropertyChanging("kolsumbeforeround");
-                _kolsumbeforeround = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _kolsumbeforeround = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("kolsumbeforeround");
                 OnkolsumbeforeroundChanged();
             }
@@ -251,7 +251,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> kolsum
         {
@@ -263,7 +263,7 @@ namespace EntityFreamwork
             {
                 OnkolsumChanging(value);
                 ReportPropertyChanging("kolsum");
-                _kolsum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _kolsum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("kolsum");
                 OnkolsumChanged();
             }
@@ -275,7 +275,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ime
         {
@@ -290,7 +290,7 @@ namespace EntityFreamwork
                 {
                     OnimeChanging(value);
                     ReportPropertyChanging("ime");
-                    _ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ime");
                     OnimeChanged();
                 }
@@ -303,7 +303,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kod
         {
@@ -316,7 +316,7 @@ namespace EntityFreamwork
                 OnKodChanging(value);
                 ReportPropertyChanging("Kod");
                 // Kod accepts null and is not part of the key.
-                _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kod");
                 OnKodChanged();
             }
@@ -328,7 +328,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> valuta
         {
@@ -342,7 +342,7 @@ namespace EntityFreamwork
                 // nothing in this class keeps the two consistent.
                 OnvalutaChanging(value);
                 ReportPropertyChanging("valuta");
-                _valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("valuta");
                 OnvalutaChanged();
             }
@@ -354,7 +354,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ValutaIme
         {
@@ -366,7 +366,7 @@ namespace EntityFreamwork
             {
                 OnValutaImeChanging(value);
                 ReportPropertyChanging("ValutaIme");
-                _ValutaIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ValutaIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ValutaIme");
                 OnValutaImeChanged();
             }
@@ -378,7 +378,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String skladime
         {
@@ -394,7 +394,7 @@ namespace EntityFreamwork
                 {
                     OnskladimeChanging(value);
                     ReportPropertyChanging("skladime");
-                    _skladime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _skladime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("skladime");
                     OnskladimeChanged();
                 }
@@ -407,7 +407,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GroupIme
         {
@@ -421,7 +421,7 @@ namespace EntityFreamwork
                 // repeats.
                 OnGroupImeChanging(value);
                 ReportPropertyChanging("GroupIme");
-                _GroupIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _GroupIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("GroupIme");
                 OnGroupImeChanged();
             }

@@ -4,10 +4,10 @@ namespace EntityFreamwork {
     /// <summary>
     /// Няма налична документация в метаданни.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Valuti")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="Valuti")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Valuti : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Valuti : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -41,7 +41,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N {
             get {
@@ -51,7 +51,7 @@ namespace EntityFreamwork {
                 if (_N != value) {
                     NChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     NChanged();
                 }
@@ -64,7 +64,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime {
             get {
@@ -73,7 +73,7 @@ namespace EntityFreamwork {
             set {
                 ImeChanging(value);
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Ime");
                 ImeChanged();
             }
@@ -85,7 +85,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Kurs {
             get {
@@ -94,7 +94,7 @@ namespace EntityFreamwork {
             set {
                 KursChanging(value);
                 ReportPropertyChanging("Kurs");
-                _Kurs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kurs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kurs");
                 KursChanged();
             }
@@ -106,7 +106,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Place {
             get {
@@ -115,7 +115,7 @@ namespace EntityFreamwork {
             set {
                 PlaceChanging(value);
                 ReportPropertyChanging("Place");
-                _Place = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Place = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Place");
                 PlaceChanged();
             }
@@ -127,7 +127,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PoslData {
             get {
@@ -136,7 +136,7 @@ namespace EntityFreamwork {
             set {
                 PoslDataChanging(value);
                 ReportPropertyChanging("PoslData");
-                _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslData");
                 PoslDataChanged();
             }
@@ -148,7 +148,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> K1 {
             get {
@@ -157,7 +157,7 @@ namespace EntityFreamwork {
             set {
                 K1Changing(value);
                 ReportPropertyChanging("K1");
-                _K1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _K1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("K1");
                 K1Changed();
             }
@@ -169,7 +169,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> K2 {
             get {
@@ -178,7 +178,7 @@ namespace EntityFreamwork {
             set {
                 K2Changing(value);
                 ReportPropertyChanging("K2");
-                _K2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _K2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("K2");
                 K2Changed();
             }
@@ -190,7 +190,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kod {
             get {
@@ -199,7 +199,7 @@ namespace EntityFreamwork {
             set {
                 KodChanging(value);
                 ReportPropertyChanging("Kod");
-                _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Kod");
                 KodChanged();
             }
@@ -211,7 +211,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 UseInPOS {
             get {
@@ -220,7 +220,7 @@ namespace EntityFreamwork {
             set {
                 UseInPOSChanging(value);
                 ReportPropertyChanging("UseInPOS");
-                _UseInPOS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UseInPOS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UseInPOS");
                 UseInPOSChanged();
             }
@@ -232,7 +232,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal RoundPOS {
             get {
@@ -241,7 +241,7 @@ namespace EntityFreamwork {
             set {
                 RoundPOSChanging(value);
                 ReportPropertyChanging("RoundPOS");
-                _RoundPOS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RoundPOS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RoundPOS");
                 RoundPOSChanged();
             }
@@ -253,7 +253,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal RoundVal {
             get {
@@ -262,7 +262,7 @@ namespace EntityFreamwork {
             set {
                 RoundValChanging(value);
                 ReportPropertyChanging("RoundVal");
-                _RoundVal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RoundVal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RoundVal");
                 RoundValChanged();
             }
@@ -274,7 +274,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaskPrice {
             get {
@@ -283,7 +283,7 @@ namespace EntityFreamwork {
             set {
                 MaskPriceChanging(value);
                 ReportPropertyChanging("MaskPrice");
-                _MaskPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MaskPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MaskPrice");
                 MaskPriceChanged();
             }
@@ -295,7 +295,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaskTotal {
             get {
@@ -304,7 +304,7 @@ namespace EntityFreamwork {
             set {
                 MaskTotalChanging(value);
                 ReportPropertyChanging("MaskTotal");
-                _MaskTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MaskTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MaskTotal");
                 MaskTotalChanged();
             }
@@ -319,17 +319,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_DocData_14_Valuti", "DocData")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_DocData_14_Valuti", "DocData")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.DocData> DocDatas {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.DocData> DocDatas {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.DocData>("SaModel.FK_DocData_14_Valuti", "DocData");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.DocData>("SaModel.FK_DocData_14_Valuti", "DocData");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.DocData>("SaModel.FK_DocData_14_Valuti", "DocData", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.DocData>("SaModel.FK_DocData_14_Valuti", "DocData", value);
                 }
             }
         }
@@ -337,17 +337,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_DostKod_23_Valuti", "DostKod")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_DostKod_23_Valuti", "DostKod")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.DostKod> DostKods {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.DostKod> DostKods {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.DostKod>("SaModel.FK_DostKod_23_Valuti", "DostKod");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.DostKod>("SaModel.FK_DostKod_23_Valuti", "DostKod");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.DostKod>("SaModel.FK_DostKod_23_Valuti", "DostKod", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.DostKod>("SaModel.FK_DostKod_23_Valuti", "DostKod", value);
                 }
             }
         }
@@ -355,17 +355,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_22_Valuti", "FakItems")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_FakItems_22_Valuti", "FakItems")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.FakItem> FakItems {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.FakItem> FakItems {
         	get {
-        		return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.FakItem>("SaModel.FK_FakItems_22_Valuti", "FakItems");
+        		return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.FakItem>("SaModel.FK_FakItems_22_Valuti", "FakItems");
         	}
         	set {
                 if ((value != null)) {
-        			((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.FakItem>("SaModel.FK_FakItems_22_Valuti", "FakItems", value);
+        			((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.FakItem>("SaModel.FK_FakItems_22_Valuti", "FakItems", value);
         		}
         	}
         }
@@ -373,17 +373,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_MenuCena_15_Valuti", "MenuCena")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_MenuCena_15_Valuti", "MenuCena")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.MenuCena> MenuCenas {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.MenuCena> MenuCenas {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.MenuCena>("SaModel.FK_MenuCena_15_Valuti", "MenuCena");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.MenuCena>("SaModel.FK_MenuCena_15_Valuti", "MenuCena");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.MenuCena>("SaModel.FK_MenuCena_15_Valuti", "MenuCena", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.MenuCena>("SaModel.FK_MenuCena_15_Valuti", "MenuCena", value);
                 }
             }
         }
@@ -391,17 +391,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_MenuCenaPlan_44_Valuti", "MenuCenaPlan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_MenuCenaPlan_44_Valuti", "MenuCenaPlan")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.MenuCenaPlan> MenuCenaPlans {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.MenuCenaPlan> MenuCenaPlans {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.MenuCenaPlan>("SaModel.FK_MenuCenaPlan_44_Valuti", "MenuCenaPlan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.MenuCenaPlan>("SaModel.FK_MenuCenaPlan_44_Valuti", "MenuCenaPlan");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.MenuCenaPlan>("SaModel.FK_MenuCenaPlan_44_Valuti", "MenuCenaPlan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.MenuCenaPlan>("SaModel.FK_MenuCenaPlan_44_Valuti", "MenuCenaPlan", value);
                 }
             }
         }
@@ -409,17 +409,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Plateno_21_Valuti", "Plateno")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Plateno_21_Valuti", "Plateno")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.Plateno> Platenoes {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.Plateno> Platenoes {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.Plateno>("SaModel.FK_Plateno_21_Valuti", "Plateno");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.Plateno>("SaModel.FK_Plateno_21_Valuti", "Plateno");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.Plateno>("SaModel.FK_Plateno_21_Valuti", "Plateno", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.Plateno>("SaModel.FK_Plateno_21_Valuti", "Plateno", value);
                 }
             }
         }
@@ -427,17 +427,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_ValutniKursove_24_Valuti", "ValutniKursove")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_ValutniKursove_24_Valuti", "ValutniKursove")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.ValutniKursove> ValutniKursoves {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.ValutniKursove> ValutniKursoves {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.ValutniKursove>("SaModel.FK_ValutniKursove_24_Valuti", "ValutniKursove");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.ValutniKursove>("SaModel.FK_ValutniKursove_24_Valuti", "ValutniKursove");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.ValutniKursove>("SaModel.FK_ValutniKursove_24_Valuti", "ValutniKursove", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.ValutniKursove>("SaModel.FK_ValutniKursove_24_Valuti", "ValutniKursove", value);
                 }
             }
         }
@@ -448,10 +448,10 @@ namespace EntityFreamwork {
     /// <summary>
     /// Няма налична документация в метаданни.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ValutniKursove")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="ValutniKursove")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ValutniKursove : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class ValutniKursove : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -471,7 +471,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime KDate {
             get {
@@ -481,7 +481,7 @@ namespace EntityFreamwork {
                 if (_KDate != value) {
                     KDateChanging(value);
                     ReportPropertyChanging("KDate");
-                    _KDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KDate");
                     KDateChanged();
                 }
@@ -494,7 +494,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Valuta {
             get {
@@ -504,7 +504,7 @@ namespace EntityFreamwork {
                 if (_Valuta != value) {
                     ValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Valuta");
                     ValutaChanged();
                 }
@@ -517,7 +517,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Kurs {
             get {
@@ -526,7 +526,7 @@ namespace EntityFreamwork {
             set {
                 KursChanging(value);
                 ReportPropertyChanging("Kurs");
-                _Kurs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Kurs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Kurs");
                 KursChanged();
             }
@@ -541,16 +541,16 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_ValutniKursove_24_Valuti", "Valuti")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_ValutniKursove_24_Valuti", "Valuti")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::EntityFreamwork.Valuti Valuti {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti").Value = value;
             }
         }
         /// <summary>
@@ -558,13 +558,13 @@ namespace EntityFreamwork {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::EntityFreamwork.Valuti> ValutiReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::EntityFreamwork.Valuti> ValutiReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::EntityFreamwork.Valuti>("SaModel.FK_ValutniKursove_24_Valuti", "Valuti", value);
                 }
             }
         }
@@ -574,10 +574,10 @@ namespace EntityFreamwork {
     /// <summary>
     /// Няма налична документация в метаданни.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="VATRate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="VATRate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VATRate : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class VATRate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -599,7 +599,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String VATCode {
             get {
@@ -609,7 +609,7 @@ namespace EntityFreamwork {
                 if (_VATCode != value) {
                     VATCodeChanging(value);
                     ReportPropertyChanging("VATCode");
-                    _VATCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _VATCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("VATCode");
                     VATCodeChanged();
                 }
@@ -622,7 +622,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Rate {
             get {
@@ -631,7 +631,7 @@ namespace EntityFreamwork {
             set {
                 RateChanging(value);
                 ReportPropertyChanging("Rate");
-                _Rate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Rate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Rate");
                 RateChanged();
             }
@@ -643,7 +643,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description {
             get {
@@ -652,7 +652,7 @@ namespace EntityFreamwork {
             set {
                 DescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 DescriptionChanged();
             }
@@ -664,7 +664,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 N {
             get {
@@ -673,7 +673,7 @@ namespace EntityFreamwork {
             set {
                 NChanging(value);
                 ReportPropertyChanging("N");
-                _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("N");
                 NChanged();
             }
@@ -685,7 +685,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Department {
             get {
@@ -694,7 +694,7 @@ namespace EntityFreamwork {
             set {
                 DepartmentChanging(value);
                 ReportPropertyChanging("Department");
-                _Department = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Department = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Department");
                 DepartmentChanged();
             }
@@ -709,17 +709,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_10_VATRates", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_10_VATRates", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.Stoki> Stokis {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.Stoki> Stokis {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_10_VATRates", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_10_VATRates", "Stoki");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_10_VATRates", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_10_VATRates", "Stoki", value);
                 }
             }
         }
@@ -727,17 +727,17 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_9_VATRates", "Stoki")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SaModel", "FK_Stoki_9_VATRates", "Stoki")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EntityFreamwork.Stoki> Stokis1 {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EntityFreamwork.Stoki> Stokis1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_9_VATRates", "Stoki");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_9_VATRates", "Stoki");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_9_VATRates", "Stoki", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::EntityFreamwork.Stoki>("SaModel.FK_Stoki_9_VATRates", "Stoki", value);
                 }
             }
         }
@@ -747,10 +747,10 @@ namespace EntityFreamwork {
     /// <summary>
     /// Няма налична документация в метаданни.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="VeederRoot")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="VeederRoot")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VeederRoot : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class VeederRoot : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -776,7 +776,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N {
             get {
@@ -786,7 +786,7 @@ namespace EntityFreamwork {
                 if (_N != value) {
                     NChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     NChanged();
                 }
@@ -799,7 +799,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime StartDateTime {
             get {
@@ -808,7 +808,7 @@ namespace EntityFreamwork {
             set {
                 StartDateTimeChanging(value);
                 ReportPropertyChanging("StartDateTime");
-                _StartDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StartDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StartDateTime");
                 StartDateTimeChanged();
             }
@@ -820,7 +820,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FinishDateTime {
             get {
@@ -829,7 +829,7 @@ namespace EntityFreamwork {
             set {
                 FinishDateTimeChanging(value);
                 ReportPropertyChanging("FinishDateTime");
-                _FinishDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FinishDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FinishDateTime");
                 FinishDateTimeChanged();
             }
@@ -841,7 +841,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FpID {
             get {
@@ -850,7 +850,7 @@ namespace EntityFreamwork {
             set {
                 FpIDChanging(value);
                 ReportPropertyChanging("FpID");
-                _FpID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FpID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FpID");
                 FpIDChanged();
             }
@@ -862,7 +862,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Nozzle {
             get {
@@ -871,7 +871,7 @@ namespace EntityFreamwork {
             set {
                 NozzleChanging(value);
                 ReportPropertyChanging("Nozzle");
-                _Nozzle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Nozzle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Nozzle");
                 NozzleChanged();
             }
@@ -883,7 +883,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> TransVol {
             get {
@@ -892,7 +892,7 @@ namespace EntityFreamwork {
             set {
                 TransVolChanging(value);
                 ReportPropertyChanging("TransVol");
-                _TransVol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TransVol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TransVol");
                 TransVolChanged();
             }
@@ -904,7 +904,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма налична документация в метаданни.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean SentAlready {
             get {
@@ -913,7 +913,7 @@ namespace EntityFreamwork {
             set {
                 SentAlreadyChanging(value);
                 ReportPropertyChanging("SentAlready");
-                _SentAlready = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SentAlready = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SentAlready");
                 SentAlreadyChanged();
             }

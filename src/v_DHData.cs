@@ -4,10 +4,10 @@ namespace EntityFreamwork
 {
     #region EntitySetBase metadata
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_DHData")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_DHData")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_DHData : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_DHData : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -93,7 +93,7 @@ namespace EntityFreamwork
         /// included, so a change in any of them makes the row a different entity.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 N
         {
             get
@@ -114,7 +114,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("N");
                     // For value types SetValidValue returns its argument. Keeping it makes all
                     // setters share one store path.
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // ReportPropertyChanged follows the write, so change listeners read the new
                     // value.
                     ReportPropertyChanged("N");
@@ -127,7 +127,7 @@ namespace EntityFreamwork
         partial void OnNChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Dokument
         {
             get
@@ -140,7 +140,7 @@ namespace EntityFreamwork
                 {
                     OnDokumentChanging(value);
                     ReportPropertyChanging("Dokument");
-                    _Dokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Dokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Dokument");
                     OnDokumentChanged();
                 }
@@ -154,7 +154,7 @@ namespace EntityFreamwork
         /// Nomer is Decimal, not Int32. A value that differs only in trailing zeros counts as equal
         /// and does not replace the stored one.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Nomer
         {
@@ -168,7 +168,7 @@ namespace EntityFreamwork
                 {
                     OnNomerChanging(value);
                     ReportPropertyChanging("Nomer");
-                    _Nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Nomer");
                     OnNomerChanged();
                 }
@@ -178,7 +178,7 @@ namespace EntityFreamwork
         partial void OnNomerChanging(global::System.Decimal value);
         partial void OnNomerChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 VidDoc
         {
@@ -192,7 +192,7 @@ namespace EntityFreamwork
                 {
                     OnVidDocChanging(value);
                     ReportPropertyChanging("VidDoc");
-                    _VidDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _VidDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("VidDoc");
                     OnVidDocChanged();
                 }
@@ -206,7 +206,7 @@ namespace EntityFreamwork
         /// SourceNomer is also Decimal and follows the same equality rule as Nomer.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal SourceNomer
         {
             get
@@ -219,7 +219,7 @@ namespace EntityFreamwork
                 {
                     OnSourceNomerChanging(value);
                     ReportPropertyChanging("SourceNomer");
-                    _SourceNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SourceNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SourceNomer");
                     OnSourceNomerChanged();
                 }
@@ -229,7 +229,7 @@ namespace EntityFreamwork
         partial void OnSourceNomerChanging(global::System.Decimal value);
         partial void OnSourceNomerChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SourceKind
         {
@@ -243,7 +243,7 @@ namespace EntityFreamwork
                 {
                     OnSourceKindChanging(value);
                     ReportPropertyChanging("SourceKind");
-                    _SourceKind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SourceKind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SourceKind");
                     OnSourceKindChanged();
                 }
@@ -253,7 +253,7 @@ namespace EntityFreamwork
         partial void OnSourceKindChanging(global::System.Int32 value);
         partial void OnSourceKindChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SkladMOL
         {
@@ -267,7 +267,7 @@ namespace EntityFreamwork
                 {
                     OnSkladMOLChanging(value);
                     ReportPropertyChanging("SkladMOL");
-                    _SkladMOL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SkladMOL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SkladMOL");
                     OnSkladMOLChanged();
                 }
@@ -281,7 +281,7 @@ namespace EntityFreamwork
         /// Coment is the only nullable, non-key column in this view, so it is the one property that
         /// can be updated without changing entity identity.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Coment
         {
@@ -297,7 +297,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("Coment");
                 // The true argument lets SetValidValue accept null, unlike the string key in the
                 // consignment view, so a null comment is stored and does not throw.
-                _Coment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Coment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Coment");
                 OnComentChanged();
             }
@@ -310,7 +310,7 @@ namespace EntityFreamwork
         /// Expedition is a Decimal key part. For example, 12 and 12.000 are equal and do not
         /// trigger the change sequence.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Expedition
         {
@@ -324,7 +324,7 @@ namespace EntityFreamwork
                 {
                     OnExpeditionChanging(value);
                     ReportPropertyChanging("Expedition");
-                    _Expedition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Expedition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Expedition");
                     OnExpeditionChanged();
                 }
@@ -338,7 +338,7 @@ namespace EntityFreamwork
         /// DokData equality ignores DateTime.Kind, so two values for the same instant with
         /// different Kind count as equal and the stored Kind is kept.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -352,7 +352,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -363,7 +363,7 @@ namespace EntityFreamwork
         partial void OnDokDataChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Kontragent
         {
             get
@@ -376,7 +376,7 @@ namespace EntityFreamwork
                 {
                     OnKontragentChanging(value);
                     ReportPropertyChanging("Kontragent");
-                    _Kontragent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Kontragent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Kontragent");
                     OnKontragentChanged();
                 }
@@ -391,7 +391,7 @@ namespace EntityFreamwork
         /// rather than a modified one.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TotalCena
         {
             get
@@ -404,7 +404,7 @@ namespace EntityFreamwork
                 {
                     OnTotalCenaChanging(value);
                     ReportPropertyChanging("TotalCena");
-                    _TotalCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TotalCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TotalCena");
                     OnTotalCenaChanged();
                 }
@@ -415,7 +415,7 @@ namespace EntityFreamwork
         partial void OnTotalCenaChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Store
         {
             get
@@ -428,7 +428,7 @@ namespace EntityFreamwork
                 {
                     OnStoreChanging(value);
                     ReportPropertyChanging("Store");
-                    _Store = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Store = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Store");
                     OnStoreChanged();
                 }
@@ -438,7 +438,7 @@ namespace EntityFreamwork
         partial void OnStoreChanging(global::System.Int32 value);
         partial void OnStoreChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocN
         {
@@ -452,7 +452,7 @@ namespace EntityFreamwork
                 {
                     OnDocNChanging(value);
                     ReportPropertyChanging("DocN");
-                    _DocN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DocN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DocN");
                     OnDocNChanged();
                 }
@@ -462,7 +462,7 @@ namespace EntityFreamwork
         partial void OnDocNChanging(global::System.Int32 value);
         partial void OnDocNChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Stoka
         {
@@ -476,7 +476,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -492,7 +492,7 @@ namespace EntityFreamwork
         /// the default on a new object.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Kol
         {
             get
@@ -505,7 +505,7 @@ namespace EntityFreamwork
                 {
                     OnKolChanging(value);
                     ReportPropertyChanging("Kol");
-                    _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Kol");
                     OnKolChanged();
                 }
@@ -516,7 +516,7 @@ namespace EntityFreamwork
         partial void OnKolChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Cena
         {
             get
@@ -529,7 +529,7 @@ namespace EntityFreamwork
                 {
                     OnCenaChanging(value);
                     ReportPropertyChanging("Cena");
-                    _Cena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Cena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Cena");
                     OnCenaChanged();
                 }
@@ -539,7 +539,7 @@ namespace EntityFreamwork
         partial void OnCenaChanging(global::System.Decimal value);
         partial void OnCenaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DD_N
         {
@@ -553,7 +553,7 @@ namespace EntityFreamwork
                 {
                     OnDD_NChanging(value);
                     ReportPropertyChanging("DD_N");
-                    _DD_N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DD_N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DD_N");
                     OnDD_NChanged();
                 }
@@ -564,7 +564,7 @@ namespace EntityFreamwork
         partial void OnDD_NChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 MiarkaBroj
         {
             get
@@ -577,7 +577,7 @@ namespace EntityFreamwork
                 {
                     OnMiarkaBrojChanging(value);
                     ReportPropertyChanging("MiarkaBroj");
-                    _MiarkaBroj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MiarkaBroj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MiarkaBroj");
                     OnMiarkaBrojChanged();
                 }
@@ -587,7 +587,7 @@ namespace EntityFreamwork
         partial void OnMiarkaBrojChanging(global::System.Int32 value);
         partial void OnMiarkaBrojChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Valuta
         {
@@ -601,7 +601,7 @@ namespace EntityFreamwork
                 {
                     OnValutaChanging(value);
                     ReportPropertyChanging("Valuta");
-                    _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Valuta");
                     OnValutaChanged();
                 }
@@ -616,7 +616,7 @@ namespace EntityFreamwork
         /// any conversion between amounts happens elsewhere.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal KursLev
         {
             get
@@ -629,7 +629,7 @@ namespace EntityFreamwork
                 {
                     OnKursLevChanging(value);
                     ReportPropertyChanging("KursLev");
-                    _KursLev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KursLev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KursLev");
                     OnKursLevChanged();
                 }
@@ -640,7 +640,7 @@ namespace EntityFreamwork
         partial void OnKursLevChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal FakturiranoKol
         {
             get
@@ -653,7 +653,7 @@ namespace EntityFreamwork
                 {
                     OnFakturiranoKolChanging(value);
                     ReportPropertyChanging("FakturiranoKol");
-                    _FakturiranoKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FakturiranoKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FakturiranoKol");
                     OnFakturiranoKolChanged();
                 }
@@ -664,7 +664,7 @@ namespace EntityFreamwork
         partial void OnFakturiranoKolChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal MenuCena
         {
             get
@@ -677,7 +677,7 @@ namespace EntityFreamwork
                 {
                     OnMenuCenaChanging(value);
                     ReportPropertyChanging("MenuCena");
-                    _MenuCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MenuCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MenuCena");
                     OnMenuCenaChanged();
                 }
@@ -693,7 +693,7 @@ namespace EntityFreamwork
         /// means updating those strings and the hooks together.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal discount
         {
             get
@@ -706,7 +706,7 @@ namespace EntityFreamwork
                 {
                     OndiscountChanging(value);
                     ReportPropertyChanging("discount");
-                    _discount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("discount");
                     OndiscountChanged();
                 }
@@ -720,7 +720,7 @@ namespace EntityFreamwork
         /// IsWithDDS is compared as a byte, so 1 and 2 are different values and trigger the change
         /// sequence even if both are meant to read as true.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte IsWithDDS
         {
@@ -734,7 +734,7 @@ namespace EntityFreamwork
                 {
                     OnIsWithDDSChanging(value);
                     ReportPropertyChanging("IsWithDDS");
-                    _IsWithDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IsWithDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IsWithDDS");
                     OnIsWithDDSChanged();
                 }
@@ -748,7 +748,7 @@ namespace EntityFreamwork
         /// ReturnKol is independent of Kol and FakturiranoKol. Nothing here checks that returned
         /// plus invoiced stays within the quantity.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ReturnKol
         {
@@ -762,7 +762,7 @@ namespace EntityFreamwork
                 {
                     OnReturnKolChanging(value);
                     ReportPropertyChanging("ReturnKol");
-                    _ReturnKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReturnKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReturnKol");
                     OnReturnKolChanged();
                 }
@@ -772,7 +772,7 @@ namespace EntityFreamwork
         partial void OnReturnKolChanging(global::System.Decimal value);
         partial void OnReturnKolChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 StokovaLine
         {
@@ -786,7 +786,7 @@ namespace EntityFreamwork
                 {
                     OnStokovaLineChanging(value);
                     ReportPropertyChanging("StokovaLine");
-                    _StokovaLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StokovaLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StokovaLine");
                     OnStokovaLineChanged();
                 }

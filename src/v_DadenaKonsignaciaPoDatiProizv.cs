@@ -6,10 +6,10 @@ namespace EntityFreamwork
 {
     #region EntitySetBase metadata
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_DadenaKonsignaciaPoDatiProizv")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_DadenaKonsignaciaPoDatiProizv")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_DadenaKonsignaciaPoDatiProizv : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_DadenaKonsignaciaPoDatiProizv : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -54,7 +54,7 @@ namespace EntityFreamwork
         /// has nine parts. Two rows are the same entity only when all nine values match, and a
         /// change to any one of them counts as a key change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NIzpylnitel
         {
@@ -77,7 +77,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("NIzpylnitel");
                     // SetValidValue returns an Int32 unchanged. It is kept so that every property
                     // stores its value through the same path.
-                    _NIzpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NIzpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // The change is reported only after the field holds the new value, so a
                     // listener reading the property sees the new value.
                     ReportPropertyChanged("NIzpylnitel");
@@ -89,7 +89,7 @@ namespace EntityFreamwork
         partial void OnNIzpylnitelChanging(global::System.Int32 value);
         partial void OnNIzpylnitelChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NOtdel
         {
@@ -103,7 +103,7 @@ namespace EntityFreamwork
                 {
                     OnNOtdelChanging(value);
                     ReportPropertyChanging("NOtdel");
-                    _NOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NOtdel");
                     OnNOtdelChanged();
                 }
@@ -113,7 +113,7 @@ namespace EntityFreamwork
         partial void OnNOtdelChanging(global::System.Int32 value);
         partial void OnNOtdelChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NSklad
         {
@@ -127,7 +127,7 @@ namespace EntityFreamwork
                 {
                     OnNSkladChanging(value);
                     ReportPropertyChanging("NSklad");
-                    _NSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NSklad");
                     OnNSkladChanged();
                 }
@@ -137,7 +137,7 @@ namespace EntityFreamwork
         partial void OnNSkladChanging(global::System.Int32 value);
         partial void OnNSkladChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NPartnior
         {
@@ -151,7 +151,7 @@ namespace EntityFreamwork
                 {
                     OnNPartniorChanging(value);
                     ReportPropertyChanging("NPartnior");
-                    _NPartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NPartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NPartnior");
                     OnNPartniorChanged();
                 }
@@ -166,7 +166,7 @@ namespace EntityFreamwork
         /// Kind, so setting the same instant as Local instead of Unspecified is treated as no
         /// change and the Kind is not updated.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DataDok
         {
@@ -182,7 +182,7 @@ namespace EntityFreamwork
                 {
                     OnDataDokChanging(value);
                     ReportPropertyChanging("DataDok");
-                    _DataDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DataDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DataDok");
                     OnDataDokChanged();
                 }
@@ -192,7 +192,7 @@ namespace EntityFreamwork
         partial void OnDataDokChanging(global::System.DateTime value);
         partial void OnDataDokChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NStoka
         {
@@ -206,7 +206,7 @@ namespace EntityFreamwork
                 {
                     OnNStokaChanging(value);
                     ReportPropertyChanging("NStoka");
-                    _NStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NStoka");
                     OnNStokaChanged();
                 }
@@ -220,7 +220,7 @@ namespace EntityFreamwork
         /// ImeStoka is a string that is also a key part. A renamed item therefore counts as a
         /// different entity, not an update of the old one.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -241,7 +241,7 @@ namespace EntityFreamwork
                     // IsNullable=false above. A null assignment throws after OnImeStokaChanging
                     // and ReportPropertyChanging have already run, and the field keeps its old
                     // value.
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                     OnImeStokaChanged();
                 }
@@ -251,7 +251,7 @@ namespace EntityFreamwork
         partial void OnImeStokaChanging(global::System.String value);
         partial void OnImeStokaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NOpakovka
         {
@@ -265,7 +265,7 @@ namespace EntityFreamwork
                 {
                     OnNOpakovkaChanging(value);
                     ReportPropertyChanging("NOpakovka");
-                    _NOpakovka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NOpakovka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NOpakovka");
                     OnNOpakovkaChanged();
                 }
@@ -275,7 +275,7 @@ namespace EntityFreamwork
         partial void OnNOpakovkaChanging(global::System.Int32 value);
         partial void OnNOpakovkaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NValuta
         {
@@ -289,7 +289,7 @@ namespace EntityFreamwork
                 {
                     OnNValutaChanging(value);
                     ReportPropertyChanging("NValuta");
-                    _NValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NValuta");
                     OnNValutaChanged();
                 }
@@ -303,7 +303,7 @@ namespace EntityFreamwork
         /// The five amount columns are nullable and not part of the key. They can change without
         /// changing the entity's identity.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> DadenoSum
         {
@@ -320,7 +320,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("DadenoSum");
                 // Null passes SetValidValue for Nullable<Decimal>, so no validation error can
                 // occur here.
-                _DadenoSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DadenoSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DadenoSum");
                 OnDadenoSumChanged();
             }
@@ -329,7 +329,7 @@ namespace EntityFreamwork
         partial void OnDadenoSumChanging(Nullable<global::System.Decimal> value);
         partial void OnDadenoSumChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> FakturiranoSum
         {
@@ -341,7 +341,7 @@ namespace EntityFreamwork
             {
                 OnFakturiranoSumChanging(value);
                 ReportPropertyChanging("FakturiranoSum");
-                _FakturiranoSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakturiranoSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakturiranoSum");
                 OnFakturiranoSumChanged();
             }
@@ -350,7 +350,7 @@ namespace EntityFreamwork
         partial void OnFakturiranoSumChanging(Nullable<global::System.Decimal> value);
         partial void OnFakturiranoSumChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> VyrnatoSum
         {
@@ -362,7 +362,7 @@ namespace EntityFreamwork
             {
                 OnVyrnatoSumChanging(value);
                 ReportPropertyChanging("VyrnatoSum");
-                _VyrnatoSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VyrnatoSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VyrnatoSum");
                 OnVyrnatoSumChanged();
             }
@@ -375,7 +375,7 @@ namespace EntityFreamwork
         /// Ostatyk is stored exactly as loaded. Nothing in this class derives it from the given,
         /// invoiced and returned amounts, so it can disagree with them if the source does.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Ostatyk
         {
@@ -387,7 +387,7 @@ namespace EntityFreamwork
             {
                 OnOstatykChanging(value);
                 ReportPropertyChanging("Ostatyk");
-                _Ostatyk = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Ostatyk = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Ostatyk");
                 OnOstatykChanged();
             }
@@ -399,7 +399,7 @@ namespace EntityFreamwork
         /// <summary>
         /// StoinostOstatyk is also stored as loaded and is not recomputed from Ostatyk here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> StoinostOstatyk
         {
@@ -411,7 +411,7 @@ namespace EntityFreamwork
             {
                 OnStoinostOstatykChanging(value);
                 ReportPropertyChanging("StoinostOstatyk");
-                _StoinostOstatyk = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StoinostOstatyk = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StoinostOstatyk");
                 OnStoinostOstatykChanged();
             }

@@ -6,8 +6,8 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStoki_AllUsers")]
-    public partial class v_ExportStoki_AllUsers : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStoki_AllUsers")]
+    public partial class v_ExportStoki_AllUsers : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -55,7 +55,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int16> StkImportMode
         {
@@ -67,7 +67,7 @@ namespace EntityFreamwork
             {
                 OnStkImportModeChanging(value);
                 ReportPropertyChanging("StkImportMode");
-                _StkImportMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StkImportMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StkImportMode");
                 OnStkImportModeChanged();
             }
@@ -79,7 +79,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> LavelBack
         {
@@ -91,7 +91,7 @@ namespace EntityFreamwork
             {
                 OnLavelBackChanging(value);
                 ReportPropertyChanging("LavelBack");
-                _LavelBack = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LavelBack = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LavelBack");
                 OnLavelBackChanged();
             }
@@ -103,7 +103,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -117,7 +117,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }
@@ -130,7 +130,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kod
         {
@@ -144,7 +144,7 @@ namespace EntityFreamwork
                 {
                     OnKodChanging(value);
                     ReportPropertyChanging("Kod");
-                    _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Kod");
                     OnKodChanged();
                 }
@@ -157,7 +157,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ime
         {
@@ -171,7 +171,7 @@ namespace EntityFreamwork
                 {
                     OnImeChanging(value);
                     ReportPropertyChanging("Ime");
-                    _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Ime");
                     OnImeChanged();
                 }
@@ -184,7 +184,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ShortName
         {
@@ -196,7 +196,7 @@ namespace EntityFreamwork
             {
                 OnShortNameChanging(value);
                 ReportPropertyChanging("ShortName");
-                _ShortName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ShortName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ShortName");
                 OnShortNameChanged();
             }
@@ -208,7 +208,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FakturaName
         {
@@ -220,7 +220,7 @@ namespace EntityFreamwork
             {
                 OnFakturaNameChanging(value);
                 ReportPropertyChanging("FakturaName");
-                _FakturaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FakturaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FakturaName");
                 OnFakturaNameChanged();
             }
@@ -232,7 +232,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Miarka
         {
@@ -246,7 +246,7 @@ namespace EntityFreamwork
                 {
                     OnMiarkaChanging(value);
                     ReportPropertyChanging("Miarka");
-                    _Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Miarka");
                     OnMiarkaChanged();
                 }
@@ -259,7 +259,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Zamest
         {
@@ -273,7 +273,7 @@ namespace EntityFreamwork
                 {
                     OnZamestChanging(value);
                     ReportPropertyChanging("Zamest");
-                    _Zamest = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Zamest = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Zamest");
                     OnZamestChanged();
                 }
@@ -286,7 +286,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> DefaultCena
         {
@@ -298,7 +298,7 @@ namespace EntityFreamwork
             {
                 OnDefaultCenaChanging(value);
                 ReportPropertyChanging("DefaultCena");
-                _DefaultCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefaultCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefaultCena");
                 OnDefaultCenaChanged();
             }
@@ -310,7 +310,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> HaveSerNo
         {
@@ -322,7 +322,7 @@ namespace EntityFreamwork
             {
                 OnHaveSerNoChanging(value);
                 ReportPropertyChanging("HaveSerNo");
-                _HaveSerNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HaveSerNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HaveSerNo");
                 OnHaveSerNoChanged();
             }
@@ -334,7 +334,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodValuta
         {
@@ -348,7 +348,7 @@ namespace EntityFreamwork
                 {
                     OnKodValutaChanging(value);
                     ReportPropertyChanging("KodValuta");
-                    _KodValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KodValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KodValuta");
                     OnKodValutaChanged();
                 }
@@ -361,7 +361,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Garantee
         {
@@ -373,7 +373,7 @@ namespace EntityFreamwork
             {
                 OnGaranteeChanging(value);
                 ReportPropertyChanging("Garantee");
-                _Garantee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Garantee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Garantee");
                 OnGaranteeChanged();
             }
@@ -385,7 +385,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSyzdatel
         {
@@ -399,7 +399,7 @@ namespace EntityFreamwork
                 {
                     OnImeSyzdatelChanging(value);
                     ReportPropertyChanging("ImeSyzdatel");
-                    _ImeSyzdatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSyzdatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSyzdatel");
                     OnImeSyzdatelChanged();
                 }
@@ -412,7 +412,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> Domestic
         {
@@ -424,7 +424,7 @@ namespace EntityFreamwork
             {
                 OnDomesticChanging(value);
                 ReportPropertyChanging("Domestic");
-                _Domestic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Domestic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Domestic");
                 OnDomesticChanged();
             }
@@ -436,7 +436,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Kategoria
         {
@@ -448,7 +448,7 @@ namespace EntityFreamwork
             {
                 OnKategoriaChanging(value);
                 ReportPropertyChanging("Kategoria");
-                _Kategoria = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kategoria = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kategoria");
                 OnKategoriaChanged();
             }
@@ -460,7 +460,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Nadcenka
         {
@@ -474,7 +474,7 @@ namespace EntityFreamwork
                 {
                     OnNadcenkaChanging(value);
                     ReportPropertyChanging("Nadcenka");
-                    _Nadcenka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Nadcenka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Nadcenka");
                     OnNadcenkaChanged();
                 }
@@ -487,7 +487,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PoslData
         {
@@ -501,7 +501,7 @@ namespace EntityFreamwork
                 {
                     OnPoslDataChanging(value);
                     ReportPropertyChanging("PoslData");
-                    _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PoslData");
                     OnPoslDataChanged();
                 }
@@ -514,7 +514,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ZamestGrupa
         {
@@ -528,7 +528,7 @@ namespace EntityFreamwork
                 {
                     OnZamestGrupaChanging(value);
                     ReportPropertyChanging("ZamestGrupa");
-                    _ZamestGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ZamestGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ZamestGrupa");
                     OnZamestGrupaChanged();
                 }
@@ -541,7 +541,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Expires
         {
@@ -555,7 +555,7 @@ namespace EntityFreamwork
                 {
                     OnExpiresChanging(value);
                     ReportPropertyChanging("Expires");
-                    _Expires = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Expires = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Expires");
                     OnExpiresChanged();
                 }
@@ -568,7 +568,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String VATBuy
         {
@@ -582,7 +582,7 @@ namespace EntityFreamwork
                 {
                     OnVATBuyChanging(value);
                     ReportPropertyChanging("VATBuy");
-                    _VATBuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _VATBuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("VATBuy");
                     OnVATBuyChanged();
                 }
@@ -595,7 +595,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String VATSell
         {
@@ -609,7 +609,7 @@ namespace EntityFreamwork
                 {
                     OnVATSellChanging(value);
                     ReportPropertyChanging("VATSell");
-                    _VATSell = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _VATSell = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("VATSell");
                     OnVATSellChanged();
                 }
@@ -622,7 +622,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -636,7 +636,7 @@ namespace EntityFreamwork
                 {
                     OnCreateDateChanging(value);
                     ReportPropertyChanging("CreateDate");
-                    _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CreateDate");
                     OnCreateDateChanged();
                 }
@@ -649,7 +649,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -661,7 +661,7 @@ namespace EntityFreamwork
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -679,8 +679,8 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStokiOp")]
-    public partial class v_ExportStokiOp : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStokiOp")]
+    public partial class v_ExportStokiOp : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -708,7 +708,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int16> StkImportMode
         {
@@ -720,7 +720,7 @@ namespace EntityFreamwork
             {
                 OnStkImportModeChanging(value);
                 ReportPropertyChanging("StkImportMode");
-                _StkImportMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StkImportMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StkImportMode");
                 OnStkImportModeChanged();
             }
@@ -732,7 +732,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Info
         {
@@ -746,7 +746,7 @@ namespace EntityFreamwork
                 {
                     OnInfoChanging(value);
                     ReportPropertyChanging("Info");
-                    _Info = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Info = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Info");
                     OnInfoChanged();
                 }
@@ -759,7 +759,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoka
         {
@@ -773,7 +773,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -786,7 +786,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MIme
         {
@@ -800,7 +800,7 @@ namespace EntityFreamwork
                 {
                     OnMImeChanging(value);
                     ReportPropertyChanging("MIme");
-                    _MIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MIme");
                     OnMImeChanged();
                 }
@@ -813,7 +813,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> TegloNeto
         {
@@ -825,7 +825,7 @@ namespace EntityFreamwork
             {
                 OnTegloNetoChanging(value);
                 ReportPropertyChanging("TegloNeto");
-                _TegloNeto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TegloNeto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TegloNeto");
                 OnTegloNetoChanged();
             }
@@ -837,7 +837,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> TegloBruto
         {
@@ -849,7 +849,7 @@ namespace EntityFreamwork
             {
                 OnTegloBrutoChanging(value);
                 ReportPropertyChanging("TegloBruto");
-                _TegloBruto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TegloBruto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TegloBruto");
                 OnTegloBrutoChanged();
             }
@@ -861,7 +861,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> Obem
         {
@@ -873,7 +873,7 @@ namespace EntityFreamwork
             {
                 OnObemChanging(value);
                 ReportPropertyChanging("Obem");
-                _Obem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Obem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Obem");
                 OnObemChanged();
             }
@@ -885,7 +885,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -899,7 +899,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }
@@ -916,8 +916,8 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStokiOp_AllUsers")]
-    public partial class v_ExportStokiOp_AllUsers : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStokiOp_AllUsers")]
+    public partial class v_ExportStokiOp_AllUsers : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -945,7 +945,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int16> StkImportMode
         {
@@ -957,7 +957,7 @@ namespace EntityFreamwork
             {
                 OnStkImportModeChanging(value);
                 ReportPropertyChanging("StkImportMode");
-                _StkImportMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StkImportMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StkImportMode");
                 OnStkImportModeChanged();
             }
@@ -969,7 +969,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Info
         {
@@ -983,7 +983,7 @@ namespace EntityFreamwork
                 {
                     OnInfoChanging(value);
                     ReportPropertyChanging("Info");
-                    _Info = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Info = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Info");
                     OnInfoChanged();
                 }
@@ -996,7 +996,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Stoka
         {
@@ -1010,7 +1010,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -1023,7 +1023,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MIme
         {
@@ -1037,7 +1037,7 @@ namespace EntityFreamwork
                 {
                     OnMImeChanging(value);
                     ReportPropertyChanging("MIme");
-                    _MIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _MIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("MIme");
                     OnMImeChanged();
                 }
@@ -1050,7 +1050,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> TegloNeto
         {
@@ -1062,7 +1062,7 @@ namespace EntityFreamwork
             {
                 OnTegloNetoChanging(value);
                 ReportPropertyChanging("TegloNeto");
-                _TegloNeto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TegloNeto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TegloNeto");
                 OnTegloNetoChanged();
             }
@@ -1074,7 +1074,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> TegloBruto
         {
@@ -1086,7 +1086,7 @@ namespace EntityFreamwork
             {
                 OnTegloBrutoChanging(value);
                 ReportPropertyChanging("TegloBruto");
-                _TegloBruto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TegloBruto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TegloBruto");
                 OnTegloBrutoChanged();
             }
@@ -1098,7 +1098,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> Obem
         {
@@ -1110,7 +1110,7 @@ namespace EntityFreamwork
             {
                 OnObemChanging(value);
                 ReportPropertyChanging("Obem");
-                _Obem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Obem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Obem");
                 OnObemChanged();
             }
@@ -1122,7 +1122,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -1136,7 +1136,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }

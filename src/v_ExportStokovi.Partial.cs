@@ -8,10 +8,10 @@ namespace EntityFreamwork
 	/// part of the entity key, so identity in the object context is the whole set of those values,
 	/// not NDoc alone. Two rows that agree on all key columns are treated as the same entity.
 	/// </summary>
-	[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStokovi")] 
+	[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportStokovi")] 
     [System.Serializable()] 
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)] 
-	public class v_ExportStokovi : System.Data.Objects.DataClasses.EntityObject
+	public class v_ExportStokovi : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 /// Create a new v_ExportStokovi object.
@@ -65,7 +65,7 @@ namespace EntityFreamwork
 		/// EntityKeyProperty=true means this value takes part in the entity key. Changing it on an
 		/// attached entity alters its identity, which the object context does not allow.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int NDoc
 		{
@@ -85,7 +85,7 @@ namespace EntityFreamwork
 					ReportPropertyChanging("NDoc");
 					// For value types SetValidValue returns the value as it is; the call keeps the
 					// pattern uniform with the string setters.
-					_NDoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_NDoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("NDoc");
 				}
 			}
@@ -94,7 +94,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'NSklad'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int NSklad
 		{
@@ -107,7 +107,7 @@ namespace EntityFreamwork
 				if (_NSklad != value)
 				{
 					ReportPropertyChanging("NSklad");
-					_NSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_NSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("NSklad");
 				}
 			}
@@ -116,7 +116,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Vid01'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int Vid01
 		{
@@ -129,7 +129,7 @@ namespace EntityFreamwork
 				if (_Vid01 != value)
 				{
 					ReportPropertyChanging("Vid01");
-					_Vid01 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_Vid01 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("Vid01");
 				}
 			}
@@ -138,7 +138,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Sklad'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Sklad
 		{
@@ -153,7 +153,7 @@ namespace EntityFreamwork
 					ReportPropertyChanging("Sklad");
 					// Passing false makes SetValidValue reject null, matching IsNullable=false on
 					// this key column. Assigning null throws instead of storing it.
-					_Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Sklad");
 				}
 			}
@@ -162,7 +162,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'DokIme'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string DokIme
 		{
@@ -175,7 +175,7 @@ namespace EntityFreamwork
 				if (_DokIme != value)
 				{
 					ReportPropertyChanging("DokIme");
-					_DokIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_DokIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("DokIme");
 				}
 			}
@@ -184,7 +184,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'DokNomer'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public decimal DokNomer
 		{
@@ -197,7 +197,7 @@ namespace EntityFreamwork
 				if (_DokNomer != value)
 				{
 					ReportPropertyChanging("DokNomer");
-					_DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("DokNomer");
 				}
 			}
@@ -206,7 +206,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'DokData'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime DokData
 		{
@@ -219,7 +219,7 @@ namespace EntityFreamwork
 				if (_DokData != value)
 				{
 					ReportPropertyChanging("DokData");
-					_DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("DokData");
 				}
 			}
@@ -228,7 +228,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Kontragent'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Kontragent
 		{
@@ -241,7 +241,7 @@ namespace EntityFreamwork
 				if (_Kontragent != value)
 				{
 					ReportPropertyChanging("Kontragent");
-					_Kontragent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Kontragent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Kontragent");
 				}
 			}
@@ -254,7 +254,7 @@ namespace EntityFreamwork
 		/// TotalTO is a short key column; values outside -32768..32767 cannot be held and must be
 		/// narrowed before assignment.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public short TotalTO
 		{
@@ -267,7 +267,7 @@ namespace EntityFreamwork
 				if (_TotalTO != value)
 				{
 					ReportPropertyChanging("TotalTO");
-					_TotalTO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_TotalTO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("TotalTO");
 				}
 			}
@@ -280,7 +280,7 @@ namespace EntityFreamwork
 		/// Non-key nullable columns have no equality guard, so every assignment, even of the same
 		/// value, raises both change notifications and marks the property modified.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Stoka
 		{
@@ -292,7 +292,7 @@ namespace EntityFreamwork
 			{
 				ReportPropertyChanging("Stoka");
 				// Passing true allows null here, since the column is nullable.
-				_Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Stoka");
 			}
 		}
@@ -304,7 +304,7 @@ namespace EntityFreamwork
 		/// Kol stays null when the view has no quantity; callers summing it must handle null, not
 		/// assume zero.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> Kol
 		{
@@ -315,7 +315,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Kol");
-				_Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Kol");
 			}
 		}
@@ -323,7 +323,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Miarka'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Miarka
 		{
@@ -334,7 +334,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Miarka");
-				_Miarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Miarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Miarka");
 			}
 		}
@@ -342,7 +342,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'EdCena'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> EdCena
 		{
@@ -353,7 +353,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("EdCena");
-				_EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("EdCena");
 			}
 		}
@@ -361,7 +361,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'ProdCena'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> ProdCena
 		{
@@ -372,7 +372,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("ProdCena");
-				_ProdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ProdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("ProdCena");
 			}
 		}
@@ -380,7 +380,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Valuta'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Valuta
 		{
@@ -391,7 +391,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Valuta");
-				_Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Valuta");
 			}
 		}
@@ -403,7 +403,7 @@ namespace EntityFreamwork
 		/// KursLV is nullable, so a line without an exchange rate yields null; multiplying a price
 		/// by it gives null rather than the price.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> KursLV
 		{
@@ -414,7 +414,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("KursLV");
-				_KursLV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_KursLV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("KursLV");
 			}
 		}
@@ -425,7 +425,7 @@ namespace EntityFreamwork
 		/// <summary>
 		/// VklDDS is held as a nullable byte, so its range is 0..255 or null.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<byte> VklDDS
 		{
@@ -436,7 +436,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("VklDDS");
-				_VklDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_VklDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("VklDDS");
 			}
 		}
@@ -444,7 +444,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Systavil'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Systavil
 		{
@@ -457,7 +457,7 @@ namespace EntityFreamwork
 				if (_Systavil != value)
 				{
 					ReportPropertyChanging("Systavil");
-					_Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Systavil");
 				}
 			}
@@ -466,7 +466,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Komentar'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Komentar
 		{
@@ -477,7 +477,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Komentar");
-				_Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Komentar");
 			}
 		}
@@ -485,7 +485,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'StokovaLine'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> StokovaLine
 		{
@@ -496,7 +496,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("StokovaLine");
-				_StokovaLine = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_StokovaLine = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("StokovaLine");
 			}
 		}
@@ -504,7 +504,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Kol01'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> Kol01
 		{
@@ -515,7 +515,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Kol01");
-				_Kol01 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Kol01 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Kol01");
 			}
 		}
@@ -523,7 +523,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Kol02'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> Kol02
 		{
@@ -534,7 +534,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Kol02");
-				_Kol02 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Kol02 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Kol02");
 			}
 		}
@@ -546,7 +546,7 @@ namespace EntityFreamwork
 		/// IzhodNomer and Nasreshten are decimal key columns; decimals that differ only in scale,
 		/// such as 1.0 and 1.00, compare equal and so do not trigger a change.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public decimal IzhodNomer
 		{
@@ -559,7 +559,7 @@ namespace EntityFreamwork
 				if (_IzhodNomer != value)
 				{
 					ReportPropertyChanging("IzhodNomer");
-					_IzhodNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_IzhodNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("IzhodNomer");
 				}
 			}
@@ -568,7 +568,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Nasreshten'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public decimal Nasreshten
 		{
@@ -581,7 +581,7 @@ namespace EntityFreamwork
 				if (_Nasreshten != value)
 				{
 					ReportPropertyChanging("Nasreshten");
-					_Nasreshten = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_Nasreshten = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("Nasreshten");
 				}
 			}
@@ -590,7 +590,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'SkladCena'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> SkladCena
 		{
@@ -601,7 +601,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("SkladCena");
-				_SkladCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_SkladCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("SkladCena");
 			}
 		}
@@ -609,7 +609,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'StokaGrupa'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string StokaGrupa
 		{
@@ -620,7 +620,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("StokaGrupa");
-				_StokaGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_StokaGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("StokaGrupa");
 			}
 		}
@@ -628,7 +628,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'StkImportMode'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<short> StkImportMode
 		{
@@ -639,7 +639,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("StkImportMode");
-				_StkImportMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_StkImportMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("StkImportMode");
 			}
 		}
@@ -651,7 +651,7 @@ namespace EntityFreamwork
 		/// RealTime is part of the key, so two lines differing only in this timestamp are distinct
 		/// entities. DateTime equality compares ticks only, not Kind.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime RealTime
 		{
@@ -664,7 +664,7 @@ namespace EntityFreamwork
 				if (_RealTime != value)
 				{
 					ReportPropertyChanging("RealTime");
-					_RealTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_RealTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("RealTime");
 				}
 			}
@@ -673,7 +673,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Department'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Department
 		{
@@ -686,7 +686,7 @@ namespace EntityFreamwork
 				if (_Department != value)
 				{
 					ReportPropertyChanging("Department");
-					_Department = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Department = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Department");
 				}
 			}
@@ -695,7 +695,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'PayType'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int PayType
 		{
@@ -708,7 +708,7 @@ namespace EntityFreamwork
 				if (_PayType != value)
 				{
 					ReportPropertyChanging("PayType");
-					_PayType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PayType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PayType");
 				}
 			}
@@ -717,7 +717,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'PayDate'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> PayDate
 		{
@@ -728,7 +728,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("PayDate");
-				_PayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_PayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("PayDate");
 			}
 		}
@@ -736,7 +736,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'POSNo'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public short POSNo
 		{
@@ -749,7 +749,7 @@ namespace EntityFreamwork
 				if (_POSNo != value)
 				{
 					ReportPropertyChanging("POSNo");
-					_POSNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_POSNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("POSNo");
 				}
 			}
@@ -761,7 +761,7 @@ namespace EntityFreamwork
 		/// <summary>
 		/// Signed is a byte key column; its range is 0..255.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public byte Signed
 		{
@@ -774,7 +774,7 @@ namespace EntityFreamwork
 				if (_Signed != value)
 				{
 					ReportPropertyChanging("Signed");
-					_Signed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_Signed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("Signed");
 				}
 			}
@@ -783,7 +783,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'DealKind'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string DealKind
 		{
@@ -794,7 +794,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("DealKind");
-				_DealKind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_DealKind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("DealKind");
 			}
 		}
@@ -806,7 +806,7 @@ namespace EntityFreamwork
 		/// VATRate is null when the view supplies no rate; it is stored as is and never derived
 		/// from the price columns here.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<decimal> VATRate
 		{
@@ -817,7 +817,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("VATRate");
-				_VATRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_VATRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("VATRate");
 			}
 		}
@@ -825,7 +825,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Expires'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> Expires
 		{
@@ -836,7 +836,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Expires");
-				_Expires = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Expires = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Expires");
 			}
 		}
@@ -844,7 +844,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'DayNo'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string DayNo
 		{
@@ -855,7 +855,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("DayNo");
-				_DayNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_DayNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("DayNo");
 			}
 		}
@@ -863,7 +863,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'SmianaNo'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string SmianaNo
 		{
@@ -874,7 +874,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("SmianaNo");
-				_SmianaNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_SmianaNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("SmianaNo");
 			}
 		}
@@ -882,7 +882,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'NGroup'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<int> NGroup
 		{
@@ -893,7 +893,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("NGroup");
-				_NGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_NGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("NGroup");
 			}
 		}
@@ -901,7 +901,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'InsDateTime'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> InsDateTime
 		{
@@ -912,7 +912,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("InsDateTime");
-				_InsDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_InsDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("InsDateTime");
 			}
 		}
@@ -920,7 +920,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Platena'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> Platena
 		{
@@ -931,7 +931,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Platena");
-				_Platena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Platena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Platena");
 			}
 		}

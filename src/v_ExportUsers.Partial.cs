@@ -7,10 +7,10 @@ namespace EntityFreamwork
 	/// Maps the view v_ExportUsers. UN, Ime, UserName, ImeOtdel and ImeOfis together form the
 	/// entity key; only Komentar may change without affecting identity.
 	/// </summary>
-	[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportUsers")] 
+	[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportUsers")] 
     [System.Serializable()] 
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)] 
-	public class v_ExportUsers : System.Data.Objects.DataClasses.EntityObject
+	public class v_ExportUsers : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 /// Create a new v_ExportUsers object.
@@ -33,7 +33,7 @@ namespace EntityFreamwork
 			return v_ExportUsers;
 		}
 		#region Primitive Properties 'UN'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int UN
 		{
@@ -48,7 +48,7 @@ namespace EntityFreamwork
 				if (_UN != value)
 				{
 					ReportPropertyChanging("UN");
-					_UN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_UN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("UN");
 				}
 			}
@@ -57,7 +57,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Ime'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Ime
 		{
@@ -71,7 +71,7 @@ namespace EntityFreamwork
 				{
 					ReportPropertyChanging("Ime");
 					// false disallows null, so a user row always has a name in this key column.
-					_Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Ime");
 				}
 			}
@@ -80,7 +80,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'UserName'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string UserName
 		{
@@ -93,7 +93,7 @@ namespace EntityFreamwork
 				if (_UserName != value)
 				{
 					ReportPropertyChanging("UserName");
-					_UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("UserName");
 				}
 			}
@@ -106,7 +106,7 @@ namespace EntityFreamwork
 		/// Komentar is the only non-key column here; it accepts null and reports a change on every
 		/// assignment.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Komentar
 		{
@@ -117,7 +117,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Komentar");
-				_Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Komentar");
 			}
 		}
@@ -125,7 +125,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'ImeOtdel'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ImeOtdel
 		{
@@ -138,7 +138,7 @@ namespace EntityFreamwork
 				if (_ImeOtdel != value)
 				{
 					ReportPropertyChanging("ImeOtdel");
-					_ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("ImeOtdel");
 				}
 			}
@@ -147,7 +147,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'ImeOfis'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string ImeOfis
 		{
@@ -160,7 +160,7 @@ namespace EntityFreamwork
 				if (_ImeOfis != value)
 				{
 					ReportPropertyChanging("ImeOfis");
-					_ImeOfis = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_ImeOfis = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("ImeOfis");
 				}
 			}

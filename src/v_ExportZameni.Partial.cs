@@ -7,10 +7,10 @@ namespace EntityFreamwork
 	/// Maps the view v_ExportZameni. Vid, Ime and Zamiana form the key, so the same substitution
 	/// pair listed under two Vid values gives two separate entities.
 	/// </summary>
-	[System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportZameni")] 
+	[System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_ExportZameni")] 
     [System.Serializable()] 
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)] 
-	public class v_ExportZameni : System.Data.Objects.DataClasses.EntityObject
+	public class v_ExportZameni : System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 /// Create a new v_ExportZameni object.
@@ -33,7 +33,7 @@ namespace EntityFreamwork
 		/// StkImportMode is nullable here, unlike the key columns, and is not validated beyond the
 		/// short range.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<short> StkImportMode
 		{
@@ -44,7 +44,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("StkImportMode");
-				_StkImportMode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_StkImportMode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("StkImportMode");
 			}
 		}
@@ -52,7 +52,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Vid'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Vid
 		{
@@ -67,7 +67,7 @@ namespace EntityFreamwork
 					ReportPropertyChanging("Vid");
 					// false rejects null, so a null Vid throws rather than producing a key with a
 					// missing part.
-					_Vid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Vid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Vid");
 				}
 			}
@@ -76,7 +76,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Ime'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Ime
 		{
@@ -89,7 +89,7 @@ namespace EntityFreamwork
 				if (_Ime != value)
 				{
 					ReportPropertyChanging("Ime");
-					_Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Ime");
 				}
 			}
@@ -98,7 +98,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Zamiana'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Zamiana
 		{
@@ -111,7 +111,7 @@ namespace EntityFreamwork
 				if (_Zamiana != value)
 				{
 					ReportPropertyChanging("Zamiana");
-					_Zamiana = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_Zamiana = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("Zamiana");
 				}
 			}
@@ -120,7 +120,7 @@ namespace EntityFreamwork
 		#endregion
 
 		#region Primitive Properties 'Info'
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string Info
 		{
@@ -131,7 +131,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("Info");
-				_Info = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Info = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Info");
 			}
 		}
@@ -143,7 +143,7 @@ namespace EntityFreamwork
 		/// PoslData is null when the view has no date; assigning it always reports a change, even
 		/// when the value is the same.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> PoslData
 		{
@@ -154,7 +154,7 @@ namespace EntityFreamwork
 			set
 			{
 				ReportPropertyChanging("PoslData");
-				_PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("PoslData");
 			}
 		}

@@ -3,10 +3,10 @@ namespace EntityFreamwork
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Export_BNavigator_Vhod")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Export_BNavigator_Vhod")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class v_Export_BNavigator_Vhod : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_Export_BNavigator_Vhod : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -65,7 +65,7 @@ namespace EntityFreamwork
 
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String xx
         {
@@ -79,7 +79,7 @@ namespace EntityFreamwork
                 {
                     OnxxChanging(value);
                     ReportPropertyChanging("xx");
-                    _xx = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _xx = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("xx");
                     OnxxChanged();
                 }
@@ -92,7 +92,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String viddokument
         {
@@ -104,7 +104,7 @@ namespace EntityFreamwork
             {
                 OnviddokumentChanging(value);
                 ReportPropertyChanging("viddokument");
-                _viddokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _viddokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("viddokument");
                 OnviddokumentChanged();
             }
@@ -116,7 +116,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime fdate
         {
@@ -130,7 +130,7 @@ namespace EntityFreamwork
                 {
                     OnfdateChanging(value);
                     ReportPropertyChanging("fdate");
-                    _fdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _fdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("fdate");
                     OnfdateChanged();
                 }
@@ -140,7 +140,7 @@ namespace EntityFreamwork
         partial void OnfdateChanging(global::System.DateTime value);
         partial void OnfdateChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r0
         {
@@ -154,7 +154,7 @@ namespace EntityFreamwork
                 {
                     Onr0Changing(value);
                     ReportPropertyChanging("r0");
-                    _r0 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r0 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r0");
                     Onr0Changed();
                 }
@@ -167,7 +167,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nomer
         {
@@ -179,7 +179,7 @@ namespace EntityFreamwork
             {
                 OnnomerChanging(value);
                 ReportPropertyChanging("nomer");
-                _nomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _nomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("nomer");
                 OnnomerChanged();
             }
@@ -188,7 +188,7 @@ namespace EntityFreamwork
         partial void OnnomerChanging(global::System.String value);
         partial void OnnomerChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r1
         {
@@ -202,7 +202,7 @@ namespace EntityFreamwork
                 {
                     Onr1Changing(value);
                     ReportPropertyChanging("r1");
-                    _r1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r1");
                     Onr1Changed();
                 }
@@ -215,7 +215,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String barkod
         {
@@ -227,7 +227,7 @@ namespace EntityFreamwork
             {
                 OnbarkodChanging(value);
                 ReportPropertyChanging("barkod");
-                _barkod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _barkod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("barkod");
                 OnbarkodChanged();
             }
@@ -236,7 +236,7 @@ namespace EntityFreamwork
         partial void OnbarkodChanging(global::System.String value);
         partial void OnbarkodChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r2
         {
@@ -250,7 +250,7 @@ namespace EntityFreamwork
                 {
                     Onr2Changing(value);
                     ReportPropertyChanging("r2");
-                    _r2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r2");
                     Onr2Changed();
                 }
@@ -260,7 +260,7 @@ namespace EntityFreamwork
         partial void Onr2Changing(global::System.String value);
         partial void Onr2Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ptype
         {
@@ -274,7 +274,7 @@ namespace EntityFreamwork
                 {
                     OnptypeChanging(value);
                     ReportPropertyChanging("ptype");
-                    _ptype = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ptype = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ptype");
                     OnptypeChanged();
                 }
@@ -284,7 +284,7 @@ namespace EntityFreamwork
         partial void OnptypeChanging(global::System.String value);
         partial void OnptypeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r3
         {
@@ -298,7 +298,7 @@ namespace EntityFreamwork
                 {
                     Onr3Changing(value);
                     ReportPropertyChanging("r3");
-                    _r3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r3");
                     Onr3Changed();
                 }
@@ -308,7 +308,7 @@ namespace EntityFreamwork
         partial void Onr3Changing(global::System.String value);
         partial void Onr3Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal expression
         {
@@ -322,7 +322,7 @@ namespace EntityFreamwork
                 {
                     OnexpressionChanging(value);
                     ReportPropertyChanging("expression");
-                    _expression = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _expression = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("expression");
                     OnexpressionChanged();
                 }
@@ -332,7 +332,7 @@ namespace EntityFreamwork
         partial void OnexpressionChanging(global::System.Decimal value);
         partial void OnexpressionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r4
         {
@@ -346,7 +346,7 @@ namespace EntityFreamwork
                 {
                     Onr4Changing(value);
                     ReportPropertyChanging("r4");
-                    _r4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r4");
                     Onr4Changed();
                 }
@@ -356,7 +356,7 @@ namespace EntityFreamwork
         partial void Onr4Changing(global::System.String value);
         partial void Onr4Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal expression1
         {
@@ -370,7 +370,7 @@ namespace EntityFreamwork
                 {
                     Onexpression1Changing(value);
                     ReportPropertyChanging("expression1");
-                    _expression1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _expression1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("expression1");
                     Onexpression1Changed();
                 }
@@ -380,7 +380,7 @@ namespace EntityFreamwork
         partial void Onexpression1Changing(global::System.Decimal value);
         partial void Onexpression1Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r5
         {
@@ -394,7 +394,7 @@ namespace EntityFreamwork
                 {
                     Onr5Changing(value);
                     ReportPropertyChanging("r5");
-                    _r5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r5");
                     Onr5Changed();
                 }
@@ -404,7 +404,7 @@ namespace EntityFreamwork
         partial void Onr5Changing(global::System.String value);
         partial void Onr5Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal expression2
         {
@@ -418,7 +418,7 @@ namespace EntityFreamwork
                 {
                     Onexpression2Changing(value);
                     ReportPropertyChanging("expression2");
-                    _expression2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _expression2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("expression2");
                     Onexpression2Changed();
                 }
@@ -428,7 +428,7 @@ namespace EntityFreamwork
         partial void Onexpression2Changing(global::System.Decimal value);
         partial void Onexpression2Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r6
         {
@@ -442,7 +442,7 @@ namespace EntityFreamwork
                 {
                     Onr6Changing(value);
                     ReportPropertyChanging("r6");
-                    _r6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r6");
                     Onr6Changed();
                 }
@@ -455,7 +455,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ime
         {
@@ -467,7 +467,7 @@ namespace EntityFreamwork
             {
                 OnimeChanging(value);
                 ReportPropertyChanging("ime");
-                _ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ime");
                 OnimeChanged();
             }
@@ -476,7 +476,7 @@ namespace EntityFreamwork
         partial void OnimeChanging(global::System.String value);
         partial void OnimeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r7
         {
@@ -490,7 +490,7 @@ namespace EntityFreamwork
                 {
                     Onr7Changing(value);
                     ReportPropertyChanging("r7");
-                    _r7 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r7 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r7");
                     Onr7Changed();
                 }
@@ -503,7 +503,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String dan
         {
@@ -515,7 +515,7 @@ namespace EntityFreamwork
             {
                 OndanChanging(value);
                 ReportPropertyChanging("dan");
-                _dan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _dan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("dan");
                 OndanChanged();
             }
@@ -524,7 +524,7 @@ namespace EntityFreamwork
         partial void OndanChanging(global::System.String value);
         partial void OndanChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r8
         {
@@ -538,7 +538,7 @@ namespace EntityFreamwork
                 {
                     Onr8Changing(value);
                     ReportPropertyChanging("r8");
-                    _r8 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r8 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r8");
                     Onr8Changed();
                 }
@@ -551,7 +551,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String bulStat
         {
@@ -563,7 +563,7 @@ namespace EntityFreamwork
             {
                 OnbulStatChanging(value);
                 ReportPropertyChanging("bulStat");
-                _bulStat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _bulStat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("bulStat");
                 OnbulStatChanged();
             }
@@ -572,7 +572,7 @@ namespace EntityFreamwork
         partial void OnbulStatChanging(global::System.String value);
         partial void OnbulStatChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r9
         {
@@ -586,7 +586,7 @@ namespace EntityFreamwork
                 {
                     Onr9Changing(value);
                     ReportPropertyChanging("r9");
-                    _r9 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r9 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r9");
                     Onr9Changed();
                 }
@@ -599,7 +599,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String mol
         {
@@ -611,7 +611,7 @@ namespace EntityFreamwork
             {
                 OnmolChanging(value);
                 ReportPropertyChanging("mol");
-                _mol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _mol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("mol");
                 OnmolChanged();
             }
@@ -620,7 +620,7 @@ namespace EntityFreamwork
         partial void OnmolChanging(global::System.String value);
         partial void OnmolChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r10
         {
@@ -634,7 +634,7 @@ namespace EntityFreamwork
                 {
                     Onr10Changing(value);
                     ReportPropertyChanging("r10");
-                    _r10 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r10 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r10");
                     Onr10Changed();
                 }
@@ -647,7 +647,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String adres
         {
@@ -659,7 +659,7 @@ namespace EntityFreamwork
             {
                 OnadresChanging(value);
                 ReportPropertyChanging("adres");
-                _adres = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _adres = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("adres");
                 OnadresChanged();
             }
@@ -668,7 +668,7 @@ namespace EntityFreamwork
         partial void OnadresChanging(global::System.String value);
         partial void OnadresChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r11
         {
@@ -682,7 +682,7 @@ namespace EntityFreamwork
                 {
                     Onr11Changing(value);
                     ReportPropertyChanging("r11");
-                    _r11 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r11 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r11");
                     Onr11Changed();
                 }
@@ -692,7 +692,7 @@ namespace EntityFreamwork
         partial void Onr11Changing(global::System.String value);
         partial void Onr11Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SmNo
         {
@@ -706,7 +706,7 @@ namespace EntityFreamwork
                 {
                     OnSmNoChanging(value);
                     ReportPropertyChanging("SmNo");
-                    _SmNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SmNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SmNo");
                     OnSmNoChanged();
                 }
@@ -716,7 +716,7 @@ namespace EntityFreamwork
         partial void OnSmNoChanging(global::System.Decimal value);
         partial void OnSmNoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String r12
         {
@@ -730,7 +730,7 @@ namespace EntityFreamwork
                 {
                     Onr12Changing(value);
                     ReportPropertyChanging("r12");
-                    _r12 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _r12 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("r12");
                     Onr12Changed();
                 }
@@ -740,7 +740,7 @@ namespace EntityFreamwork
         partial void Onr12Changing(global::System.String value);
         partial void Onr12Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 n
         {
@@ -754,7 +754,7 @@ namespace EntityFreamwork
                 {
                     OnnChanging(value);
                     ReportPropertyChanging("n");
-                    _n = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _n = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("n");
                     OnnChanged();
                 }

@@ -5,8 +5,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_FisaDeMagazie")]
-    public partial class v_FisaDeMagazie : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_FisaDeMagazie")]
+    public partial class v_FisaDeMagazie : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -48,7 +48,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Izpylnitel
         {
@@ -62,7 +62,7 @@ namespace EntityFreamwork
                 {
                     OnIzpylnitelChanging(value);
                     ReportPropertyChanging("Izpylnitel");
-                    _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Izpylnitel");
                     OnIzpylnitelChanged();
                 }
@@ -75,7 +75,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -89,7 +89,7 @@ namespace EntityFreamwork
                 {
                     OnImeOtdelChanging(value);
                     ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOtdel");
                     OnImeOtdelChanged();
                 }
@@ -102,7 +102,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -116,7 +116,7 @@ namespace EntityFreamwork
                 {
                     OnImeSkladChanging(value);
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                     OnImeSkladChanged();
                 }
@@ -129,7 +129,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePGrupa
         {
@@ -143,7 +143,7 @@ namespace EntityFreamwork
                 {
                     OnImePGrupaChanging(value);
                     ReportPropertyChanging("ImePGrupa");
-                    _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePGrupa");
                     OnImePGrupaChanged();
                 }
@@ -156,7 +156,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePartnior
         {
@@ -168,7 +168,7 @@ namespace EntityFreamwork
             {
                 OnImePartniorChanging(value);
                 ReportPropertyChanging("ImePartnior");
-                _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImePartnior");
                 OnImePartniorChanged();
             }
@@ -180,7 +180,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeDokument
         {
@@ -194,7 +194,7 @@ namespace EntityFreamwork
                 {
                     OnImeDokumentChanging(value);
                     ReportPropertyChanging("ImeDokument");
-                    _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeDokument");
                     OnImeDokumentChanged();
                 }
@@ -207,7 +207,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DokNomer
         {
@@ -219,7 +219,7 @@ namespace EntityFreamwork
             {
                 OnDokNomerChanging(value);
                 ReportPropertyChanging("DokNomer");
-                _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DokNomer");
                 OnDokNomerChanged();
             }
@@ -231,7 +231,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -245,7 +245,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -258,7 +258,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -272,7 +272,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }
@@ -285,7 +285,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePodGrupa
         {
@@ -299,7 +299,7 @@ namespace EntityFreamwork
                 {
                     OnImePodGrupaChanging(value);
                     ReportPropertyChanging("ImePodGrupa");
-                    _ImePodGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePodGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePodGrupa");
                     OnImePodGrupaChanged();
                 }
@@ -312,7 +312,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -324,7 +324,7 @@ namespace EntityFreamwork
             {
                 OnKodStokaChanging(value);
                 ReportPropertyChanging("KodStoka");
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
                 OnKodStokaChanged();
             }
@@ -336,7 +336,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -350,7 +350,7 @@ namespace EntityFreamwork
                 {
                     OnImeStokaChanging(value);
                     ReportPropertyChanging("ImeStoka");
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                     OnImeStokaChanged();
                 }
@@ -363,7 +363,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeMiarka
         {
@@ -377,7 +377,7 @@ namespace EntityFreamwork
                 {
                     OnImeMiarkaChanging(value);
                     ReportPropertyChanging("ImeMiarka");
-                    _ImeMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeMiarka");
                     OnImeMiarkaChanged();
                 }
@@ -390,7 +390,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> EdKolNachal
         {
@@ -402,7 +402,7 @@ namespace EntityFreamwork
             {
                 OnEdKolNachalChanging(value);
                 ReportPropertyChanging("EdKolNachal");
-                _EdKolNachal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EdKolNachal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EdKolNachal");
                 OnEdKolNachalChanged();
             }
@@ -414,7 +414,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> EdKol
         {
@@ -426,7 +426,7 @@ namespace EntityFreamwork
             {
                 OnEdKolChanging(value);
                 ReportPropertyChanging("EdKol");
-                _EdKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EdKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EdKol");
                 OnEdKolChanged();
             }
@@ -438,7 +438,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> SkladCenaNachal
         {
@@ -450,7 +450,7 @@ namespace EntityFreamwork
             {
                 OnSkladCenaNachalChanging(value);
                 ReportPropertyChanging("SkladCenaNachal");
-                _SkladCenaNachal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SkladCenaNachal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SkladCenaNachal");
                 OnSkladCenaNachalChanged();
             }
@@ -462,7 +462,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> SkladCena
         {
@@ -474,7 +474,7 @@ namespace EntityFreamwork
             {
                 OnSkladCenaChanging(value);
                 ReportPropertyChanging("SkladCena");
-                _SkladCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SkladCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SkladCena");
                 OnSkladCenaChanged();
             }
@@ -486,7 +486,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> KolPrih
         {
@@ -498,7 +498,7 @@ namespace EntityFreamwork
             {
                 OnKolPrihChanging(value);
                 ReportPropertyChanging("KolPrih");
-                _KolPrih = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolPrih = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolPrih");
                 OnKolPrihChanged();
             }
@@ -510,7 +510,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> StnPrih
         {
@@ -522,7 +522,7 @@ namespace EntityFreamwork
             {
                 OnStnPrihChanging(value);
                 ReportPropertyChanging("StnPrih");
-                _StnPrih = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StnPrih = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StnPrih");
                 OnStnPrihChanged();
             }
@@ -534,7 +534,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> KolRazh
         {
@@ -546,7 +546,7 @@ namespace EntityFreamwork
             {
                 OnKolRazhChanging(value);
                 ReportPropertyChanging("KolRazh");
-                _KolRazh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolRazh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolRazh");
                 OnKolRazhChanged();
             }
@@ -558,7 +558,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> StnRazh
         {
@@ -570,7 +570,7 @@ namespace EntityFreamwork
             {
                 OnStnRazhChanging(value);
                 ReportPropertyChanging("StnRazh");
-                _StnRazh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StnRazh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StnRazh");
                 OnStnRazhChanged();
             }
@@ -582,7 +582,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> KolSaldoNachal
         {
@@ -594,7 +594,7 @@ namespace EntityFreamwork
             {
                 OnKolSaldoNachalChanging(value);
                 ReportPropertyChanging("KolSaldoNachal");
-                _KolSaldoNachal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolSaldoNachal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolSaldoNachal");
                 OnKolSaldoNachalChanged();
             }
@@ -606,7 +606,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> StnSaldoNachal
         {
@@ -618,7 +618,7 @@ namespace EntityFreamwork
             {
                 OnStnSaldoNachalChanging(value);
                 ReportPropertyChanging("StnSaldoNachal");
-                _StnSaldoNachal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StnSaldoNachal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StnSaldoNachal");
                 OnStnSaldoNachalChanged();
             }
@@ -630,7 +630,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> KolSaldo
         {
@@ -642,7 +642,7 @@ namespace EntityFreamwork
             {
                 OnKolSaldoChanging(value);
                 ReportPropertyChanging("KolSaldo");
-                _KolSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolSaldo");
                 OnKolSaldoChanged();
             }
@@ -654,7 +654,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> StnSaldo
         {
@@ -666,7 +666,7 @@ namespace EntityFreamwork
             {
                 OnStnSaldoChanging(value);
                 ReportPropertyChanging("StnSaldo");
-                _StnSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StnSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StnSaldo");
                 OnStnSaldoChanged();
             }
@@ -678,7 +678,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Komentar
         {
@@ -690,7 +690,7 @@ namespace EntityFreamwork
             {
                 OnKomentarChanging(value);
                 ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Komentar");
                 OnKomentarChanged();
             }
@@ -702,7 +702,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Systavil
         {
@@ -716,7 +716,7 @@ namespace EntityFreamwork
                 {
                     OnSystavilChanging(value);
                     ReportPropertyChanging("Systavil");
-                    _Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Systavil");
                     OnSystavilChanged();
                 }

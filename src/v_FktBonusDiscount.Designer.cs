@@ -4,9 +4,9 @@ namespace EntityFreamwork
     /// There are no comments for SaModel.v_FktBonusDiscount in the schema.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_FktBonusDiscount")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_FktBonusDiscount")]
     [global::System.Serializable()]
-    public partial class v_FktBonusDiscount : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_FktBonusDiscount : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -69,7 +69,7 @@ namespace EntityFreamwork
         /// There are no comments for Property FktN in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 FktN
         {
             get
@@ -82,7 +82,7 @@ namespace EntityFreamwork
                 {
                     OnFktNChanging(value);
                     ReportPropertyChanging("FktN");
-                    _FktN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FktN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FktN");
                     OnFktNChanged();
                 }
@@ -94,7 +94,7 @@ namespace EntityFreamwork
         /// There are no comments for Property DokData in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.DateTime DokData
         {
             get
@@ -107,7 +107,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -118,7 +118,7 @@ namespace EntityFreamwork
         /// There are no comments for Property DokNomer in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal DokNomer
         {
             get
@@ -131,7 +131,7 @@ namespace EntityFreamwork
                 {
                     OnDokNomerChanging(value);
                     ReportPropertyChanging("DokNomer");
-                    _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokNomer");
                     OnDokNomerChanged();
                 }
@@ -142,7 +142,7 @@ namespace EntityFreamwork
         /// There are no comments for Property Dostavchik in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Dostavchik
         {
             get
@@ -153,7 +153,7 @@ namespace EntityFreamwork
             {
                 OnDostavchikChanging(value);
                 ReportPropertyChanging("Dostavchik");
-                _Dostavchik = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Dostavchik = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Dostavchik");
                 OnDostavchikChanged();
             }
@@ -163,7 +163,7 @@ namespace EntityFreamwork
         /// There are no comments for Property Poluchatel in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Poluchatel
         {
             get
@@ -174,7 +174,7 @@ namespace EntityFreamwork
             {
                 OnPoluchatelChanging(value);
                 ReportPropertyChanging("Poluchatel");
-                _Poluchatel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Poluchatel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Poluchatel");
                 OnPoluchatelChanged();
             }
@@ -184,7 +184,7 @@ namespace EntityFreamwork
         /// There are no comments for Property ImeSklad in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ImeSklad
         {
             get
@@ -195,7 +195,7 @@ namespace EntityFreamwork
             {
                 OnImeSkladChanging(value);
                 ReportPropertyChanging("ImeSklad");
-                _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImeSklad");
                 OnImeSkladChanged();
             }
@@ -205,7 +205,7 @@ namespace EntityFreamwork
         /// There are no comments for Property Stoka in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Stoka
         {
             get
@@ -218,7 +218,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -229,7 +229,7 @@ namespace EntityFreamwork
         /// There are no comments for Property KodStoka in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String KodStoka
         {
             get
@@ -242,7 +242,7 @@ namespace EntityFreamwork
                 {
                     OnKodStokaChanging(value);
                     ReportPropertyChanging("KodStoka");
-                    _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KodStoka");
                     OnKodStokaChanged();
                 }
@@ -253,7 +253,7 @@ namespace EntityFreamwork
         /// There are no comments for Property ImeStoka in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ImeStoka
         {
             get
@@ -266,7 +266,7 @@ namespace EntityFreamwork
                 {
                     OnImeStokaChanging(value);
                     ReportPropertyChanging("ImeStoka");
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                     OnImeStokaChanged();
                 }
@@ -277,7 +277,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TOGroup in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String TOGroup
         {
             get
@@ -288,7 +288,7 @@ namespace EntityFreamwork
             {
                 OnTOGroupChanging(value);
                 ReportPropertyChanging("TOGroup");
-                _TOGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TOGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TOGroup");
                 OnTOGroupChanged();
             }
@@ -298,7 +298,7 @@ namespace EntityFreamwork
         /// There are no comments for Property Kol in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal Kol
         {
             get
@@ -311,7 +311,7 @@ namespace EntityFreamwork
                 {
                     OnKolChanging(value);
                     ReportPropertyChanging("Kol");
-                    _Kol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Kol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Kol");
                     OnKolChanged();
                 }
@@ -322,7 +322,7 @@ namespace EntityFreamwork
         /// There are no comments for Property EdCena in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal EdCena
         {
             get
@@ -335,7 +335,7 @@ namespace EntityFreamwork
                 {
                     OnEdCenaChanging(value);
                     ReportPropertyChanging("EdCena");
-                    _EdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdCena");
                     OnEdCenaChanged();
                 }
@@ -346,7 +346,7 @@ namespace EntityFreamwork
         /// There are no comments for Property BaseDiscount in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal BaseDiscount
         {
             get
@@ -359,7 +359,7 @@ namespace EntityFreamwork
                 {
                     OnBaseDiscountChanging(value);
                     ReportPropertyChanging("BaseDiscount");
-                    _BaseDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BaseDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BaseDiscount");
                     OnBaseDiscountChanged();
                 }
@@ -370,7 +370,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TotalDiscount in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TotalDiscount
         {
             get
@@ -383,7 +383,7 @@ namespace EntityFreamwork
                 {
                     OnTotalDiscountChanging(value);
                     ReportPropertyChanging("TotalDiscount");
-                    _TotalDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TotalDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TotalDiscount");
                     OnTotalDiscountChanged();
                 }
@@ -394,7 +394,7 @@ namespace EntityFreamwork
         /// There are no comments for Property NetoEdCena in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal NetoEdCena
         {
             get
@@ -407,7 +407,7 @@ namespace EntityFreamwork
                 {
                     OnNetoEdCenaChanging(value);
                     ReportPropertyChanging("NetoEdCena");
-                    _NetoEdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NetoEdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NetoEdCena");
                     OnNetoEdCenaChanged();
                 }
@@ -418,7 +418,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TO_10 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TO_10
         {
             get
@@ -431,7 +431,7 @@ namespace EntityFreamwork
                 {
                     OnTO_10Changing(value);
                     ReportPropertyChanging("TO_10");
-                    _TO_10 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TO_10 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TO_10");
                     OnTO_10Changed();
                 }
@@ -442,7 +442,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TO_11 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TO_11
         {
             get
@@ -455,7 +455,7 @@ namespace EntityFreamwork
                 {
                     OnTO_11Changing(value);
                     ReportPropertyChanging("TO_11");
-                    _TO_11 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TO_11 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TO_11");
                     OnTO_11Changed();
                 }
@@ -466,7 +466,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TO_12 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TO_12
         {
             get
@@ -479,7 +479,7 @@ namespace EntityFreamwork
                 {
                     OnTO_12Changing(value);
                     ReportPropertyChanging("TO_12");
-                    _TO_12 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TO_12 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TO_12");
                     OnTO_12Changed();
                 }
@@ -490,7 +490,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TO_13 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TO_13
         {
             get
@@ -503,7 +503,7 @@ namespace EntityFreamwork
                 {
                     OnTO_13Changing(value);
                     ReportPropertyChanging("TO_13");
-                    _TO_13 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TO_13 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TO_13");
                     OnTO_13Changed();
                 }
@@ -514,7 +514,7 @@ namespace EntityFreamwork
         /// There are no comments for Property TO_14 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal TO_14
         {
             get
@@ -527,7 +527,7 @@ namespace EntityFreamwork
                 {
                     OnTO_14Changing(value);
                     ReportPropertyChanging("TO_14");
-                    _TO_14 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TO_14 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TO_14");
                     OnTO_14Changed();
                 }
@@ -538,7 +538,7 @@ namespace EntityFreamwork
         /// There are no comments for Property BonusDiscount in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal BonusDiscount
         {
             get
@@ -551,7 +551,7 @@ namespace EntityFreamwork
                 {
                     OnBonusDiscountChanging(value);
                     ReportPropertyChanging("BonusDiscount");
-                    _BonusDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BonusDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BonusDiscount");
                     OnBonusDiscountChanged();
                 }
@@ -562,7 +562,7 @@ namespace EntityFreamwork
         /// There are no comments for Property BonusEdCena in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal BonusEdCena
         {
             get
@@ -575,7 +575,7 @@ namespace EntityFreamwork
                 {
                     OnBonusEdCenaChanging(value);
                     ReportPropertyChanging("BonusEdCena");
-                    _BonusEdCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BonusEdCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BonusEdCena");
                     OnBonusEdCenaChanged();
                 }
@@ -586,7 +586,7 @@ namespace EntityFreamwork
         /// There are no comments for Property BonusStn in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal BonusStn
         {
             get
@@ -599,7 +599,7 @@ namespace EntityFreamwork
                 {
                     OnBonusStnChanging(value);
                     ReportPropertyChanging("BonusStn");
-                    _BonusStn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BonusStn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BonusStn");
                     OnBonusStnChanged();
                 }
@@ -610,7 +610,7 @@ namespace EntityFreamwork
         /// There are no comments for Property NetoSuma in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal NetoSuma
         {
             get
@@ -623,7 +623,7 @@ namespace EntityFreamwork
                 {
                     OnNetoSumaChanging(value);
                     ReportPropertyChanging("NetoSuma");
-                    _NetoSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NetoSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NetoSuma");
                     OnNetoSumaChanged();
                 }
@@ -634,7 +634,7 @@ namespace EntityFreamwork
         /// There are no comments for Property BonusSuma in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal BonusSuma
         {
             get
@@ -647,7 +647,7 @@ namespace EntityFreamwork
                 {
                     OnBonusSumaChanging(value);
                     ReportPropertyChanging("BonusSuma");
-                    _BonusSuma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BonusSuma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BonusSuma");
                     OnBonusSumaChanged();
                 }
@@ -658,7 +658,7 @@ namespace EntityFreamwork
         /// There are no comments for Property BonusSumaStn in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal BonusSumaStn
         {
             get
@@ -671,7 +671,7 @@ namespace EntityFreamwork
                 {
                     OnBonusSumaStnChanging(value);
                     ReportPropertyChanging("BonusSumaStn");
-                    _BonusSumaStn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BonusSumaStn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BonusSumaStn");
                     OnBonusSumaStnChanged();
                 }

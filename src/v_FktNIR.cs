@@ -5,9 +5,9 @@ namespace EntityFreamwork
     /// There are no comments for SaModel.v_FktNIR in the schema.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_FktNIR")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_FktNIR")]
     [global::System.Serializable()]
-    public partial class v_FktNIR : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_FktNIR : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -39,7 +39,7 @@ namespace EntityFreamwork
         /// There are no comments for Property NDok in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 NDok
         {
             get
@@ -64,7 +64,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("NDok");
                     // For a non-nullable Int32, SetValidValue hands back the value as given. The
                     // call keeps every generated setter on the same shape.
-                    _NDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // ReportPropertyChanged marks NDok as modified in the state entry and raises
                     // PropertyChanged. It must follow the assignment so listeners read the new
                     // value.
@@ -83,7 +83,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C1 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String C1
         {
             get
@@ -98,7 +98,7 @@ namespace EntityFreamwork
                 OnC1Changing(value);
                 ReportPropertyChanging("C1");
                 // The true flag lets C1 hold null. The value is stored as passed.
-                _C1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _C1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("C1");
                 OnC1Changed();
             }
@@ -111,7 +111,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C2 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String C2
         {
             get
@@ -130,7 +130,7 @@ namespace EntityFreamwork
                     // C2 is part of the entity key and not nullable, so the false flag makes
                     // SetValidValue reject null. An empty string still passes. Because of that,
                     // the factory must always be given a non-null c2.
-                    _C2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _C2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("C2");
                     OnC2Changed();
                 }
@@ -145,7 +145,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C3 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C3
         {
             get
@@ -159,7 +159,7 @@ namespace EntityFreamwork
                 OnC3Changing(value);
                 ReportPropertyChanging("C3");
                 // Nullable decimals pass through unchanged. Null is stored as null, not as zero.
-                _C3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C3");
                 OnC3Changed();
             }
@@ -169,7 +169,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C4 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal C4
         {
             get
@@ -187,7 +187,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("C4");
                     // The stored decimal keeps the scale it was given. No rounding to a column
                     // precision happens here.
-                    _C4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _C4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("C4");
                     OnC4Changed();
                 }
@@ -198,7 +198,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C5 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C5
         {
             get
@@ -210,7 +210,7 @@ namespace EntityFreamwork
                 // The setter runs unguarded for nullable C5 and records every write.
                 OnC5Changing(value);
                 ReportPropertyChanging("C5");
-                _C5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C5");
                 OnC5Changed();
             }
@@ -220,7 +220,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C6 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Decimal C6
         {
             get
@@ -235,7 +235,7 @@ namespace EntityFreamwork
                 {
                     OnC6Changing(value);
                     ReportPropertyChanging("C6");
-                    _C6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _C6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("C6");
                     OnC6Changed();
                 }
@@ -246,7 +246,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C7 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C7
         {
             get
@@ -258,7 +258,7 @@ namespace EntityFreamwork
                 // C7 has no guard. Writing null over null still raises notifications.
                 OnC7Changing(value);
                 ReportPropertyChanging("C7");
-                _C7 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C7 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C7");
                 OnC7Changed();
             }
@@ -268,7 +268,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C8 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C8
         {
             get
@@ -280,7 +280,7 @@ namespace EntityFreamwork
                 // Same unguarded pattern as C7. The value may be null.
                 OnC8Changing(value);
                 ReportPropertyChanging("C8");
-                _C8 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C8 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C8");
                 OnC8Changed();
             }
@@ -290,7 +290,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C9 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C9
         {
             get
@@ -302,7 +302,7 @@ namespace EntityFreamwork
                 // Same unguarded pattern. A null value is accepted and tracked as a change.
                 OnC9Changing(value);
                 ReportPropertyChanging("C9");
-                _C9 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C9 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C9");
                 OnC9Changed();
             }
@@ -312,7 +312,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C10 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C10
         {
             get
@@ -324,7 +324,7 @@ namespace EntityFreamwork
                 // Same unguarded pattern for a nullable decimal.
                 OnC10Changing(value);
                 ReportPropertyChanging("C10");
-                _C10 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C10 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C10");
                 OnC10Changed();
             }
@@ -334,7 +334,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C11 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C11
         {
             get
@@ -347,7 +347,7 @@ namespace EntityFreamwork
                 // columns.
                 OnC11Changing(value);
                 ReportPropertyChanging("C11");
-                _C11 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C11 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C11");
                 OnC11Changed();
             }
@@ -357,7 +357,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C12 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Double? C12
         {
             get
@@ -372,7 +372,7 @@ namespace EntityFreamwork
                 OnC12Changing(value);
                 ReportPropertyChanging("C12");
                 // NaN and infinities pass through SetValidValue. Nothing here limits the range.
-                _C12 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C12 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C12");
                 OnC12Changed();
             }
@@ -385,7 +385,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C13 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Double? C13
         {
             get
@@ -397,7 +397,7 @@ namespace EntityFreamwork
                 // C13 is also Double?, so the same conversion and precision rules as C12 apply.
                 OnC13Changing(value);
                 ReportPropertyChanging("C13");
-                _C13 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C13 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C13");
                 OnC13Changed();
             }
@@ -407,7 +407,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C14 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Decimal? C14
         {
             get
@@ -420,7 +420,7 @@ namespace EntityFreamwork
                 // values between neighbouring columns.
                 OnC14Changing(value);
                 ReportPropertyChanging("C14");
-                _C14 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C14 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C14");
                 OnC14Changed();
             }
@@ -430,7 +430,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C15 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Double? C15
         {
             get
@@ -442,7 +442,7 @@ namespace EntityFreamwork
                 // C15 is Double?. Every assignment is tracked as a change, with no equality check.
                 OnC15Changing(value);
                 ReportPropertyChanging("C15");
-                _C15 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C15 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C15");
                 OnC15Changed();
             }
@@ -452,7 +452,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C16 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Double? C16
         {
             get
@@ -464,7 +464,7 @@ namespace EntityFreamwork
                 // C16 is Double?, with the same unguarded tracking as the other nullable columns.
                 OnC16Changing(value);
                 ReportPropertyChanging("C16");
-                _C16 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C16 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C16");
                 OnC16Changed();
             }
@@ -474,7 +474,7 @@ namespace EntityFreamwork
         /// There are no comments for Property C17 in the schema.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Double? C17
         {
             get
@@ -487,7 +487,7 @@ namespace EntityFreamwork
                 // a refresh that rewrites it marks the entity as modified.
                 OnC17Changing(value);
                 ReportPropertyChanging("C17");
-                _C17 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C17 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C17");
                 OnC17Changed();
             }

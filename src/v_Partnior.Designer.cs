@@ -1,8 +1,8 @@
 namespace EntityFreamwork {
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Partnior")]
-    public partial class v_Partnior : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_Partnior")]
+    public partial class v_Partnior : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Създаване на нов обект v_Partnior.
         /// </summary>
@@ -27,7 +27,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int N {
             get {
@@ -38,7 +38,7 @@ namespace EntityFreamwork {
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -51,7 +51,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GN {
             get {
@@ -62,7 +62,7 @@ namespace EntityFreamwork {
                 {
                     OnGNChanging(value);
                     ReportPropertyChanging("GN");
-                    _GN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GN");
                     OnGNChanged();
                 }
@@ -75,7 +75,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Ime {
             get {
@@ -84,7 +84,7 @@ namespace EntityFreamwork {
             set {
                 OnImeChanging(value);
                 ReportPropertyChanging("Ime");
-                _Ime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Ime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Ime");
                 OnImeChanged();
             }
@@ -96,7 +96,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KratkoIme {
             get {
@@ -107,7 +107,7 @@ namespace EntityFreamwork {
                 {
                     OnKratkoImeChanging(value);
                     ReportPropertyChanging("KratkoIme");
-                    _KratkoIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KratkoIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KratkoIme");
                     OnKratkoImeChanged();
                 }
@@ -120,7 +120,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PylnoIme {
             get {
@@ -131,7 +131,7 @@ namespace EntityFreamwork {
                 {
                     OnPylnoImeChanging(value);
                     ReportPropertyChanging("PylnoIme");
-                    _PylnoIme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PylnoIme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("PylnoIme");
                     OnPylnoImeChanged();
                 }
@@ -144,7 +144,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Bulstat {
             get {
@@ -153,7 +153,7 @@ namespace EntityFreamwork {
             set {
                 OnBulstatChanging(value);
                 ReportPropertyChanging("Bulstat");
-                _Bulstat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Bulstat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Bulstat");
                 OnBulstatChanged();
             }
@@ -165,7 +165,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DanN {
             get {
@@ -174,7 +174,7 @@ namespace EntityFreamwork {
             set {
                 OnDanNChanging(value);
                 ReportPropertyChanging("DanN");
-                _DanN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DanN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DanN");
                 OnDanNChanged();
             }
@@ -186,7 +186,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MOL {
             get {
@@ -195,7 +195,7 @@ namespace EntityFreamwork {
             set {
                 OnMOLChanging(value);
                 ReportPropertyChanging("MOL");
-                _MOL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MOL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MOL");
                 OnMOLChanged();
             }
@@ -207,7 +207,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EGN {
             get {
@@ -216,7 +216,7 @@ namespace EntityFreamwork {
             set {
                 OnEGNChanging(value);
                 ReportPropertyChanging("EGN");
-                _EGN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EGN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EGN");
                 OnEGNChanged();
             }
@@ -228,7 +228,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Adress {
             get {
@@ -237,7 +237,7 @@ namespace EntityFreamwork {
             set {
                 OnAdressChanging(value);
                 ReportPropertyChanging("Adress");
-                _Adress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Adress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Adress");
                 OnAdressChanged();
             }
@@ -249,7 +249,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Telefon {
             get {
@@ -258,7 +258,7 @@ namespace EntityFreamwork {
             set {
                 OnTelefonChanging(value);
                 ReportPropertyChanging("Telefon");
-                _Telefon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telefon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telefon");
                 OnTelefonChanged();
             }
@@ -270,7 +270,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Fax {
             get {
@@ -279,7 +279,7 @@ namespace EntityFreamwork {
             set {
                 OnFaxChanging(value);
                 ReportPropertyChanging("Fax");
-                _Fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Fax");
                 OnFaxChanged();
             }
@@ -291,7 +291,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Zabelezka {
             get {
@@ -300,7 +300,7 @@ namespace EntityFreamwork {
             set {
                 OnZabelezkaChanging(value);
                 ReportPropertyChanging("Zabelezka");
-                _Zabelezka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Zabelezka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Zabelezka");
                 OnZabelezkaChanged();
             }
@@ -312,7 +312,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankSmetka {
             get {
@@ -321,7 +321,7 @@ namespace EntityFreamwork {
             set {
                 OnBankSmetkaChanging(value);
                 ReportPropertyChanging("BankSmetka");
-                _BankSmetka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankSmetka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankSmetka");
                 OnBankSmetkaChanged();
             }
@@ -333,7 +333,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankName {
             get {
@@ -342,7 +342,7 @@ namespace EntityFreamwork {
             set {
                 OnBankNameChanging(value);
                 ReportPropertyChanging("BankName");
-                _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankName");
                 OnBankNameChanged();
             }
@@ -354,7 +354,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BankKod {
             get {
@@ -363,7 +363,7 @@ namespace EntityFreamwork {
             set {
                 OnBankKodChanging(value);
                 ReportPropertyChanging("BankKod");
-                _BankKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankKod");
                 OnBankKodChanged();
             }
@@ -375,7 +375,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Prevoz {
             get {
@@ -384,7 +384,7 @@ namespace EntityFreamwork {
             set {
                 OnPrevozChanging(value);
                 ReportPropertyChanging("Prevoz");
-                _Prevoz = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Prevoz = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Prevoz");
                 OnPrevozChanged();
             }
@@ -396,7 +396,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> VidClient {
             get {
@@ -405,7 +405,7 @@ namespace EntityFreamwork {
             set {
                 OnVidClientChanging(value);
                 ReportPropertyChanging("VidClient");
-                _VidClient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VidClient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VidClient");
                 OnVidClientChanged();
             }
@@ -417,7 +417,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BarKod {
             get {
@@ -426,7 +426,7 @@ namespace EntityFreamwork {
             set {
                 OnBarKodChanging(value);
                 ReportPropertyChanging("BarKod");
-                _BarKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BarKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BarKod");
                 OnBarKodChanged();
             }
@@ -438,7 +438,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string METRONomer {
             get {
@@ -447,7 +447,7 @@ namespace EntityFreamwork {
             set {
                 OnMETRONomerChanging(value);
                 ReportPropertyChanging("METRONomer");
-                _METRONomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _METRONomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("METRONomer");
                 OnMETRONomerChanged();
             }
@@ -459,7 +459,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> DefaultMenu {
             get {
@@ -468,7 +468,7 @@ namespace EntityFreamwork {
             set {
                 OnDefaultMenuChanging(value);
                 ReportPropertyChanging("DefaultMenu");
-                _DefaultMenu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefaultMenu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefaultMenu");
                 OnDefaultMenuChanged();
             }
@@ -480,7 +480,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Faktura {
             get {
@@ -489,7 +489,7 @@ namespace EntityFreamwork {
             set {
                 OnFakturaChanging(value);
                 ReportPropertyChanging("Faktura");
-                _Faktura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Faktura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Faktura");
                 OnFakturaChanged();
             }
@@ -501,7 +501,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ESklad {
             get {
@@ -512,7 +512,7 @@ namespace EntityFreamwork {
                 {
                     OnESkladChanging(value);
                     ReportPropertyChanging("ESklad");
-                    _ESklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ESklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ESklad");
                     OnESkladChanged();
                 }
@@ -525,7 +525,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Company {
             get {
@@ -534,7 +534,7 @@ namespace EntityFreamwork {
             set {
                 OnCompanyChanging(value);
                 ReportPropertyChanging("Company");
-                _Company = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Company = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Company");
                 OnCompanyChanged();
             }
@@ -546,7 +546,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string E_mail {
             get {
@@ -555,7 +555,7 @@ namespace EntityFreamwork {
             set {
                 OnE_mailChanging(value);
                 ReportPropertyChanging("E_mail");
-                _E_mail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _E_mail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("E_mail");
                 OnE_mailChanged();
             }
@@ -567,7 +567,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PoslData {
             get {
@@ -578,7 +578,7 @@ namespace EntityFreamwork {
                 {
                     OnPoslDataChanging(value);
                     ReportPropertyChanging("PoslData");
-                    _PoslData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoslData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PoslData");
                     OnPoslDataChanged();
                 }
@@ -591,7 +591,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PoslDataObmen {
             get {
@@ -600,7 +600,7 @@ namespace EntityFreamwork {
             set {
                 OnPoslDataObmenChanging(value);
                 ReportPropertyChanging("PoslDataObmen");
-                _PoslDataObmen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PoslDataObmen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PoslDataObmen");
                 OnPoslDataObmenChanged();
             }
@@ -612,7 +612,7 @@ namespace EntityFreamwork {
         /// <summary>
         /// Няма документация за свойството по модел за това свойство.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Kategoria {
             get {
@@ -621,7 +621,7 @@ namespace EntityFreamwork {
             set {
                 OnKategoriaChanging(value);
                 ReportPropertyChanging("Kategoria");
-                _Kategoria = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Kategoria = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Kategoria");
                 OnKategoriaChanged();
             }

@@ -6,9 +6,9 @@ namespace EntityFreamwork
     /// match. Rows that differ only in KodStoka or Komentar collapse into one tracked object.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PrihodRazhodStoki")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PrihodRazhodStoki")]
     [global::System.Serializable()]
-    public class v_PrihodRazhodStoki : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_PrihodRazhodStoki : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Създаване на нов v_PrihodRazhodStoki обект.
@@ -78,7 +78,7 @@ namespace EntityFreamwork
         /// Key column. The view has no single primary key, so the key is made of every non-nullable
         /// column.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Izpylnitel
         {
@@ -96,7 +96,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("Izpylnitel");
                     // Passing false marks the value as non-nullable, so a null string makes
                     // SetValidValue throw instead of storing it.
-                    _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Izpylnitel");
                 }
             }
@@ -107,7 +107,7 @@ namespace EntityFreamwork
         /// <summary>
         /// ImeOtdel is part of the composite key, like the other name columns.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -122,7 +122,7 @@ namespace EntityFreamwork
                 if (_ImeOtdel != value)
                 {
                     ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOtdel");
                 }
             }
@@ -130,7 +130,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeSklad;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -143,7 +143,7 @@ namespace EntityFreamwork
                 if (_ImeSklad != value)
                 {
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                 }
             }
@@ -151,7 +151,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImePGrupa;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePGrupa
         {
@@ -164,7 +164,7 @@ namespace EntityFreamwork
                 if (_ImePGrupa != value)
                 {
                     ReportPropertyChanging("ImePGrupa");
-                    _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePGrupa");
                 }
             }
@@ -172,7 +172,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImePartnior;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePartnior
         {
@@ -185,7 +185,7 @@ namespace EntityFreamwork
                 if (_ImePartnior != value)
                 {
                     ReportPropertyChanging("ImePartnior");
-                    _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePartnior");
                 }
             }
@@ -193,7 +193,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeDokument;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeDokument
         {
@@ -206,7 +206,7 @@ namespace EntityFreamwork
                 if (_ImeDokument != value)
                 {
                     ReportPropertyChanging("ImeDokument");
-                    _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeDokument");
                 }
             }
@@ -218,7 +218,7 @@ namespace EntityFreamwork
         /// A decimal key column. Equality is by numeric value, so 5.0 and 5.00 compare equal and
         /// the setter skips them.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DokNomer
         {
@@ -233,7 +233,7 @@ namespace EntityFreamwork
                 if (_DokNomer != value)
                 {
                     ReportPropertyChanging("DokNomer");
-                    _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokNomer");
                 }
             }
@@ -245,7 +245,7 @@ namespace EntityFreamwork
         /// DokData is part of the key with its full time of day. Two documents on the same date but
         /// at different times are distinct rows.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -260,7 +260,7 @@ namespace EntityFreamwork
                 if (_DokData != value)
                 {
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                 }
             }
@@ -268,7 +268,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeSGrupa;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -281,7 +281,7 @@ namespace EntityFreamwork
                 if (_ImeSGrupa != value)
                 {
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                 }
             }
@@ -293,7 +293,7 @@ namespace EntityFreamwork
         /// KodStoka is outside the key and may be null, so it can change on a tracked entity
         /// without touching its identity.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -307,14 +307,14 @@ namespace EntityFreamwork
                 // notifications, even one that stores the same value.
                 ReportPropertyChanging("KodStoka");
                 // Passing true allows null, so SetValidValue accepts a missing code.
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
             }
         }
 
         private global::System.String _ImeStoka;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -327,7 +327,7 @@ namespace EntityFreamwork
                 if (_ImeStoka != value)
                 {
                     ReportPropertyChanging("ImeStoka");
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                 }
             }
@@ -335,7 +335,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeMiarka;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeMiarka
         {
@@ -348,7 +348,7 @@ namespace EntityFreamwork
                 if (_ImeMiarka != value)
                 {
                     ReportPropertyChanging("ImeMiarka");
-                    _ImeMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeMiarka");
                 }
             }
@@ -360,7 +360,7 @@ namespace EntityFreamwork
         /// EdKol is a double key column. Key matching depends on exact floating-point equality, so
         /// values that differ only by rounding identify different rows.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double EdKol
         {
@@ -375,7 +375,7 @@ namespace EntityFreamwork
                 if (_EdKol != value)
                 {
                     ReportPropertyChanging("EdKol");
-                    _EdKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdKol");
                 }
             }
@@ -386,7 +386,7 @@ namespace EntityFreamwork
         /// <summary>
         /// SkladCena is the warehouse price, stored as double and used as part of the key.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double SkladCena
         {
@@ -399,7 +399,7 @@ namespace EntityFreamwork
                 if (_SkladCena != value)
                 {
                     ReportPropertyChanging("SkladCena");
-                    _SkladCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SkladCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SkladCena");
                 }
             }
@@ -411,7 +411,7 @@ namespace EntityFreamwork
         /// KolPrih and StnPrih hold the receipt quantity and value. They are key columns only
         /// because every non-nullable column of the view is in the key.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolPrih
         {
@@ -424,7 +424,7 @@ namespace EntityFreamwork
                 if (_KolPrih != value)
                 {
                     ReportPropertyChanging("KolPrih");
-                    _KolPrih = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolPrih = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolPrih");
                 }
             }
@@ -432,7 +432,7 @@ namespace EntityFreamwork
 
         private global::System.Double _StnPrih;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnPrih
         {
@@ -445,7 +445,7 @@ namespace EntityFreamwork
                 if (_StnPrih != value)
                 {
                     ReportPropertyChanging("StnPrih");
-                    _StnPrih = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnPrih = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnPrih");
                 }
             }
@@ -457,7 +457,7 @@ namespace EntityFreamwork
         /// KolRazh and StnRazh hold the issue quantity and value, with the same floating-point key
         /// rules as the receipt columns.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolRazh
         {
@@ -470,7 +470,7 @@ namespace EntityFreamwork
                 if (_KolRazh != value)
                 {
                     ReportPropertyChanging("KolRazh");
-                    _KolRazh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolRazh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolRazh");
                 }
             }
@@ -478,7 +478,7 @@ namespace EntityFreamwork
 
         private global::System.Double _StnRazh;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnRazh
         {
@@ -491,7 +491,7 @@ namespace EntityFreamwork
                 if (_StnRazh != value)
                 {
                     ReportPropertyChanging("StnRazh");
-                    _StnRazh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnRazh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnRazh");
                 }
             }
@@ -503,7 +503,7 @@ namespace EntityFreamwork
         /// KolSaldo is supplied by the view and is not recomputed here. Changing KolPrih or KolRazh
         /// on the object leaves it unchanged.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolSaldo
         {
@@ -516,7 +516,7 @@ namespace EntityFreamwork
                 if (_KolSaldo != value)
                 {
                     ReportPropertyChanging("KolSaldo");
-                    _KolSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolSaldo");
                 }
             }
@@ -528,7 +528,7 @@ namespace EntityFreamwork
         /// StnSaldo is likewise read from the view. No setter in this class recalculates it from
         /// the receipt and issue values.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnSaldo
         {
@@ -541,7 +541,7 @@ namespace EntityFreamwork
                 if (_StnSaldo != value)
                 {
                     ReportPropertyChanging("StnSaldo");
-                    _StnSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnSaldo");
                 }
             }
@@ -552,7 +552,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Komentar is nullable and outside the key, so it may be null and may change freely.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Komentar
         {
@@ -565,7 +565,7 @@ namespace EntityFreamwork
                 // Change notifications are raised on every assignment, because there is no
                 // inequality guard as on the key columns.
                 ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Komentar");
             }
         }
@@ -575,7 +575,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Systavil is non-nullable and in the key. A null value is rejected by the call below.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Systavil
         {
@@ -588,7 +588,7 @@ namespace EntityFreamwork
                 if (_Systavil != value)
                 {
                     ReportPropertyChanging("Systavil");
-                    _Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Systavil");
                 }
             }

@@ -7,9 +7,9 @@ namespace EntityFreamwork
     /// and Komentar is part of the entity key.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PrihodRazhodStokiFakturi")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_PrihodRazhodStokiFakturi")]
     [global::System.Serializable()]
-    public class v_PrihodRazhodStokiFakturi : global::System.Data.Objects.DataClasses.EntityObject
+    public class v_PrihodRazhodStokiFakturi : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Създаване на нов v_PrihodRazhodStokiFakturi обект.
@@ -78,7 +78,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Key column. The composite key spans all non-nullable columns of the view.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Izpylnitel
         {
@@ -94,7 +94,7 @@ namespace EntityFreamwork
                 {
                     ReportPropertyChanging("Izpylnitel");
                     // Passing false forbids null, so SetValidValue throws for a null string.
-                    _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Izpylnitel");
                 }
             }
@@ -102,7 +102,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeOtdel;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -117,7 +117,7 @@ namespace EntityFreamwork
                 if (_ImeOtdel != value)
                 {
                     ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOtdel");
                 }
             }
@@ -125,7 +125,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeSklad;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -138,7 +138,7 @@ namespace EntityFreamwork
                 if (_ImeSklad != value)
                 {
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                 }
             }
@@ -146,7 +146,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImePGrupa;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePGrupa
         {
@@ -159,7 +159,7 @@ namespace EntityFreamwork
                 if (_ImePGrupa != value)
                 {
                     ReportPropertyChanging("ImePGrupa");
-                    _ImePGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePGrupa");
                 }
             }
@@ -167,7 +167,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImePartnior;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePartnior
         {
@@ -180,7 +180,7 @@ namespace EntityFreamwork
                 if (_ImePartnior != value)
                 {
                     ReportPropertyChanging("ImePartnior");
-                    _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePartnior");
                 }
             }
@@ -188,7 +188,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeDokument;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeDokument
         {
@@ -201,7 +201,7 @@ namespace EntityFreamwork
                 if (_ImeDokument != value)
                 {
                     ReportPropertyChanging("ImeDokument");
-                    _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeDokument");
                 }
             }
@@ -213,7 +213,7 @@ namespace EntityFreamwork
         /// DokNomer is a decimal key. 10 and 10.0 compare equal, so assigning one over the other is
         /// a no-op.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DokNomer
         {
@@ -226,7 +226,7 @@ namespace EntityFreamwork
                 if (_DokNomer != value)
                 {
                     ReportPropertyChanging("DokNomer");
-                    _DokNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokNomer");
                 }
             }
@@ -234,7 +234,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeSGrupa;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -247,7 +247,7 @@ namespace EntityFreamwork
                 if (_ImeSGrupa != value)
                 {
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                 }
             }
@@ -258,7 +258,7 @@ namespace EntityFreamwork
         /// <summary>
         /// KodStoka is nullable and outside the key.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -271,14 +271,14 @@ namespace EntityFreamwork
                 // There is no equality guard here, so every assignment reports a change.
                 ReportPropertyChanging("KodStoka");
                 // Passing true permits null.
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
             }
         }
 
         private global::System.String _ImeStoka;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -291,7 +291,7 @@ namespace EntityFreamwork
                 if (_ImeStoka != value)
                 {
                     ReportPropertyChanging("ImeStoka");
-                    _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeStoka");
                 }
             }
@@ -299,7 +299,7 @@ namespace EntityFreamwork
 
         private global::System.String _ImeMiarka;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeMiarka
         {
@@ -312,7 +312,7 @@ namespace EntityFreamwork
                 if (_ImeMiarka != value)
                 {
                     ReportPropertyChanging("ImeMiarka");
-                    _ImeMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeMiarka");
                 }
             }
@@ -323,7 +323,7 @@ namespace EntityFreamwork
         /// <summary>
         /// EdKol is a double in the key. Identity depends on exact binary equality of the value.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double EdKol
         {
@@ -338,7 +338,7 @@ namespace EntityFreamwork
                 if (_EdKol != value)
                 {
                     ReportPropertyChanging("EdKol");
-                    _EdKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdKol");
                 }
             }
@@ -346,7 +346,7 @@ namespace EntityFreamwork
 
         private global::System.Double _SkladCena;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double SkladCena
         {
@@ -359,7 +359,7 @@ namespace EntityFreamwork
                 if (_SkladCena != value)
                 {
                     ReportPropertyChanging("SkladCena");
-                    _SkladCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SkladCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SkladCena");
                 }
             }
@@ -370,7 +370,7 @@ namespace EntityFreamwork
         /// <summary>
         /// KolNach is the opening quantity, stored as a double key column like the other amounts.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolNach
         {
@@ -385,7 +385,7 @@ namespace EntityFreamwork
                 if (_KolNach != value)
                 {
                     ReportPropertyChanging("KolNach");
-                    _KolNach = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolNach = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolNach");
                 }
             }
@@ -396,7 +396,7 @@ namespace EntityFreamwork
         /// <summary>
         /// StnNach is the opening value.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnNach
         {
@@ -409,7 +409,7 @@ namespace EntityFreamwork
                 if (_StnNach != value)
                 {
                     ReportPropertyChanging("StnNach");
-                    _StnNach = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnNach = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnNach");
                 }
             }
@@ -420,7 +420,7 @@ namespace EntityFreamwork
         /// <summary>
         /// KolPrih is the receipt quantity for the period, alongside the opening values.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolPrih
         {
@@ -433,7 +433,7 @@ namespace EntityFreamwork
                 if (_KolPrih != value)
                 {
                     ReportPropertyChanging("KolPrih");
-                    _KolPrih = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolPrih = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolPrih");
                 }
             }
@@ -441,7 +441,7 @@ namespace EntityFreamwork
 
         private global::System.Double _StnPrih;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnPrih
         {
@@ -454,7 +454,7 @@ namespace EntityFreamwork
                 if (_StnPrih != value)
                 {
                     ReportPropertyChanging("StnPrih");
-                    _StnPrih = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnPrih = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnPrih");
                 }
             }
@@ -465,7 +465,7 @@ namespace EntityFreamwork
         /// <summary>
         /// KolRazh is the issue quantity.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolRazh
         {
@@ -478,7 +478,7 @@ namespace EntityFreamwork
                 if (_KolRazh != value)
                 {
                     ReportPropertyChanging("KolRazh");
-                    _KolRazh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolRazh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolRazh");
                 }
             }
@@ -486,7 +486,7 @@ namespace EntityFreamwork
 
         private global::System.Double _StnRazh;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnRazh
         {
@@ -499,7 +499,7 @@ namespace EntityFreamwork
                 if (_StnRazh != value)
                 {
                     ReportPropertyChanging("StnRazh");
-                    _StnRazh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnRazh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnRazh");
                 }
             }
@@ -510,7 +510,7 @@ namespace EntityFreamwork
         /// <summary>
         /// KolSaldo is read from the view. Changing KolNach, KolPrih or KolRazh does not update it.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double KolSaldo
         {
@@ -523,7 +523,7 @@ namespace EntityFreamwork
                 if (_KolSaldo != value)
                 {
                     ReportPropertyChanging("KolSaldo");
-                    _KolSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KolSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KolSaldo");
                 }
             }
@@ -534,7 +534,7 @@ namespace EntityFreamwork
         /// <summary>
         /// StnSaldo is also read from the view and is not derived in this class.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double StnSaldo
         {
@@ -547,7 +547,7 @@ namespace EntityFreamwork
                 if (_StnSaldo != value)
                 {
                     ReportPropertyChanging("StnSaldo");
-                    _StnSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StnSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StnSaldo");
                 }
             }
@@ -559,7 +559,7 @@ namespace EntityFreamwork
         /// SkladSaldo is the warehouse balance and exists only in this type. It is a non-nullable
         /// double and part of the key.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double SkladSaldo
         {
@@ -574,7 +574,7 @@ namespace EntityFreamwork
                 if (_SkladSaldo != value)
                 {
                     ReportPropertyChanging("SkladSaldo");
-                    _SkladSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SkladSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SkladSaldo");
                 }
             }
@@ -585,7 +585,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Komentar is nullable and outside the key.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Komentar
         {
@@ -597,7 +597,7 @@ namespace EntityFreamwork
             {
                 // Change notifications are raised on every assignment, with no equality check.
                 ReportPropertyChanging("Komentar");
-                _Komentar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Komentar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Komentar");
             }
         }
@@ -607,7 +607,7 @@ namespace EntityFreamwork
         /// <summary>
         /// Systavil is a non-nullable key string. A null value throws in SetValidValue.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Systavil
         {
@@ -620,7 +620,7 @@ namespace EntityFreamwork
                 if (_Systavil != value)
                 {
                     ReportPropertyChanging("Systavil");
-                    _Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Systavil");
                 }
             }

@@ -9,8 +9,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_SaldoStokPOS")]
-    public partial class v_SaldoStokPOS : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_SaldoStokPOS")]
+    public partial class v_SaldoStokPOS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_SaldoStokPOS object.
@@ -56,7 +56,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Izpylnitel
         {
@@ -79,7 +79,7 @@ namespace EntityFreamwork
                     // Passing false makes SetValidValue reject null, matching IsNullable=false. A
                     // null here throws after ReportPropertyChanging has already run, so the
                     // changed notification and hook are skipped.
-                    _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Izpylnitel");
                     OnIzpylnitelChanged();
                 }
@@ -92,7 +92,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeDokument
         {
@@ -106,7 +106,7 @@ namespace EntityFreamwork
                 {
                     OnImeDokumentChanging(value);
                     ReportPropertyChanging("ImeDokument");
-                    _ImeDokument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeDokument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeDokument");
                     OnImeDokumentChanged();
                 }
@@ -119,7 +119,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal StokoviNomer
         {
@@ -137,7 +137,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("StokoviNomer");
                     // A change to a key member of an entity the context already tracks is refused
                     // by the tracker. These setters are meant for new or detached rows.
-                    _StokoviNomer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StokoviNomer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StokoviNomer");
                     OnStokoviNomerChanged();
                 }
@@ -150,7 +150,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePartnior
         {
@@ -166,7 +166,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("ImePartnior");
                     // Non-null like every other string key member in this class; an empty string
                     // passes the check, only null is rejected.
-                    _ImePartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePartnior");
                     OnImePartniorChanged();
                 }
@@ -179,7 +179,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NPartnior
         {
@@ -193,7 +193,7 @@ namespace EntityFreamwork
                 {
                     OnNPartniorChanging(value);
                     ReportPropertyChanging("NPartnior");
-                    _NPartnior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NPartnior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NPartnior");
                     OnNPartniorChanged();
                 }
@@ -206,7 +206,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData
         {
@@ -222,7 +222,7 @@ namespace EntityFreamwork
                 {
                     OnDokDataChanging(value);
                     ReportPropertyChanging("DokData");
-                    _DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DokData");
                     OnDokDataChanged();
                 }
@@ -235,7 +235,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Stoinost
         {
@@ -251,7 +251,7 @@ namespace EntityFreamwork
                 {
                     OnStoinostChanging(value);
                     ReportPropertyChanging("Stoinost");
-                    _Stoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Stoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Stoinost");
                     OnStoinostChanged();
                 }
@@ -264,7 +264,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NValuta
         {
@@ -278,7 +278,7 @@ namespace EntityFreamwork
                 {
                     OnNValutaChanging(value);
                     ReportPropertyChanging("NValuta");
-                    _NValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NValuta");
                     OnNValutaChanged();
                 }
@@ -291,7 +291,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodValuta
         {
@@ -307,7 +307,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("KodValuta");
                     // Both the numeric NValuta and this code are key members. A row only matches
                     // another when the two agree.
-                    _KodValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KodValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KodValuta");
                     OnKodValutaChanged();
                 }
@@ -320,7 +320,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nachin
         {
@@ -334,7 +334,7 @@ namespace EntityFreamwork
                 {
                     OnNachinChanging(value);
                     ReportPropertyChanging("Nachin");
-                    _Nachin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Nachin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Nachin");
                     OnNachinChanged();
                 }
@@ -347,7 +347,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 Hrono
         {
@@ -363,7 +363,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("Hrono");
                     // Int16 member; the view column must fit in -32768..32767, or materialising
                     // the row fails.
-                    _Hrono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Hrono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Hrono");
                     OnHronoChanged();
                 }
@@ -376,7 +376,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Systavil
         {
@@ -390,7 +390,7 @@ namespace EntityFreamwork
                 {
                     OnSystavilChanging(value);
                     ReportPropertyChanging("Systavil");
-                    _Systavil = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Systavil = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Systavil");
                     OnSystavilChanged();
                 }
@@ -403,7 +403,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 POSNo
         {
@@ -419,7 +419,7 @@ namespace EntityFreamwork
                     ReportPropertyChanging("POSNo");
                     // Same 16-bit range as Hrono. The key equality here is on the exact short
                     // value.
-                    _POSNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _POSNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("POSNo");
                     OnPOSNoChanged();
                 }

@@ -8,9 +8,9 @@ namespace EntityFreamwork
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_SellThruShortage")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_SellThruShortage")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class v_SellThruShortage : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class v_SellThruShortage : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_SellThruShortage object.
@@ -37,7 +37,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Izpylnitel
         {
@@ -53,7 +53,7 @@ namespace EntityFreamwork
                 {
                     OnIzpylnitelChanging(value);
                     ReportPropertyChanging("Izpylnitel");
-                    _Izpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Izpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Izpylnitel");
                     OnIzpylnitelChanged();
                 }
@@ -66,7 +66,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -80,7 +80,7 @@ namespace EntityFreamwork
                 {
                     OnImeOtdelChanging(value);
                     ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOtdel");
                     OnImeOtdelChanged();
                 }
@@ -93,7 +93,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -107,7 +107,7 @@ namespace EntityFreamwork
                 {
                     OnImeSkladChanging(value);
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                     OnImeSkladChanged();
                 }
@@ -120,7 +120,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -134,7 +134,7 @@ namespace EntityFreamwork
                 {
                     OnImeSGrupaChanging(value);
                     ReportPropertyChanging("ImeSGrupa");
-                    _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSGrupa");
                     OnImeSGrupaChanged();
                 }
@@ -147,7 +147,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -162,7 +162,7 @@ namespace EntityFreamwork
                 OnKodStokaChanging(value);
                 ReportPropertyChanging("KodStoka");
                 // Passing true lets SetValidValue accept null for this column.
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
                 OnKodStokaChanged();
             }
@@ -174,7 +174,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -186,7 +186,7 @@ namespace EntityFreamwork
             {
                 OnImeStokaChanging(value);
                 ReportPropertyChanging("ImeStoka");
-                _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImeStoka");
                 OnImeStokaChanged();
             }
@@ -198,7 +198,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeEd
         {
@@ -214,7 +214,7 @@ namespace EntityFreamwork
                 {
                     OnImeEdChanging(value);
                     ReportPropertyChanging("ImeEd");
-                    _ImeEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeEd");
                     OnImeEdChanged();
                 }
@@ -227,7 +227,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> TotalNal
         {
@@ -243,7 +243,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("TotalNal");
                 // For a Nullable<double>, SetValidValue passes the value through unchanged, null
                 // included.
-                _TotalNal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalNal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalNal");
                 OnTotalNalChanged();
             }
@@ -255,7 +255,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> KritKol
         {
@@ -269,7 +269,7 @@ namespace EntityFreamwork
                 // either side, since a comparison with null is false in C#.
                 OnKritKolChanging(value);
                 ReportPropertyChanging("KritKol");
-                _KritKol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KritKol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KritKol");
                 OnKritKolChanged();
             }

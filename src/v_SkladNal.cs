@@ -9,8 +9,8 @@ namespace EntityFreamwork
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_SkladNal")]
-    public partial class v_SkladNal : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_SkladNal")]
+    public partial class v_SkladNal : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new v_SkladNal object.
@@ -48,7 +48,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Sklad
         {
@@ -66,7 +66,7 @@ namespace EntityFreamwork
                 {
                     OnSkladChanging(value);
                     ReportPropertyChanging("Sklad");
-                    _Sklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Sklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Sklad");
                     OnSkladChanged();
                 }
@@ -79,7 +79,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 N
         {
@@ -94,7 +94,7 @@ namespace EntityFreamwork
                 {
                     OnNChanging(value);
                     ReportPropertyChanging("N");
-                    _N = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _N = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("N");
                     OnNChanged();
                 }
@@ -107,7 +107,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Stoka
         {
@@ -121,7 +121,7 @@ namespace EntityFreamwork
                 {
                     OnStokaChanging(value);
                     ReportPropertyChanging("Stoka");
-                    _Stoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Stoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Stoka");
                     OnStokaChanged();
                 }
@@ -134,7 +134,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NPodGrupa
         {
@@ -148,7 +148,7 @@ namespace EntityFreamwork
                 {
                     OnNPodGrupaChanging(value);
                     ReportPropertyChanging("NPodGrupa");
-                    _NPodGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NPodGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NPodGrupa");
                     OnNPodGrupaChanged();
                 }
@@ -161,7 +161,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EdMiarka
         {
@@ -178,7 +178,7 @@ namespace EntityFreamwork
                 {
                     OnEdMiarkaChanging(value);
                     ReportPropertyChanging("EdMiarka");
-                    _EdMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EdMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EdMiarka");
                     OnEdMiarkaChanged();
                 }
@@ -191,7 +191,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> KolOp
         {
@@ -207,7 +207,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("KolOp");
                 // A null decimal passes through unchanged. It stays distinct from zero, so sums
                 // must handle null explicitly; in C#, adding null to a number gives null.
-                _KolOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolOp");
                 OnKolOpChanged();
             }
@@ -219,7 +219,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOpakovka
         {
@@ -235,7 +235,7 @@ namespace EntityFreamwork
                 {
                     OnImeOpakovkaChanging(value);
                     ReportPropertyChanging("ImeOpakovka");
-                    _ImeOpakovka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOpakovka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOpakovka");
                     OnImeOpakovkaChanged();
                 }
@@ -248,7 +248,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> KolEd
         {
@@ -263,7 +263,7 @@ namespace EntityFreamwork
                 // explicit cast, and decimal to double can lose precision.
                 OnKolEdChanging(value);
                 ReportPropertyChanging("KolEd");
-                _KolEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolEd");
                 OnKolEdChanged();
             }
@@ -275,7 +275,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> BlockOp
         {
@@ -287,7 +287,7 @@ namespace EntityFreamwork
             {
                 OnBlockOpChanging(value);
                 ReportPropertyChanging("BlockOp");
-                _BlockOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockOp");
                 OnBlockOpChanged();
             }
@@ -299,7 +299,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> BlockEd
         {
@@ -311,7 +311,7 @@ namespace EntityFreamwork
             {
                 OnBlockEdChanging(value);
                 ReportPropertyChanging("BlockEd");
-                _BlockEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockEd");
                 OnBlockEdChanged();
             }
@@ -323,7 +323,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> BlockSum
         {
@@ -339,7 +339,7 @@ namespace EntityFreamwork
                 // still raises change notifications.
                 OnBlockSumChanging(value);
                 ReportPropertyChanging("BlockSum");
-                _BlockSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockSum");
                 OnBlockSumChanged();
             }
@@ -351,7 +351,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeMiarka
         {
@@ -365,7 +365,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("ImeMiarka");
                 // Passing true lets this string be null. It is not in the key, unlike the Int32
                 // EdMiarka.
-                _ImeMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImeMiarka");
                 OnImeMiarkaChanged();
             }
@@ -377,7 +377,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> KolSum
         {
@@ -389,7 +389,7 @@ namespace EntityFreamwork
             {
                 OnKolSumChanging(value);
                 ReportPropertyChanging("KolSum");
-                _KolSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KolSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KolSum");
                 OnKolSumChanged();
             }
@@ -401,7 +401,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> EdSebestoinost
         {
@@ -413,7 +413,7 @@ namespace EntityFreamwork
             {
                 OnEdSebestoinostChanging(value);
                 ReportPropertyChanging("EdSebestoinost");
-                _EdSebestoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EdSebestoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EdSebestoinost");
                 OnEdSebestoinostChanged();
             }
@@ -425,7 +425,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeIzpylnitel
         {
@@ -441,7 +441,7 @@ namespace EntityFreamwork
                 {
                     OnImeIzpylnitelChanging(value);
                     ReportPropertyChanging("ImeIzpylnitel");
-                    _ImeIzpylnitel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeIzpylnitel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeIzpylnitel");
                     OnImeIzpylnitelChanged();
                 }
@@ -454,7 +454,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeOtdel
         {
@@ -468,7 +468,7 @@ namespace EntityFreamwork
                 {
                     OnImeOtdelChanging(value);
                     ReportPropertyChanging("ImeOtdel");
-                    _ImeOtdel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeOtdel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeOtdel");
                     OnImeOtdelChanged();
                 }
@@ -481,7 +481,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSklad
         {
@@ -495,7 +495,7 @@ namespace EntityFreamwork
                 {
                     OnImeSkladChanging(value);
                     ReportPropertyChanging("ImeSklad");
-                    _ImeSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImeSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImeSklad");
                     OnImeSkladChanged();
                 }
@@ -508,7 +508,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeSGrupa
         {
@@ -525,7 +525,7 @@ namespace EntityFreamwork
                 ReportPropertyChanging("ImeSGrupa");
                 // Passing true lets this member be null, unlike the key member ImePodGrupa further
                 // down.
-                _ImeSGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeSGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImeSGrupa");
                 OnImeSGrupaChanged();
             }
@@ -537,7 +537,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Dost
         {
@@ -549,7 +549,7 @@ namespace EntityFreamwork
             {
                 OnDostChanging(value);
                 ReportPropertyChanging("Dost");
-                _Dost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Dost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Dost");
                 OnDostChanged();
             }
@@ -561,7 +561,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImePodGrupa
         {
@@ -577,7 +577,7 @@ namespace EntityFreamwork
                 {
                     OnImePodGrupaChanging(value);
                     ReportPropertyChanging("ImePodGrupa");
-                    _ImePodGrupa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ImePodGrupa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ImePodGrupa");
                     OnImePodGrupaChanged();
                 }
@@ -590,7 +590,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KodStoka
         {
@@ -602,7 +602,7 @@ namespace EntityFreamwork
             {
                 OnKodStokaChanging(value);
                 ReportPropertyChanging("KodStoka");
-                _KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KodStoka");
                 OnKodStokaChanged();
             }
@@ -614,7 +614,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Valuta
         {
@@ -626,7 +626,7 @@ namespace EntityFreamwork
             {
                 OnValutaChanging(value);
                 ReportPropertyChanging("Valuta");
-                _Valuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Valuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Valuta");
                 OnValutaChanged();
             }
@@ -638,7 +638,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ImeStoka
         {
@@ -650,7 +650,7 @@ namespace EntityFreamwork
             {
                 OnImeStokaChanging(value);
                 ReportPropertyChanging("ImeStoka");
-                _ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImeStoka");
                 OnImeStokaChanged();
             }
@@ -662,7 +662,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> minkol
         {
@@ -676,7 +676,7 @@ namespace EntityFreamwork
                 // so it must stay in step with the model when renamed.
                 OnminkolChanging(value);
                 ReportPropertyChanging("minkol");
-                _minkol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _minkol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("minkol");
                 OnminkolChanged();
             }
@@ -688,7 +688,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Optkol
         {
@@ -701,7 +701,7 @@ namespace EntityFreamwork
                 // Nullable decimal with no guard. Null here stays distinct from zero.
                 OnOptkolChanging(value);
                 ReportPropertyChanging("Optkol");
-                _Optkol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Optkol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Optkol");
                 OnOptkolChanged();
             }
@@ -713,7 +713,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> LastDostCena
         {
@@ -726,7 +726,7 @@ namespace EntityFreamwork
                 OnLastDostCenaChanging(value);
                 ReportPropertyChanging("LastDostCena");
                 // Nullable double. A null price times a quantity gives null in C#, not zero.
-                _LastDostCena = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastDostCena = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastDostCena");
                 OnLastDostCenaChanged();
             }
@@ -738,7 +738,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> FakKolOp
         {
@@ -752,7 +752,7 @@ namespace EntityFreamwork
                 // Block figures above.
                 OnFakKolOpChanging(value);
                 ReportPropertyChanging("FakKolOp");
-                _FakKolOp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakKolOp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakKolOp");
                 OnFakKolOpChanged();
             }
@@ -764,7 +764,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> FakKolEd
         {
@@ -776,7 +776,7 @@ namespace EntityFreamwork
             {
                 OnFakKolEdChanging(value);
                 ReportPropertyChanging("FakKolEd");
-                _FakKolEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakKolEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakKolEd");
                 OnFakKolEdChanged();
             }
@@ -788,7 +788,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> FakKolSum
         {
@@ -800,7 +800,7 @@ namespace EntityFreamwork
             {
                 OnFakKolSumChanging(value);
                 ReportPropertyChanging("FakKolSum");
-                _FakKolSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakKolSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakKolSum");
                 OnFakKolSumChanged();
             }
@@ -812,7 +812,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> FakEdSebestoinost
         {
@@ -824,7 +824,7 @@ namespace EntityFreamwork
             {
                 OnFakEdSebestoinostChanging(value);
                 ReportPropertyChanging("FakEdSebestoinost");
-                _FakEdSebestoinost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FakEdSebestoinost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FakEdSebestoinost");
                 OnFakEdSebestoinostChanged();
             }
@@ -836,7 +836,7 @@ namespace EntityFreamwork
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> NalDiference
         {
@@ -850,7 +850,7 @@ namespace EntityFreamwork
                 // reported to the tracker as a change.
                 OnNalDiferenceChanging(value);
                 ReportPropertyChanging("NalDiference");
-                _NalDiference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NalDiference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NalDiference");
                 OnNalDiferenceChanged();
             }

@@ -3,8 +3,8 @@ namespace EntityFreamwork {
     
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_d_Stokova4")]
-    public class v_d_Stokova4 : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SaModel", Name="v_d_Stokova4")]
+    public class v_d_Stokova4 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private int _NDok;
         private int _DDN;
         private global::System.DateTime _DokData;
@@ -74,7 +74,7 @@ namespace EntityFreamwork {
             return v_d_Stokova4;
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int NDok {
             get {
                 return this._NDok;
@@ -82,12 +82,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._NDok != value)) {
                     this.ReportPropertyChanging("NDok");
-                    this._NDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._NDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("NDok");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DDN {
             get {
@@ -96,12 +96,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._DDN != value)) {
                     this.ReportPropertyChanging("DDN");
-                    this._DDN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DDN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DDN");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DokData {
             get {
@@ -110,12 +110,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._DokData != value)) {
                     this.ReportPropertyChanging("DokData");
-                    this._DokData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DokData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DokData");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RealTime {
             get {
@@ -124,12 +124,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._RealTime != value)) {
                     this.ReportPropertyChanging("RealTime");
-                    this._RealTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RealTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RealTime");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeStoka {
             get {
@@ -137,11 +137,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("ImeStoka");
-                this._ImeStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ImeStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ImeStoka");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KodStoka {
             get {
@@ -149,11 +149,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("KodStoka");
-                this._KodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._KodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("KodStoka");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string VKodStoka {
             get {
@@ -161,11 +161,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("VKodStoka");
-                this._VKodStoka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._VKodStoka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("VKodStoka");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KodStokaBar {
             get {
@@ -174,12 +174,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._KodStokaBar != value)) {
                     this.ReportPropertyChanging("KodStokaBar");
-                    this._KodStokaBar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._KodStokaBar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("KodStokaBar");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KodValuta {
             get {
@@ -188,12 +188,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._KodValuta != value)) {
                     this.ReportPropertyChanging("KodValuta");
-                    this._KodValuta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._KodValuta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("KodValuta");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeOpak {
             get {
@@ -202,12 +202,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._ImeOpak != value)) {
                     this.ReportPropertyChanging("ImeOpak");
-                    this._ImeOpak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeOpak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeOpak");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImeBMiarka {
             get {
@@ -216,12 +216,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._ImeBMiarka != value)) {
                     this.ReportPropertyChanging("ImeBMiarka");
-                    this._ImeBMiarka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ImeBMiarka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ImeBMiarka");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal CenaSklad {
             get {
@@ -230,12 +230,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._CenaSklad != value)) {
                     this.ReportPropertyChanging("CenaSklad");
-                    this._CenaSklad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CenaSklad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CenaSklad");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal CenaOpak {
             get {
@@ -244,12 +244,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._CenaOpak != value)) {
                     this.ReportPropertyChanging("CenaOpak");
-                    this._CenaOpak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CenaOpak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CenaOpak");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public double CenaEd {
             get {
@@ -258,12 +258,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._CenaEd != value)) {
                     this.ReportPropertyChanging("CenaEd");
-                    this._CenaEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CenaEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CenaEd");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Otstypka {
             get {
@@ -272,12 +272,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._Otstypka != value)) {
                     this.ReportPropertyChanging("Otstypka");
-                    this._Otstypka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Otstypka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Otstypka");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal KursLevDok {
             get {
@@ -286,12 +286,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._KursLevDok != value)) {
                     this.ReportPropertyChanging("KursLevDok");
-                    this._KursLevDok = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._KursLevDok = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("KursLevDok");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal KursLevTek {
             get {
@@ -300,12 +300,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._KursLevTek != value)) {
                     this.ReportPropertyChanging("KursLevTek");
-                    this._KursLevTek = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._KursLevTek = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("KursLevTek");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte IsWithDDS {
             get {
@@ -314,12 +314,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._IsWithDDS != value)) {
                     this.ReportPropertyChanging("IsWithDDS");
-                    this._IsWithDDS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IsWithDDS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IsWithDDS");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> KolSign {
             get {
@@ -327,11 +327,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("KolSign");
-                this._KolSign = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._KolSign = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KolSign");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> KolOpak {
             get {
@@ -339,11 +339,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("KolOpak");
-                this._KolOpak = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._KolOpak = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KolOpak");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> KolEd {
             get {
@@ -351,11 +351,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("KolEd");
-                this._KolEd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._KolEd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KolEd");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DataGodnost {
             get {
@@ -363,11 +363,11 @@ namespace EntityFreamwork {
             }
             set {
                 this.ReportPropertyChanging("DataGodnost");
-                this._DataGodnost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DataGodnost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DataGodnost");
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int StokaN {
             get {
@@ -376,12 +376,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._StokaN != value)) {
                     this.ReportPropertyChanging("StokaN");
-                    this._StokaN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._StokaN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("StokaN");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MiarkaN {
             get {
@@ -390,12 +390,12 @@ namespace EntityFreamwork {
             set {
                 if ((this._MiarkaN != value)) {
                     this.ReportPropertyChanging("MiarkaN");
-                    this._MiarkaN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._MiarkaN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("MiarkaN");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int SkladN {
             get {
@@ -404,7 +404,7 @@ namespace EntityFreamwork {
             set {
                 if ((this._SkladN != value)) {
                     this.ReportPropertyChanging("SkladN");
-                    this._SkladN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._SkladN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SkladN");
                 }
             }

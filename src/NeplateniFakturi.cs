@@ -1,0 +1,54 @@
+namespace EntityFreamwork
+{
+    using System;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    
+    [EdmEntityTypeAttribute(NamespaceName="SaModel", Name="NeplateniFakturi")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class NeplateniFakturi : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new NeplateniFakturi object.
+        /// </summary>
+        /// <param name="n">Initial value of the N property.</param>
+        public static NeplateniFakturi CreateNeplateniFakturi(global::System.Int32 n)
+        {
+            NeplateniFakturi neplateniFakturi = new NeplateniFakturi();
+            neplateniFakturi.N = n;
+            return neplateniFakturi;
+        }
+        #endregion
+        #region Primitive Properties
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 N
+        {
+            get
+            {
+                return _N;
+            }
+            set
+            {
+                if (_N != value)
+                {
+                    OnNChanging(value);
+                    ReportPropertyChanging("N");
+                    _N = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("N");
+                    OnNChanged();
+                }
+            }
+        }
+        private global::System.Int32 _N;
+        partial void OnNChanging(global::System.Int32 value);
+        partial void OnNChanged();
+
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+namespace EntityFreamwork
+{
+    using System;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Xml.Serialization;
+    using System.Runtime.Serialization;
+    
+    [EdmEntityTypeAttribute(NamespaceName="SaModel", Name="fq_DocData")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class fq_DocData : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new fq_DocData object.
+        /// </summary>
+        /// <param name="n">Initial value of the N property.</param>
+        public static fq_DocData Createfq_DocData(global::System.Int32 n)
+        {
+            fq_DocData fq_DocData = new fq_DocData();
+            fq_DocData.N = n;
+            return fq_DocData;
+        }
+        #endregion
+        #region Primitive Properties
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 N
+        {
+            get
+            {
+                return _N;
+            }
+            set
+            {
+                if (_N != value)
+                {
+                    OnNChanging(value);
+                    ReportPropertyChanging("N");
+                    _N = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("N");
+                    OnNChanged();
+                }
+            }
+        }
+        private global::System.Int32 _N;
+        partial void OnNChanging(global::System.Int32 value);
+        partial void OnNChanged();
+
+        #endregion
+    }
+}
