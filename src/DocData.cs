@@ -4,6 +4,10 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("SaModel", "FK_DocSerNum_4_DocData", "DocSerNum", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.DocSerNum), "DocData", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.DocData))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_PosMarkTime_3_DocData", "PosMarkTime", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PosMarkTime), "DocData", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.DocData))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_RazhodModif_34_DocData", "RazhodModif", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.RazhodModif), "DocData", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.DocData))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoRedoveStn_2_DocData", "SvoRedoveStn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoRedoveStn), "DocData", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.DocData))]
 namespace EntityFreamwork
 {
     /// <summary>

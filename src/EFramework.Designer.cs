@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_SvoDokumentiStn_3_SvoDokumenti", "SvoDokumentiStn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoDokumentiStn), "SvoDokumenti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoDokumenti))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_SvoFDokumentiStn_3_SvoFDokumenti", "SvoFDokumentiStn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoFDokumentiStn), "SvoFDokumenti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoFDokumenti))]
 namespace EntityFreamwork
 {
     #region Entities

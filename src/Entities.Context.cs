@@ -6,6 +6,15 @@ namespace EntityFreamwork
     public partial class Entities : ObjectContext
     {
         /// <summary>
+        /// Loads the DbConfiguration that the application configuration file names
+        /// (codeConfigurationType), before the first connection asks it for the store provider.
+        /// </summary>
+        static Entities()
+        {
+            System.Data.Entity.DbConfiguration.LoadConfiguration(typeof(Entities).Assembly);
+        }
+
+        /// <summary>
         /// Reads the connection string named "Entities" from the application configuration file;
         /// the second argument sets "Entities" as the default container name, so that entity set
         /// names without a container prefix resolve against it.

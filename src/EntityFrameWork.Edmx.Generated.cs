@@ -1,5 +1,6 @@
 using System;
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_ExportPartniors_2_Exports", "ExportPartniors", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.ExportPartnior), "Exports", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.Export))]
 namespace EntityFreamwork
 {
     #region Entities

@@ -5,6 +5,14 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoDokumenti_32_SvoTipove", "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove), "SvoDokumenti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoDokumenti))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoFDokumenti_34_SvoTipove", "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove), "SvoFDokumenti", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoFDokumenti))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoFRedove_37_SvoTipove", "SvoFRedove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoFRedove), "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoPartniori_31_SvoTipove", "SvoPartniori", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoPartniori), "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoRedove_33_SvoTipove", "SvoRedove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoRedove), "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoStoki_23_SvoTipove", "SvoStoki", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoStoki), "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoTablesStn_1_SvoTables", "SvoTablesStn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoTablesStn), "SvoTables", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTable))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_SvoTables_42_SvoTipove", "SvoTipove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoTipove), "SvoTables", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoTable))]
 namespace EntityFreamwork
 {
 	#region Entities

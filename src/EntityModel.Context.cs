@@ -6,6 +6,15 @@ namespace EntityFreamwork
     public partial class SaEntities : ObjectContext
     {
         /// <summary>
+        /// Loads the DbConfiguration that the application configuration file names
+        /// (codeConfigurationType), before the first connection asks it for the store provider.
+        /// </summary>
+        static SaEntities()
+        {
+            System.Data.Entity.DbConfiguration.LoadConfiguration(typeof(SaEntities).Assembly);
+        }
+
+        /// <summary>
         /// The entity container name "SaEntities" passed to every constructor must match the
         /// container in the model metadata, or no ObjectSet can be created.
         /// </summary>

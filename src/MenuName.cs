@@ -5,6 +5,11 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("SaModel", "FK_MenuCenaPlan_42_MenuName", "MenuName", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.MenuName), "MenuCenaPlan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.MenuCenaPlan))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_MenuCena_4_MenuName", "MenuName", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.MenuName), "MenuCena", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.MenuCena))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_POSHappyHour_41_MenuName", "POSHappyHour", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.POSHappyHour), "MenuName", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.MenuName))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_PravaCeni_40_MenuName", "PravaCeni", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PravaCeni), "MenuName", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.MenuName))]
+[assembly: EdmRelationshipAttribute("SaModel", "MenuSklad", "MenuName", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.MenuName), "GSklad", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.GSklad))]
 namespace EntityFreamwork
 {
     /// <summary>

@@ -1,3 +1,4 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_PravaOperations_3_Operations", "Operations", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.Operation), "PravaOperations", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PravaOperation))]
 namespace EntityFreamwork
 {
     using System;

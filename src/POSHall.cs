@@ -1,3 +1,4 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_POSTables_2_POSHalls", "POSTables", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.POSTable), "POSHalls", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.POSHall))]
 namespace EntityFreamwork
 {
     using System;

@@ -4,6 +4,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("SaModel", "FK_Plateno_18_PartniorPayMeans", "Plateno", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Plateno), "PartniorPayMeans", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PartniorPayMean))]
 namespace EntityFreamwork
 {
     #region Entities

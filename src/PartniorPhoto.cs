@@ -3,6 +3,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("SaModel", "FK_Partnior_19_PartniorPhotos", "PartniorPhotos", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PartniorPhoto), "Partnior", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Partnior))]
 namespace EntityFreamwork
 {
     #region Entities

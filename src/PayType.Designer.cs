@@ -15,6 +15,7 @@ using System.Xml.Serialization;
 [assembly: EdmRelationshipAttribute("SaModel", "FK_Fakturi_18_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "Fakturi", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Fakturi))]
 [assembly: EdmRelationshipAttribute("SaModel", "FK_Plateno_17_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "Plateno", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Plateno))]
 [assembly: EdmRelationshipAttribute("SaModel", "FK_PrintersPayCommands_19_PayType", "PayType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayType), "PrintersPayCommands", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PrintersPayCommand))]
+[assembly: EdmRelationshipAttribute("SaModel", "FK_PlatenoDetails_1_PayTypesVids", "PlatenoDetails", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.PlatenoDetail), "PayTypesVids", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.PayTypesVid))]
 namespace EntityFreamwork
 {
     #region Entities

@@ -1,5 +1,6 @@
 using System;
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_Registry_3_Registers", "Registry", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Registry), "Registers", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.Register))]
 namespace EntityFreamwork
 {
     #region Entities

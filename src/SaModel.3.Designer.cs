@@ -1,5 +1,6 @@
 using System;
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_SvoFRedoveStn_3_SvoFRedove", "SvoFRedoveStn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoFRedoveStn), "SvoFRedove", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoFRedove))]
 namespace EntityFreamwork
 {
     #region Entities

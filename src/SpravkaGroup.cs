@@ -3,6 +3,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("SaModel", "FK_Relations_2_SpravkaGroup", "SpravkaGroup", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SpravkaGroup), "Relations", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.Relation))]
 namespace EntityFreamwork
 {
     #region Entities

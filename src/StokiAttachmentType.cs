@@ -1,3 +1,4 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_StokiAttachment_1_StokiAttachmentType", "StokiAttachmentType", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.StokiAttachmentType), "StokiAttachment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.StokiAttachment))]
 namespace EntityFreamwork
 {
     using System;

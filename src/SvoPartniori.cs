@@ -1,3 +1,4 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("SaModel", "FK_SvoPartnioriStn_28_SvoPartniori", "SvoPartnioriStn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFreamwork.SvoPartnioriStn), "SvoPartniori", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFreamwork.SvoPartniori))]
 namespace EntityFreamwork
 {
     using System;
