@@ -8,7 +8,7 @@ namespace EntityFreamwork.Tests
     public class PropertyRulesTests
     {
         [Fact]
-        public void NonNullColumnsRefuseNullAndAnUnchangedKeyReportsNothing()
+        public void NonNullColumnsRefuseNullAndKeysChangeOnlyOffTheContext()
         {
             var when = new System.DateTime(2024, 1, 2);
             Assert.Throws<ConstraintException>(() => Partnior.CreatePartnior(1, 1, null, "K", "S", 1, 1, when));
@@ -27,6 +27,14 @@ namespace EntityFreamwork.Tests
             Assert.Empty(changed);
             partnior.N = 2;
             Assert.Equal(new[] { "N" }, changed);
+
+            using (var entities = new Entities())
+            {
+                entities.AttachTo("Partniors", partnior);
+                partnior.N = 2;
+                Assert.Throws<System.InvalidOperationException>(() => partnior.N = 3);
+                Assert.Equal(2, partnior.N);
+            }
         }
     }
 }
