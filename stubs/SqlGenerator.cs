@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
-using System.Globalization;
 using System.Linq;
 using Npgsql;
 using NpgsqlTypes;
@@ -56,16 +55,13 @@ namespace NpgsqlStandIn
             ["Abs"] = "abs", ["Floor"] = "floor", ["Ceiling"] = "ceiling",
         };
 
-        private readonly bool _dml;
         private readonly List<NpgsqlParameter> _parameters = new();
         private readonly List<KeyValuePair<string, Shape>> _scope = new();
         private readonly HashSet<string> _aliases = new();
 
-        private SqlGenerator(bool dml) => _dml = dml;
-
         public static string Generate(DbCommandTree tree, out List<NpgsqlParameter> parameters)
         {
-            var generator = new SqlGenerator(!(tree is DbQueryCommandTree));
+            var generator = new SqlGenerator();
             parameters = generator._parameters;
             return generator.Statement(tree);
         }
@@ -333,7 +329,7 @@ namespace NpgsqlStandIn
                 case DbPropertyExpression _:
                     return Value(e).Sql ?? throw new NotSupportedException("Row value " + e.ExpressionKind);
                 case DbConstantExpression constant:
-                    return _dml ? Parameter(constant) : Literal(constant);
+                    return Parameter(constant);
                 case DbNullExpression _:
                     return "CAST(NULL AS " + TypeOf(e.ResultType).Sql + ")";
                 case DbParameterReferenceExpression parameter:
@@ -418,25 +414,6 @@ namespace NpgsqlStandIn
                     return "CAST(round(CAST(" + a[0] + " AS numeric), " + a[1] + ") AS " + TypeOf(f.ResultType).Sql + ")";
                 default:
                     throw new NotSupportedException("Function " + f.Function.FullName);
-            }
-        }
-
-        private static string Literal(DbConstantExpression constant)
-        {
-            switch (constant.Value)
-            {
-                case bool b:
-                    return b ? "TRUE" : "FALSE";
-                case int i:
-                    return i < 0 ? "(" + i.ToString(CultureInfo.InvariantCulture) + ")" : i.ToString(CultureInfo.InvariantCulture);
-                case string s:
-                    return "'" + s.Replace("'", "''") + "'";
-                case DateTime d:
-                    return "TIMESTAMP '" + d.ToString("yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture) + "'";
-                case byte[] bytes:
-                    return "'\\x" + Convert.ToHexString(bytes) + "'::bytea";
-                default:
-                    return "CAST('" + Convert.ToString(constant.Value, CultureInfo.InvariantCulture) + "' AS " + TypeOf(constant.ResultType).Sql + ")";
             }
         }
 

@@ -33,6 +33,7 @@ namespace EntityFreamwork.Tests
                 Assert.Equal(2, entities.v_ActiveMenus.Count(m => m.N > 1));
                 Assert.Equal(new[] { "Terrace", "Kitchen", "Bar" }, entities.v_ActiveMenus.OrderByDescending(m => m.Name).Select(m => m.Name).ToArray());
                 Assert.Equal("Kitchen", entities.v_ActiveMenus.Where(m => m.Name.Contains("itch")).First().Name);
+                Assert.Equal(0, entities.v_ActiveMenus.Count(m => m.Name.Contains("%")));
                 Assert.Equal("red", entities.v_ExportPartniorSvoStn.First(s => s.Partnior == "P1" && s.Svoistvo == 7).Stoinost);
                 Assert.Equal(1.95583m, entities.Valutis.Single(v => v.Kod == "EUR").Kurs);
             }
