@@ -15,13 +15,6 @@ namespace NpgsqlStandIn
     {
         public static readonly NpgsqlServices Instance = new NpgsqlServices();
 
-        // PostgreSQL column types of the manifest's store types.
-        private static readonly Dictionary<string, string> ColumnTypes = new Dictionary<string, string>
-        {
-            ["bool"] = "boolean", ["tinyint"] = "smallint", ["int2"] = "smallint", ["int4"] = "integer", ["int8"] = "bigint",
-            ["float8"] = "double precision", ["numeric"] = "numeric", ["timestamp"] = "timestamp", ["text"] = "text", ["bytea"] = "bytea",
-        };
-
         protected override string GetDbProviderManifestToken(DbConnection connection)
         {
             return NpgsqlManifest.Token;
@@ -46,7 +39,7 @@ namespace NpgsqlStandIn
             return string.Join("\n", EntitySets(storeItemCollection).Select(set =>
             {
                 var lines = set.ElementType.Properties
-                    .Select(p => SqlGenerator.Quote(p.Name) + " " + ColumnTypes[p.TypeUsage.EdmType.Name] + (p.Nullable ? "" : " NOT NULL"))
+                    .Select(p => SqlGenerator.Quote(p.Name) + " " + SqlGenerator.TypeOf(p.TypeUsage).Sql + (p.Nullable ? "" : " NOT NULL"))
                     .ToList();
                 // PostgreSQL indexes at most 32 columns: the wider keys that the model infers for views stay unenforced.
                 if (set.ElementType.KeyMembers.Count <= 32)

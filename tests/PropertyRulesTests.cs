@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using EntityFreamwork;
 using Xunit;
 
 namespace EntityFreamwork.Tests
