@@ -19,8 +19,8 @@ namespace EntityFreamwork
         /// <param name="eXPIRE">Initial value of the EXPIRE property.</param>
         public static v_ExportElicom Createv_ExportElicom(global::System.Double cena, global::System.Decimal tARA, global::System.Decimal eXPIRE)
         {
-            // All three parameters are key members because the view has no single identifying
-            // column. Cena, TARA and EXPIRE together form the identity.
+            // The view has no single identifying column: Cena, TARA and EXPIRE together with
+            // BarCode form the identity, so products with equal price, tare and expiry stay apart.
             v_ExportElicom v_ExportElicom = new v_ExportElicom();
             v_ExportElicom.Cena = cena;
             v_ExportElicom.TARA = tARA;
@@ -32,11 +32,6 @@ namespace EntityFreamwork
 
         #region Primitive Properties
     
-        /// <summary>
-        /// Because the key is only price, tare and expiry, two different products with the same
-        /// three values collapse into one tracked instance. Their BarCode and ImeStoka then come
-        /// from whichever row was read first.
-        /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Double Cena
@@ -113,7 +108,7 @@ namespace EntityFreamwork
         partial void OnEXPIREChanging(global::System.Decimal value);
         partial void OnEXPIREChanged();
     
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.String BarCode
         {
@@ -125,8 +120,8 @@ namespace EntityFreamwork
             {
                 OnBarCodeChanging(value);
                 ReportPropertyChanging("BarCode");
-                // BarCode accepts null. Null and empty are kept distinct as given.
-                _BarCode = StructuralObject.SetValidValue(value, true);
+                // BarCode is a key member and accepts no null.
+                _BarCode = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("BarCode");
                 OnBarCodeChanged();
             }

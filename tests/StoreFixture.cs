@@ -8,7 +8,7 @@ namespace EntityFreamwork.Tests
         private static readonly string[] Tables =
         {
             "DocData", "DocHead", "Stoki", "Merki", "Valuti", "Partnior", "PartniorPhoto", "User", "GroupSklad",
-            "GSklad", "VATRate", "PayType", "v_ActiveMenus", "v_ExportPartniorSvoStn", "v_ExportZeronPartnior",
+            "GSklad", "VATRate", "PayType", "v_ActiveMenus", "v_ExportPartniorSvoStn", "v_ExportZeronPartnior", "v_ExportElicom",
         };
 
         public StoreFixture()

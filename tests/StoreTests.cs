@@ -20,6 +20,10 @@ namespace EntityFreamwork.Tests
                     entities.ExecuteStoreCommand("INSERT INTO \"v_ActiveMenus\" (\"N\", \"Name\") VALUES ({0}, {1})", n, name);
                 }
                 entities.ExecuteStoreCommand("INSERT INTO \"v_ExportPartniorSvoStn\" (\"PtnImportMode\", \"Partnior\", \"Svoistvo\", \"Stoinost\") VALUES ({0}, {1}, {2}, {3})", (short)1, "P1", 7, "red");
+                foreach (var (barCode, name) in new[] { ("3800001", "Apples"), ("3800002", "Pears") })
+                {
+                    entities.ExecuteStoreCommand("INSERT INTO \"v_ExportElicom\" (\"Cena\", \"TARA\", \"EXPIRE\", \"BarCode\", \"ImeStoka\") VALUES ({0}, {1}, {2}, {3}, {4})", 2.5, 0m, 5m, barCode, name);
+                }
                 entities.ExecuteStoreCommand("INSERT INTO \"Valuti\" (\"N\", \"Ime\", \"Kurs\", \"Kod\", \"UseInPOS\", \"RoundPOS\", \"RoundVal\", \"MaskPrice\", \"MaskTotal\") VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})", 90, "Euro", 1.95583m, "EUR", (short)1, 0.01m, 0.01m, "0.00", "0.00");
             }
             using (var saEntities = new SaEntities())
@@ -36,6 +40,7 @@ namespace EntityFreamwork.Tests
                 Assert.Equal(0, entities.v_ActiveMenus.Count(m => m.Name.Contains("%")));
                 Assert.Equal("red", entities.v_ExportPartniorSvoStn.First(s => s.Partnior == "P1" && s.Svoistvo == 7).Stoinost);
                 Assert.Equal(1.95583m, entities.Valutis.Single(v => v.Kod == "EUR").Kurs);
+                Assert.Equal(new[] { "3800001 Apples", "3800002 Pears" }, entities.v_ExportElicom.ToList().Select(e => e.BarCode + " " + e.ImeStoka).OrderBy(s => s).ToArray());
             }
             using (var saEntities = new SaEntities())
             {
